@@ -1,0 +1,9 @@
+using System.ServiceProcess;
+
+namespace CommonInterface
+{
+    public interface IInterface
+    {
+        void Stop();
+    }
+}

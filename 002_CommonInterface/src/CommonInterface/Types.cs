@@ -1,0 +1,50 @@
+using LormeRa;
+using static CommonInterface.Types;
+
+namespace CommonInterface
+{
+    public static class Types
+    {
+        public enum HobicSystem { Hobic = 1, Alcatel = 2 };
+
+        /// <summary>
+        /// Values start at 1, so a default 0 matches no variant.
+        /// </summary>
+        public enum System { System1 = 1, System2 = 2 };
+
+        public enum Protocol
+        {
+            /// <summary>
+            /// Distribution protocols are the negatives of their base protocols, e.g.
+            /// HDistributionCRM = -38 mirrors CRM = 38, so renumbering one side breaks that
+            /// pairing.
+            /// </summary>
+            HDistributionCRM = -38,
+            HDistributionBrisavel = -37,
+            HDistributionGuestFolio = -36,
+            HDistributionMailing = -35,
+            HDistributionTalmevan2Way = -19,
+            HDistributionGuestProfile = -5,
+            GuestProfile = -4,
+            HNBackup = -3,
+            HDistribution = -2,
+            HApi = -1,
+            None = 0,
+            Hobic = 1,
+            SL1 = 2,
+            Talmevan2Way = 19,
+            Alcatel = 21,
+            Mailing = 35,
+            GuestFolio = 36,
+            Brisavel = 37,
+            CRM = 38,
+            Fendevan = 41,
+            WooCommerce = 42
+        }
+
+        /// <summary>
+        /// Retry (1) versus stop (2) decides whether a failed command is sent again.
+        /// </summary>
+        public enum CommandResult { Success = 0, ErrorTryAgain = 1, ErrorStopSending = 2 };
+    }
+}

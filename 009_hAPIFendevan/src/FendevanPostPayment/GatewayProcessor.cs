@@ -1,0 +1,13 @@
+namespace hAPIFendevan.FendevanPostPayment
+{
+    using priroRel;
+    using hPaysafe;
+    /// <summary>
+    /// Payment gateway used when posting a payment.
+    /// </summary>
+    internal enum GatewayProcessor
+    {
+        TenderRetail,
+        Paysafe
+    }
+}

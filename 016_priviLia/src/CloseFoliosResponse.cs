@@ -1,0 +1,10 @@
+namespace priviLia
+{
+  /// <summary>
+  /// Carries only the common reply properties.
+  /// </summary>
+  [System.Runtime.Serialization.DataContract(Name = "CloseFoliosResponse")]
+  public class CloseFoliosResponse : ResponseCommonProperties
+  {
+  }
+}

@@ -1,0 +1,10 @@
+namespace priviLia
+{
+    /// <summary>
+    /// Carries only the common reply properties.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Name = "UnAllocateRoomResponse")]
+    public class UnAllocateRoomResponse : ResponseCommonProperties
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Telerik.OpenAccess;
+using LormeRa;
+
+namespace Belsatra
+{
+    public partial class MASTER_DETAIL : IExtend
+    {
+    }
+}

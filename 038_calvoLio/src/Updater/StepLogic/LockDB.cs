@@ -1,0 +1,158 @@
+using calvoLio.Common;
+using Microsoft.Win32;
+using System;
+using System.IO;
+using System.Linq;
+
+namespace calvoLio.Updater.StepLogic
+{
+  public static class LockDB
+  {
+    public delegate void ErrorHandler(string action, string message);
+
+    /// <summary>
+    /// Occurs when an error happens.
+    /// </summary>
+    public static event ErrorHandler LockDBError;
+
+    private static void OnLockDBError(string action,string message)
+    {
+      if (LockDBError != null)
+      {
+        LockDBError(action, message);
+      }
+    }
+
+    public static string RenameDB(DSNStruct CurrentDsn)
+    {
+      try
+      {
+        string database = CurrentDsn.Database;
+        var databasePath = Path.GetDirectoryName(database);
+        // If the folder does not exist, the value is read as "alias:path". The alias prefix is
+        // dropped, and if the file is still not found, aliases.conf is searched for a line
+        // containing it.
+        if(!Directory.Exists(databasePath))
+        {
+          var aliasPath = GetAliasPath();
+          if (CurrentDsn.Database.Contains(":"))
+          {
+            var alias = CurrentDsn.Database.Split(':')[0];
+            CurrentDsn.Database = CurrentDsn.Database.Substring(alias.Length+1);
+            database = CurrentDsn.Database;
+            databasePath = Path.GetDirectoryName(database);
+            if (!File.Exists(CurrentDsn.Database))
+            {
+              string[] aliasFile = File.ReadAllLines(aliasPath);
+              foreach(var line in aliasFile)
+              {
+                if(line.Contains(CurrentDsn.Database))
+                {
+                  // This takes the text after the first '=', with no trimming. A later matching
+                  // line overrides an earlier one.
+                  database = line.Split('=')[1];
+                  databasePath = Path.GetDirectoryName(database);
+                  CurrentDsn.Database = database;
+                }
+              }
+            }
+          }
+        }
+        _DBName = Path.GetFileNameWithoutExtension(database);
+        var newDB = CheckFileName(databasePath,_DBName + Constant.LockName + ".fdb",Constant.LockName);
+                
+        // The database is moved to the locked name, so clients using the original path can no
+        // longer open it. Cleanup moves it back.
+        File.Move(database, newDB);
+        CurrentDsn.LockedDB = newDB;
+
+        return Path.GetFileName(newDB);
+      }
+      catch (Exception e)
+      {
+        OnLockDBError("DB",e.Message);
+        throw;
+      }
+    }
+
+    private static string _DBName;
+    private static string _NewDSNName;
+    public static int i = 0;
+    /// <summary>
+    /// This adds _1, _2 and so on until the name is free, e.g. "HOTEL_LOCK.fdb" taken gives
+    /// "HOTEL_LOCK_1.fdb". The counter is shared static state and always adds ".fdb", even for .gbk
+    /// backups.
+    /// </summary>
+    public static string CheckFileName(string path, string name, string option)
+    {
+      var fullPath = Path.Combine(path, name);
+      if (!File.Exists(fullPath))
+        return fullPath;
+
+      i++;
+      var newName = _DBName + option+"_" + i.ToString() + ".fdb";
+      return (CheckFileName(path, newName, option));
+    }
+
+    public static bool CreateDSN(DSNStruct CurrentDsn,string NewDB)
+    {
+      _NewDSNName = CurrentDsn.DSN + Constant.LockName;
+      // The DSN suffix reuses the counter from the last CheckFileName call, so it has to be called
+      // right after RenameDB.
+      if (i > 0)
+      {
+        _NewDSNName = _NewDSNName + "_" + i.ToString();
+      }
+      try
+      {
+        DSNManager.CreateDSN(_NewDSNName, _DBName, Constant.driver, NewDB);
+
+        CurrentDsn.LockedDSN = _NewDSNName;
+        return true;
+      }
+      catch (Exception e)
+      {
+        OnLockDBError("DSN",e.Message);
+        throw;
+      }
+    }
+
+    public static string GetAliasPath()
+    {
+      string aliasPath = string.Empty;
+      try
+      {
+        RegistryKey localKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
+        RegistryKey firebirdVersion64 = localKey.OpenSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances\");
+        if (firebirdVersion64 == null)
+        {
+          localKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
+          firebirdVersion64 = localKey.OpenSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances\");
+          if (firebirdVersion64 == null)
+          {
+            throw new Exception("Impossible de trouver Firebird");
+          }
+        }
+        if (firebirdVersion64 == null) throw new Exception("Cannot get path of Firebird from registry");
+        // DefaultInstance is taken as the Firebird folder that holds aliases.conf.
+        aliasPath = firebirdVersion64.GetValue("DefaultInstance").ToString();
+      }
+      catch
+      {
+        throw;
+      }
+
+      return aliasPath + @"\aliases.conf";
+    }
+
+    public static void Cleanup(bool onError = false)
+    {
+      var CurrentDSN = Wizard.Instance.GetCurrentDSN();
+      DSNManager.DeleteDSN(_NewDSNName, Constant.driver);
+      // The locked file is moved back only when the original is missing; otherwise the locked file
+      // is deleted. This throws if no DSN is current.
+      if (!File.Exists(CurrentDSN.Database)) File.Move(CurrentDSN.LockedDB, CurrentDSN.Database);
+      else File.Delete(CurrentDSN.LockedDB);
+    }
+  }
+}
