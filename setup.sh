@@ -1,0 +1,51 @@
+#!/bin/bash
+# Installs what the back end needs here (Debian packages, when missing), starts Firebird, makes the hotel
+# database from db/schema.sql and seeds Mono's registry with the DSNs and settings that the code reads.
+# Safe to rerun. Run as root.
+set -e
+cd "$(dirname "$0")"
+ROOT="$(pwd)"
+
+PKGS="mono-complete xvfb firebird3.0-server firebird3.0-utils firebird-dev unixodbc unixodbc-dev gcc make"
+missing=""
+for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
+if [ -n "$missing" ]; then
+  export DEBIAN_FRONTEND=noninteractive
+  apt-get update -q >/dev/null
+  apt-get install -y -q $missing >/dev/null
+fi
+
+# Firebird 3: SuperClassic, so that several programs and the server can open one database file at once.
+CONF=/etc/firebird/3.0/firebird.conf
+grep -q '^ServerMode = SuperClassic' $CONF || echo 'ServerMode = SuperClassic' >> $CONF
+if ! pgrep -x fbguard >/dev/null; then
+  su -s /bin/sh firebird -c '/usr/sbin/fbguard -daemon -forever -pidfile /tmp/fbguard.pid'
+  for i in $(seq 1 30); do (echo > /dev/tcp/127.0.0.1/3050) 2>/dev/null && break; sleep 0.5; done
+fi
+
+# The hotel database, registered under the DSN HOTEL.
+DATA=/var/lib/firebird/3.0/data
+HOTEL_DB=$DATA/hotel.fdb
+if [ ! -f $HOTEL_DB ] || [ db/schema.sql -nt $HOTEL_DB ]; then db/create.sh $HOTEL_DB; fi
+
+# The users that code logging in through the server names (placeholders in the code, kept as they are).
+. /etc/firebird/3.0/SYSDBA.password
+for u in '<DB_USER>:<DB_PASSWORD>' 'YOUR_DB_USER:YOUR_DB_PASSWORD'; do
+  echo "CREATE OR ALTER USER \"${u%%:*}\" PASSWORD '${u#*:}';" | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
+done
+
+# Mono's registry: DSNs under Software\ODBC\ODBC.INI and program settings, written through Mono's own API.
+cat > /tmp/setup-registry.cs <<CS
+using Microsoft.Win32;
+var lm = Registry.LocalMachine;
+lm.CreateSubKey(@"Software\ODBC\ODBCINST.INI\Firebird/InterBase(r) driver").SetValue("Driver", "$ROOT/stubs/odbc-firebird/libodbcfb.so");
+lm.CreateSubKey(@"Software\ODBC\ODBC.INI\ODBC Data Sources").SetValue("HOTEL", "Firebird/InterBase(r) driver");
+var dsn = lm.CreateSubKey(@"Software\ODBC\ODBC.INI\HOTEL");
+dsn.SetValue("Driver", "$ROOT/stubs/odbc-firebird/libodbcfb.so");
+dsn.SetValue("Dbname", "$HOTEL_DB");
+dsn.SetValue("CharacterSet", "ISO8859_1");
+dsn.SetValue("Dialect", "3");
+dsn.SetValue("Description", "Hotel database");
+CS
+csharp /tmp/setup-registry.cs >/dev/null
+echo "setup: done"

@@ -1,0 +1,15 @@
+#!/bin/bash
+# Builds Backend.sln and runs the tests under Mono; the last line is "N passed, N failed".
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build Backend.sln -nologo -v q -clp:ErrorsOnly || exit 1
+out=$(mktemp)
+xvfb-run -a dotnet test tests/Backend.Tests --no-build -nologo "$@" 2>&1 | tee "$out"
+rc=${PIPESTATUS[0]}
+line=$(grep -E '(Passed|Failed)! +- Failed: +[0-9]+, Passed: +[0-9]+' "$out" | tail -1)
+failed=$(echo "$line" | sed -E 's/.*Failed: +([0-9]+).*/\1/')
+passed=$(echo "$line" | sed -E 's/.*Passed: +([0-9]+).*/\1/')
+rm -f "$out"
+[ -n "$line" ] || { echo "0 passed, 1 failed"; exit 1; }
+echo "$passed passed, $failed failed"
+[ "$rc" -eq 0 ] && [ "$failed" -eq 0 ]
