@@ -1,3 +1,5 @@
+using Microsoft.Win32;
+
 namespace csLog.Data
 {
     static class Config
@@ -29,6 +31,12 @@ namespace csLog.Data
             GraylogPort = 12201;
             LogToGrayLog = true;
             LogToRabbitMq = false;
+            // The Graylog host is a setting: HKLM\SOFTWARE\Allerel Software\csLog, value
+            // GraylogHostName; without it, entries go to 127.0.0.1.
+            using (var key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Allerel Software\csLog"))
+            {
+                GraylogHostName = key?.GetValue("GraylogHostName") as string ?? "127.0.0.1";
+            }
         }
     }
 }
