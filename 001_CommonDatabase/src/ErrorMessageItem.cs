@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Belsatra;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 namespace CommonDatabase
 {

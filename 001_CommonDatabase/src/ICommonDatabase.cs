@@ -1,7 +1,7 @@
 using Belsatra;
 using LogManagement;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using CommonInterface;
 using LogManagement;
 using LormeRa;
-using LormeRa.Delegates;
+using static LormeRa.Delegates;
 using Structure;
 
 namespace CommonDatabase

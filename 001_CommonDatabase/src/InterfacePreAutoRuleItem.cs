@@ -1,5 +1,5 @@
 using Belsatra;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using System;
 using System.Collections.Generic;
 

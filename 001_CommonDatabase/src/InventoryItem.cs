@@ -1,7 +1,7 @@
 using System;
 using Belsatra;
 using CommonInterfaces;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 
 namespace CommonDatabase

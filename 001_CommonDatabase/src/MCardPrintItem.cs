@@ -1,5 +1,5 @@
 using System;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Belsatra;
 using Structure;
 

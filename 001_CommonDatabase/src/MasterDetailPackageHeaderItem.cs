@@ -1,7 +1,7 @@
 using System;
 using Structure;
 using Belsatra;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 namespace CommonDatabase
 {

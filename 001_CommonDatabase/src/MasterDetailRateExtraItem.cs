@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Belsatra;
 using CommonInterfaces;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 
 namespace CommonDatabase

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Belsatra;
 using Structure;
 

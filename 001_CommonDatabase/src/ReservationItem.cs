@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 using Belsatra;
 

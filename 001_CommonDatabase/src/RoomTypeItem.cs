@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Belsatra;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 #endregion
 

@@ -1,5 +1,5 @@
 using LormeRa;
-using LormeRa.Delegates;
+using static LormeRa.Delegates;
 using Structure;
 using LogManagement;
 using CommonInterface;

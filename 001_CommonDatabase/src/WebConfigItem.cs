@@ -2,7 +2,7 @@
 
 using System;
 using Belsatra;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 #endregion
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using LormeRa.Utility;
 using LormeRa.DBContext;
 using Belsatra;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using LormeRa.ConstantWebGroup;
+using static LormeRa.ConstantWebGroup;
 
 namespace CommonDatabase
 {

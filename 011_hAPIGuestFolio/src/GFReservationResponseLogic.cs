@@ -2,7 +2,7 @@ using System;
 using CommonDatabase;
 using Belsatra;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 using ErrorMessageId = CommonDatabase.DictionaryMessages.ErrorMessageId;
 using ProcessMessageId = CommonDatabase.DictionaryMessages.ProcessMessageId;

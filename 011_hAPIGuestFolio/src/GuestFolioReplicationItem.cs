@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using CommonDatabase;
 using Belsatra;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 using GF = Belsatra.GUEST_FOLIO_REPLICATION;
 using ErrorMessageId = CommonDatabase.DictionaryMessages.ErrorMessageId;

@@ -1,7 +1,7 @@
 using CommonDatabase;
 using Belsatra;
 using hWooCommerceCommon;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using LormeRa;
+using LormeRa.CreditCard;
 using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
@@ -1415,9 +1416,9 @@ namespace hConvertCreditCard {
         /// Matches the operator by lower-cased first name and surname. No match or a failure gives
         /// operator 0 with empty names.
         /// </summary>
-        private MingusUser GetMingusUser() {
+        private AllerelUser GetMingusUser() {
 
-            MingusUser    iResult = new MingusUser(0, String.Empty, String.Empty);
+            AllerelUser    iResult = new AllerelUser(0, String.Empty, String.Empty);
             OdbcConnection odbcConnection = null;
 
             try {
@@ -1435,7 +1436,7 @@ namespace hConvertCreditCard {
                 OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
 
                 if (odbcDataReader.Read()) {
-                    iResult = new MingusUser(Convert.ToInt32(odbcDataReader.GetValue(0)), Convert.ToString(odbcDataReader.GetValue(1)).Trim(), Convert.ToString(odbcDataReader.GetValue(2)).Trim());
+                    iResult = new AllerelUser(Convert.ToInt32(odbcDataReader.GetValue(0)), Convert.ToString(odbcDataReader.GetValue(1)).Trim(), Convert.ToString(odbcDataReader.GetValue(2)).Trim());
                 }
 
                 this.CloseConnection(odbcConnection);
@@ -1542,7 +1543,7 @@ namespace hConvertCreditCard {
         private void LogPADSSEvent(Boolean error) {
 
             CFGCreditCard    cfgCreditCard = this.GetCFGCreditCard();
-            MingusUser       mingusUser    = this.GetMingusUser();
+            AllerelUser      mingusUser    = this.GetMingusUser();
             HotelInfo        hotelInfo     = this.GetHotelInfo();
             DateTime         endDate       = DateTime.Now;
 

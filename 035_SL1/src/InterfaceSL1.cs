@@ -1,6 +1,6 @@
 using CommonInterface;
 using LormeRa;
-using LormeRa.ConstantSL1;
+using static LormeRa.ConstantSL1;
 
 namespace SL1
 {

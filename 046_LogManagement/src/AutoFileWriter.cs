@@ -235,7 +235,7 @@ namespace LogManagement
         void WriteText(string filename, string text, ConfigurationLog logConfig)
         {
             // Card numbers are masked on every path before anything reaches disk.
-            text = CreditCard.Helpers.HideCreditCardNumber(text);
+            text = LormeRa.CreditCard.Helpers.HideCreditCardNumber(text);
 
             if (logConfig.LogFileName == null)
             {

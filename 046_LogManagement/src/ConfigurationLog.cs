@@ -1,6 +1,6 @@
 using LormeRa;
-using LormeRa.Constant;
-using LormeRa.Delegates;
+using static LormeRa.Constant;
+using static LormeRa.Delegates;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -8,7 +8,7 @@ namespace LogManagement
 	using System.Threading;
 	using Microsoft.Win32;
 	using LormeRa;
-	using LormeRa.Delegates;
+	using static LormeRa.Delegates;
 
 	/// <summary>
 	/// Log class

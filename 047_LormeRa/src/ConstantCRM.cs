@@ -29,7 +29,14 @@ namespace LormeRa
 			File,
 			FTP,
 			FTPS,
-			SFTP
+			SFTP,
+
+			MailWithAttachment = Email,
+			ByWebService = WebService,
+			ByDisk = File,
+			ByFtpTls = FTP,
+			ByFtpImplicitSsl = FTPS,
+			BySsh = SFTP
 		}
 
 		public static Dictionary<Mode, string> ModeToString = new Dictionary<Mode, string>() {
@@ -61,7 +68,9 @@ namespace LormeRa
 			Excel,
 			Csv,
 			Xml,
-			CacheMaxime
+			CacheMaxime,
+
+			TEXT = CacheMaxime
 		}
 
 		public static Dictionary<FileType, string> FileTypeToString = new Dictionary<FileType, string>() {
@@ -123,7 +132,14 @@ namespace LormeRa
 		{
 			And,
 			None,
-			Or
+			Or,
+			NEXT,
+			GROUP_START,
+
+			AND = And,
+			NONE = None,
+			EMPTY = None,
+			OR = Or
 		}
 
 		/// <summary>
@@ -146,7 +162,10 @@ namespace LormeRa
 			Less,
 			LessOrEqual,
 			None,
-			NotEqual
+			NotEqual,
+
+			EQUALS = Equal,
+			IN = In
 		}
 
 		/// <summary>
@@ -189,7 +208,14 @@ namespace LormeRa
 			Minus,
 			Divide,
 			Multiply,
-			Concat
+			Concat,
+
+			UNKNOWN = None,
+			PLUS = Plus,
+			MINUS = Minus,
+			DIVIDE = Divide,
+			MULTIPLY = Multiply,
+			CONCAT = Concat
 		}
 
 		public static readonly Dictionary<string, ConstantCRM.ExpressionOperator> StringToExpressionOperator = new Dictionary<string, ExpressionOperator>()

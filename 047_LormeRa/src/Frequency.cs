@@ -17,7 +17,9 @@ namespace LormeRa
             Monthly,
             Daily,
             Hourly,
-            Other
+            Other,
+
+            EachDay = AuditDate
         }
 
         public Frequency(byte level, Frequency.FrequencyTime frequency, int exeMonth = 0, int exeDate = 0, int exeHour = 0, int exeMinute = 0, int exeSecond = 0)

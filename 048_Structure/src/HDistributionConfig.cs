@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 namespace Structure
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 namespace Structure
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 namespace Structure
 {

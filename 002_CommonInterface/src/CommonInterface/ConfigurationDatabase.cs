@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using LormeRa.Delegates;
+using static LormeRa.Delegates;
 
 namespace CommonInterface
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Net.Mail;
 using System.Threading;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Configuration = CommonInterface.Configuration;
 
 namespace CommonInterface

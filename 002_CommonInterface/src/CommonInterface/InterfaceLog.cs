@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Net.Mail;
 using LogManagement;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 namespace CommonInterface
 {

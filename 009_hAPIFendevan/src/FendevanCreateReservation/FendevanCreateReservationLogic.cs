@@ -7,7 +7,7 @@ using hAPIFendevan.Logic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using CommonDatabase;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Belsatra;
 
 namespace hAPIFendevan.FendevanCreateReservation

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using CommonDatabase;
 using Structure;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using System.Globalization;
 using System.Globalization;
 using FirebirdSql.Data.FirebirdClient;

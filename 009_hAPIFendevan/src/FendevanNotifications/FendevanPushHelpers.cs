@@ -4,7 +4,7 @@ using System.Linq;
 using System.Globalization;
 using FirebirdSql.Data.FirebirdClient;
 using CommonDatabase;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 namespace hAPIFendevan.FendevanNotifications
 {

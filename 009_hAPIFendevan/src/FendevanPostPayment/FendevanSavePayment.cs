@@ -2,7 +2,7 @@ using CommonDatabase;
 using priviLia;
 using Belsatra;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Newtonsoft.Json;
 using Structure;
 using System;

@@ -5,7 +5,7 @@ using HPaysafe;
 using Belsatra;
 using priroRel;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 using priviLia;
 using PaymentTransactionType = priviLia.PaymentTransactionType;

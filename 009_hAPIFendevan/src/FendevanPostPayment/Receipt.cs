@@ -3,7 +3,7 @@ using hAPIFendevan.AppResults;
 using hApirAppConfig;
 using Belsatra;
 using HPaysafe;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using System;
 using System.Collections.Generic;
 using System.Data;

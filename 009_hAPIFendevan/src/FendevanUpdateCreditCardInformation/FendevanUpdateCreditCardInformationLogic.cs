@@ -5,7 +5,7 @@ using hAPIReservation.CommonContract;
 using priviLia;
 using Belsatra;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Newtonsoft.Json;
 using Structure;
 using System;

@@ -5,7 +5,7 @@ using CommonDatabase;
 using Belsatra;
 using MailingGroupDatabase;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using LormeRa.Conversion;
 using Structure;
 using ProcessMessageId = CommonDatabase.DictionaryMessages.ProcessMessageId;

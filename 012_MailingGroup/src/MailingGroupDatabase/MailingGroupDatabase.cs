@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using CommonDatabase;
 using Belsatra;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 
 namespace MailingGroupDatabase

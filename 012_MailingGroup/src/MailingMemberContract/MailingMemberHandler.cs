@@ -10,7 +10,6 @@ using WarningMessageId = CommonDatabase.DictionaryMessages.WarningMessageId;
 using ErrorMessageId = CommonDatabase.DictionaryMessages.ErrorMessageId;
 using ActionType = LormeRa.ConstantMailing.ActionType;
 using System.Threading;
-using LormeRa.Constant.XML;
 
 namespace MailingMemberContract
 {

@@ -1,5 +1,5 @@
 using CommonDatabase;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Belsatra;
 using System;
 using System.Collections.Generic;

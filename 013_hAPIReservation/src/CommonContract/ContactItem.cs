@@ -1,6 +1,6 @@
 using CommonDatabase;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Belsatra;
 using System;
 using Structure;

@@ -5,7 +5,7 @@ using Structure;
 using System;
 using hAPIReservation.Reservation;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using System.Diagnostics;
 using System.Threading;
 

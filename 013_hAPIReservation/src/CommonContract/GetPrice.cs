@@ -8,7 +8,7 @@ namespace hAPIReservation.CommonContract
     using Structure;
     using Belsatra;
     using LormeRa;
-    using LormeRa.Constant;
+    using static LormeRa.Constant;
     using Constant = LormeRa.Constant;
 
     /// <summary>

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using CommonDatabase;
 using Belsatra;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 
 namespace hAPIReservation.CommonContract
 {

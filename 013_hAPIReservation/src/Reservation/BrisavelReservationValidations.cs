@@ -1,7 +1,7 @@
 using CommonDatabase;
 using hAPIReservation.CommonContract;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using System;
 using System.Collections.Generic;
 using Structure;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using CommonDatabase;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 
 // ReSharper disable once CheckNamespace

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Xml;
 using CommonDatabase;
 using LormeRa;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Structure;
 using hAPIReservation.CommonContract;
 

@@ -1,6 +1,6 @@
 using System;
 using CommonDatabase;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using OTAReservation;
 using Structure;
 
