@@ -6,7 +6,7 @@ set -e
 cd "$(dirname "$0")"
 ROOT="$(pwd)"
 
-PKGS="mono-complete xvfb firebird3.0-server firebird3.0-utils firebird-dev unixodbc unixodbc-dev gcc make"
+PKGS="mono-complete xvfb firebird3.0-server firebird3.0-utils firebird-dev unixodbc unixodbc-dev gcc make xdotool"
 missing=""
 for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then

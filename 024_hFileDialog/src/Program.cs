@@ -121,19 +121,19 @@ namespace hFileDialog
             {
                 if (dialogType == Constant.OpenDirValue)
                 {
-                    Lib.WriteRegistry(Path.Combine(inputParameter.RegistryKey, Constant.RegistryFilePath),
+                    Lib.WriteRegistry(inputParameter.RegistryKey + @"\" + Constant.RegistryFilePath,
                                       fileName,
                                       Microsoft.Win32.RegistryHive.CurrentUser);
-                    Lib.WriteRegistry(Path.Combine(inputParameter.RegistryKey, Constant.RegistryFileName),
+                    Lib.WriteRegistry(inputParameter.RegistryKey + @"\" + Constant.RegistryFileName,
                                       @" ",
                                       Microsoft.Win32.RegistryHive.CurrentUser);
                 }
                 else
                 {
-                    Lib.WriteRegistry(Path.Combine(inputParameter.RegistryKey, Constant.RegistryFileName),
+                    Lib.WriteRegistry(inputParameter.RegistryKey + @"\" + Constant.RegistryFileName,
                                       Path.GetFileName(fileName),
                                       Microsoft.Win32.RegistryHive.CurrentUser);
-                    Lib.WriteRegistry(Path.Combine(inputParameter.RegistryKey, Constant.RegistryFilePath),
+                    Lib.WriteRegistry(inputParameter.RegistryKey + @"\" + Constant.RegistryFilePath,
                                       Path.GetDirectoryName(fileName),
                                       Microsoft.Win32.RegistryHive.CurrentUser);
                 }

@@ -1,0 +1,27 @@
+#!/bin/bash
+# Starts one program of the back end: ./start.sh NAME [ARGS]; ./start.sh alone lists the names.
+cd "$(dirname "$0")"
+ROOT="$(pwd)"
+export MONO_IOMAP=all
+name="$1"; shift
+
+# NAME | how it runs (mono, gui or service) | its executable, from the root
+programs() {
+cat <<'LIST'
+hFileDialog gui 024_hFileDialog/bin/Debug/net48/hFileDialog.exe
+LIST
+}
+
+line=$(programs | awk -v n="$name" '$1 == n')
+if [ -z "$name" ] || [ -z "$line" ]; then
+  echo "usage: ./start.sh NAME [ARGS]; the names:"; programs | awk '{print "  " $1}'
+  [ -z "$name" ] && exit 0 || exit 2
+fi
+read -r _ how exe <<< "$line"
+[ -f "$ROOT/$exe" ] || dotnet build Backend.sln -nologo -v q -clp:ErrorsOnly || exit 1
+case "$how" in
+  mono)    exec mono "$ROOT/$exe" "$@" ;;
+  gui)     if [ -n "$DISPLAY" ]; then exec mono "$ROOT/$exe" "$@"; else exec xvfb-run -a mono "$ROOT/$exe" "$@"; fi ;;
+  service) mkdir -p /tmp/eventlog; export MONO_EVENTLOG_TYPE=local:/tmp/eventlog
+           exec mono-service --no-daemon -d:"$(dirname "$ROOT/$exe")" "$ROOT/$exe" "$@" ;;
+esac
