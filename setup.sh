@@ -34,6 +34,25 @@ for u in '<DB_USER>:<DB_PASSWORD>' 'YOUR_DB_USER:YOUR_DB_PASSWORD'; do
   echo "CREATE OR ALTER USER \"${u%%:*}\" PASSWORD '${u#*:}';" | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
 done
 
+# The Firebird ODBC driver stand-in and the HOTEL DSN, for unixODBC (System.Data.Odbc under Mono).
+make -s -C stubs/odbc-firebird
+cat > /etc/odbcinst.ini <<INI
+[Firebird/InterBase(r) driver]
+Description = Firebird ODBC driver (stand-in: stubs/odbc-firebird)
+Driver = $ROOT/stubs/odbc-firebird/libodbcfb.so
+INI
+cat > /etc/odbc.ini <<INI
+[ODBC Data Sources]
+HOTEL = Firebird/InterBase(r) driver
+
+[HOTEL]
+Driver = Firebird/InterBase(r) driver
+Description = Hotel database
+Dbname = $HOTEL_DB
+CharacterSet = ISO8859_1
+Dialect = 3
+INI
+
 # Mono's registry: DSNs under Software\ODBC\ODBC.INI and program settings, written through Mono's own API.
 cat > /tmp/setup-registry.cs <<CS
 using Microsoft.Win32;

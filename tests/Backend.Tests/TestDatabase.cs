@@ -34,12 +34,8 @@ namespace Backend.Tests
             }
         }
 
-        static string FindRoot()
-        {
-            var dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!System.IO.File.Exists(Path.Combine(dir, "Backend.sln"))) dir = Path.GetDirectoryName(dir);
-            return dir;
-        }
+        static string FindRoot([System.Runtime.CompilerServices.CallerFilePath] string source = "")
+            => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", ".."));
 
         public void Dispose()
         {
