@@ -6,7 +6,7 @@ set -e
 cd "$(dirname "$0")"
 ROOT="$(pwd)"
 
-PKGS="mono-complete xvfb firebird3.0-server firebird3.0-utils firebird-dev unixodbc unixodbc-dev gcc make xdotool"
+PKGS="mono-complete xvfb firebird3.0-server firebird3.0-utils firebird-dev unixodbc unixodbc-dev gcc make xdotool python3-pyftpdlib python3-asyncssh python3-openssl openssl"
 missing=""
 for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then
@@ -65,6 +65,10 @@ dsn.SetValue("Dbname", "$HOTEL_DB");
 dsn.SetValue("CharacterSet", "ISO8859_1");
 dsn.SetValue("Dialect", "3");
 dsn.SetValue("Description", "Hotel database");
+lm.CreateSubKey(@"Software\Allerel Software\Network").SetValue("BroadcastAddress", "127.0.0.1");
+lm.CreateSubKey(@"Software\Allerel Software\csLog").SetValue("GraylogHostName", "127.0.0.1");
+var mingus = lm.CreateSubKey(@"Software\Allerel Software\MingusRef");
+if (mingus.GetValue("BlowfishKey") == null) mingus.SetValue("BlowfishKey", "$(openssl rand -hex 16)");
 CS
 csharp /tmp/setup-registry.cs >/dev/null
 echo "setup: done"

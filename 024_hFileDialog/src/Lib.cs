@@ -1,3 +1,4 @@
+using LormeRa;
 using Microsoft.Win32;
 using System;
 

@@ -38,6 +38,13 @@ namespace LormeRa {
         /// Gets the broadcst adrres of the local pc
         /// </summary>
         public static IPAddress GetBroadcastAddress() {
+            // An address set in HKLM\Software\Allerel Software\Network, value BroadcastAddress, is used instead
+            // (127.0.0.1 keeps the messages on the machine).
+            string configuredAddress = new RegistryManagement().ReadValue<string>(@"Allerel Software\Network", "BroadcastAddress", string.Empty);
+            if (!string.IsNullOrWhiteSpace(configuredAddress)) {
+                return IPAddress.Parse(configuredAddress);
+            }
+
             IPAddress localIPAddress = GetIPAddress();
             byte[] ipAdressBytes = localIPAddress.GetAddressBytes();
             byte[] subnetMaskBytes = GetSubnetMask(localIPAddress).GetAddressBytes();

@@ -470,7 +470,7 @@ namespace LormeRa
             this.cryptedNumber = string.Empty;
             string requestString = ComposeUseMingus3DESRequestXml(action, DSN, termRequest, debug);
             Exception exception = null;
-            string responseString = BelsatraWebServices.WebGroup.HUseMingus3DES(requestString, out exception);
+            string responseString = BelsatraWebServices.WebGroup.HUseAllerel3DES(requestString, out exception);
 
             if (exception != null)
             {

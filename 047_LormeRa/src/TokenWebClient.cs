@@ -304,7 +304,7 @@ namespace LormeRa
             if (dic.TryGetValue("tokens", out o))
             {
                 result.Action = CreditCard.WebResponseResult.ActionEnum.Token;
-                object[] ao = (object[])o;
+                System.Collections.IList ao = (System.Collections.IList)o; // object[] on .NET, ArrayList on Mono
                 foreach (object s in ao) result.Add((string)s);
             }
             // An error reply carries "name" and maybe "message". It forces Action to Error even

@@ -1,10 +1,10 @@
-namespace hConvertCreditCard
+namespace LormeRa.CreditCard
 {
     /// <summary>
     /// Read-only after construction: the three values are set once by the constructor and have no
     /// setters.
     /// </summary>
-    public class MingusUser
+    public class AllerelUser
     {
         private int opeNumber;
         public int OPENumber
@@ -25,7 +25,7 @@ namespace hConvertCreditCard
         /// <summary>
         /// Constructor arguments are stored as given, with no null or range checks.
         /// </summary>
-        public MingusUser(int opeNumber , string opeFirstName, string opeSurname)
+        public AllerelUser(int opeNumber , string opeFirstName, string opeSurname)
         {
             this.opeNumber = opeNumber;
             this.opeFirstName = opeFirstName;

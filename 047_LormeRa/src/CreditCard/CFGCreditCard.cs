@@ -1,4 +1,4 @@
-namespace hConvertCreditCard
+namespace LormeRa.CreditCard
 {
     /// <summary>
     /// Immutable pairing of a company name with its record number, fixed at construction.

@@ -1,4 +1,4 @@
-namespace hConvertCreditCard
+namespace LormeRa.CreditCard
 {
     /// <summary>
     /// Immutable hotel identity; serial number and name are set once and never change.

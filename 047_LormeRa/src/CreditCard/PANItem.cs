@@ -1,4 +1,4 @@
-namespace hConvertCreditCard
+namespace LormeRa.CreditCard
 {
     /// <summary>
     /// Mutable holder for one card record, with encrypted, plain and masked forms side by side;

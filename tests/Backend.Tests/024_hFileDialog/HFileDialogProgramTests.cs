@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using Microsoft.Win32;
 using Xunit;
-using FileDialogRegistry = hFileDialog.RegistryManagement;
+using FileDialogRegistry = LormeRa.RegistryManagement;
 
 namespace Backend.Tests.hFileDialog
 {

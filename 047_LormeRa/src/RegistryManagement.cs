@@ -3,10 +3,19 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 
-namespace hFileDialog
+namespace LormeRa
 {
-    public class RegistryManagement
+    /// <summary>
+    /// keyPath is relative to Software in the chosen hive ("Allerel Software\hBridge"); a path that already starts
+    /// with Software\ is taken as it is.
+    /// </summary>
+    public class RegistryManagement : IRegistryManagement
     {
+        private static string SoftwareKey(string keyPath)
+        {
+            return keyPath.StartsWith(@"Software\", StringComparison.OrdinalIgnoreCase) ? keyPath : @"Software\" + keyPath;
+        }
+
         /// <summary>
         /// Tries the 32-bit registry view first and the 64-bit view only on a 64-bit OS when the
         /// key is missing. A missing key or value, or any exception while reading, is thrown only
@@ -16,7 +25,7 @@ namespace hFileDialog
         public T ReadValue<T>(string keyPath, string name, object defaultValue = null, RegistryHive registryHive = RegistryHive.LocalMachine)
         {
             object retValue = null;
-            var subKeyName = keyPath;
+            var subKeyName = SoftwareKey(keyPath);
             Exception error = null;
             RegistryKey subKey = null;
 
@@ -88,7 +97,7 @@ namespace hFileDialog
                              RegistryHive registryHive = RegistryHive.LocalMachine)
         {
             RegistryKey key = null;
-            var subKeyName = keyPath;
+            var subKeyName = SoftwareKey(keyPath);
 
             // Lib splits paths at the last backslash and leaves it on the value name, so it is
             // removed here.
@@ -124,7 +133,7 @@ namespace hFileDialog
         public List<string> ReadKeyNames(string keyPath, RegistryHive registryHive = RegistryHive.LocalMachine)
         {
             object retValue = null;
-            var subKeyName = keyPath;
+            var subKeyName = SoftwareKey(keyPath);
             Exception error = null;
             RegistryKey subKey = null;
 

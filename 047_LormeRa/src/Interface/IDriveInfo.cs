@@ -1,0 +1,7 @@
+namespace LormeRa.Interface
+{
+    public interface IDriveInfo
+    {
+        long AvailableFreeSpace { get; }
+    }
+}
