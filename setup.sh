@@ -34,6 +34,9 @@ for u in '<DB_USER>:<DB_PASSWORD>' 'YOUR_DB_USER:YOUR_DB_PASSWORD'; do
   echo "CREATE OR ALTER USER \"${u%%:*}\" PASSWORD '${u#*:}';" | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
 done
 
+# Firebird 3.0.11 can spin forever in fstat() inside Mono processes: stubs/fstat-eintr, preloaded by test.sh and start.sh.
+make -s -C stubs/fstat-eintr
+
 # The Firebird ODBC driver stand-in and the HOTEL DSN, for unixODBC (System.Data.Odbc under Mono).
 make -s -C stubs/odbc-firebird
 cat > /etc/odbcinst.ini <<INI

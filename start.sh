@@ -3,6 +3,7 @@
 cd "$(dirname "$0")"
 ROOT="$(pwd)"
 export MONO_IOMAP=all
+export LD_PRELOAD="$(pwd)/stubs/fstat-eintr/libfstat_eintr.so"
 name="$1"; shift
 
 # NAME | how it runs (mono, gui or service) | its executable, from the root

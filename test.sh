@@ -2,6 +2,7 @@
 # Builds Backend.sln and runs the tests under Mono; the last line is "N passed, N failed".
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+export LD_PRELOAD="$(pwd)/stubs/fstat-eintr/libfstat_eintr.so"
 dotnet build Backend.sln -nologo -v q -clp:ErrorsOnly || exit 1
 out=$(mktemp)
 xvfb-run -a dotnet test tests/Backend.Tests --no-build -nologo "$@" 2>&1 | tee "$out"

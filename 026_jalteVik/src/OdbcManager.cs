@@ -123,7 +123,9 @@ namespace jalteVik
         /// </summary>
         private static Dictionary<string, string> GetOdbcDataSourceDictionary(RegistryKey baseKey)
         {
-            Dictionary<string, string> dataSourceKeys = new Dictionary<string, string>();
+            // Registry key names are case-insensitive (Mono lists them in lower case), so the source
+            // names looked up here are too.
+            Dictionary<string, string> dataSourceKeys = new Dictionary<string, string>(StringComparer.InvariantCultureIgnoreCase);
             RegistryKey dataSourceSubKey = OpenComplexSubKey(baseKey, _dsnLocalInRegistry ?? "", false);
 
             if (dataSourceSubKey != null)
