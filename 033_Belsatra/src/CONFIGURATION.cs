@@ -196,8 +196,8 @@ namespace Belsatra
         private System.Nullable<short> _aUTO_LEARN_POSTAL_CODES;
         private System.Nullable<int> _gL_CURRENCY_CODE;
         private System.Nullable<short> _pRINT_PACKAGE_DETAIL;
-        private string _mINGUS_SUPPORT_EMAIL;
-        private string _mINGUS_WEB_SITE;
+        private string _alleRel_SUPPORT_EMAIL;
+        private string _alleRel_WEB_SITE;
         private System.Nullable<short> _dISPLAY_FOLIO_ON_CHECK_IN;
         private System.Nullable<short> _aUTOMATIC_RELEASE_GROUP_BLOCK;
         private System.Nullable<short> _tAKE_INDIVIDUAL_RESERVATION;

@@ -30,7 +30,7 @@ namespace Belsatra
         }
 
         public bool IsModified { get; set; }
-        public Database Database { get; set; }
+        public Belsatra.Model.Database Database { get; set; }
 
         public virtual int RECORD_NO
         {

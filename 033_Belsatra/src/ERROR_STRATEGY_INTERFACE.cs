@@ -11,7 +11,7 @@ namespace Belsatra
     /// <summary>
     /// A class representing the ERROR_STRATEGY_INTERFACE database table.
     /// </summary>
-    public class ERROR_STRATEGY_INTERFACE : global::Telerik.OpenAccess.IExtend, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public class ERROR_STRATEGY_INTERFACE : global::Belsatra.IExtend, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>
         /// Stored as slot 6, the only key field; it goes into and comes out of an IntIdentity

@@ -13,7 +13,7 @@ namespace Belsatra
 	using Telerik.OpenAccess.Data.Common.Utilities;
 	using Telerik.OpenAccess.Exceptions;
 	using Telerik.OpenAccess.RT;
-	using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+	using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
 	using Telerik.OpenAccess.RT.OID;
 
 	public partial class INTERFACE : IExtend, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

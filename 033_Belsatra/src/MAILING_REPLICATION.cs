@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Telerik.OpenAccess;
-using Belsatra.DTO;
 namespace Belsatra
 {
     /// <summary>

@@ -336,55 +336,55 @@ namespace Belsatra
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rECORD_NO (this);
+					return OpenAccessEnhancedGet_rECORD_NO (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rECORD_NO (this, value);
+					OpenAccessEnhancedSet_rECORD_NO (this, value);
 				}
 				}
 				public virtual System.Nullable<int> MASTER_CODE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_mASTER_CODE (this);
+					return OpenAccessEnhancedGet_mASTER_CODE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_mASTER_CODE (this, value);
+					OpenAccessEnhancedSet_mASTER_CODE (this, value);
 				}
 				}
 				public virtual System.Nullable<int> ITEM_NUMBER
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_iTEM_NUMBER (this);
+					return OpenAccessEnhancedGet_iTEM_NUMBER (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_iTEM_NUMBER (this, value);
+					OpenAccessEnhancedSet_iTEM_NUMBER (this, value);
 				}
 				}
 				public virtual string NEWTRADE_TRANSACTION
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_nEWTRADE_TRANSACTION (this);
+					return OpenAccessEnhancedGet_nEWTRADE_TRANSACTION (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_nEWTRADE_TRANSACTION (this, value);
+					OpenAccessEnhancedSet_nEWTRADE_TRANSACTION (this, value);
 				}
 				}
 				public virtual System.Nullable<short> IS_MASTER_FOLIO
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_iS_MASTER_FOLIO (this);
+					return OpenAccessEnhancedGet_iS_MASTER_FOLIO (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_iS_MASTER_FOLIO (this, value);
+					OpenAccessEnhancedSet_iS_MASTER_FOLIO (this, value);
 				}
 				}
 				/// <summary>
@@ -395,66 +395,66 @@ namespace Belsatra
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_mASTER_FOLIO (this);
+					return OpenAccessEnhancedGet_mASTER_FOLIO (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_mASTER_FOLIO (this, value);
+					OpenAccessEnhancedSet_mASTER_FOLIO (this, value);
 				}
 				}
 				public virtual System.Nullable<int> FOLIO_CODE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_fOLIO_CODE (this);
+					return OpenAccessEnhancedGet_fOLIO_CODE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_fOLIO_CODE (this, value);
+					OpenAccessEnhancedSet_fOLIO_CODE (this, value);
 				}
 				}
 				public virtual string GROUP_CODE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_gROUP_CODE (this);
+					return OpenAccessEnhancedGet_gROUP_CODE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_gROUP_CODE (this, value);
+					OpenAccessEnhancedSet_gROUP_CODE (this, value);
 				}
 				}
 				public virtual System.Nullable<int> CITY_LEDGER_CODE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cITY_LEDGER_CODE (this);
+					return OpenAccessEnhancedGet_cITY_LEDGER_CODE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cITY_LEDGER_CODE (this, value);
+					OpenAccessEnhancedSet_cITY_LEDGER_CODE (this, value);
 				}
 				}
 				public virtual System.Nullable<short> ACCEPT_INTERFACE_CHARGES
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_aCCEPT_INTERFACE_CHARGES (this);
+					return OpenAccessEnhancedGet_aCCEPT_INTERFACE_CHARGES (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_aCCEPT_INTERFACE_CHARGES (this, value);
+					OpenAccessEnhancedSet_aCCEPT_INTERFACE_CHARGES (this, value);
 				}
 				}
 				public virtual System.Nullable<short> RESERVATION_TYPE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rESERVATION_TYPE (this);
+					return OpenAccessEnhancedGet_rESERVATION_TYPE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rESERVATION_TYPE (this, value);
+					OpenAccessEnhancedSet_rESERVATION_TYPE (this, value);
 				}
 				}
 				/// <summary>
@@ -465,33 +465,33 @@ namespace Belsatra
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rESERVATION_DATE (this);
+					return OpenAccessEnhancedGet_rESERVATION_DATE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rESERVATION_DATE (this, value);
+					OpenAccessEnhancedSet_rESERVATION_DATE (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> RESERVATION_TIME
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rESERVATION_TIME (this);
+					return OpenAccessEnhancedGet_rESERVATION_TIME (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rESERVATION_TIME (this, value);
+					OpenAccessEnhancedSet_rESERVATION_TIME (this, value);
 				}
 				}
 				public virtual System.Nullable<int> RESERVATION_BY
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rESERVATION_BY (this);
+					return OpenAccessEnhancedGet_rESERVATION_BY (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rESERVATION_BY (this, value);
+					OpenAccessEnhancedSet_rESERVATION_BY (this, value);
 				}
 				}
 				/// <summary>
@@ -502,154 +502,154 @@ namespace Belsatra
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cANCEL_DATE (this);
+					return OpenAccessEnhancedGet_cANCEL_DATE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cANCEL_DATE (this, value);
+					OpenAccessEnhancedSet_cANCEL_DATE (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CANCEL_TIME
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cANCEL_TIME (this);
+					return OpenAccessEnhancedGet_cANCEL_TIME (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cANCEL_TIME (this, value);
+					OpenAccessEnhancedSet_cANCEL_TIME (this, value);
 				}
 				}
 				public virtual System.Nullable<int> CANCEL_BY
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cANCEL_BY (this);
+					return OpenAccessEnhancedGet_cANCEL_BY (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cANCEL_BY (this, value);
+					OpenAccessEnhancedSet_cANCEL_BY (this, value);
 				}
 				}
 				public virtual string CANCEL_NUMBER
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cANCEL_NUMBER (this);
+					return OpenAccessEnhancedGet_cANCEL_NUMBER (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cANCEL_NUMBER (this, value);
+					OpenAccessEnhancedSet_cANCEL_NUMBER (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CHECK_IN_DATE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_IN_DATE (this);
+					return OpenAccessEnhancedGet_cHECK_IN_DATE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_IN_DATE (this, value);
+					OpenAccessEnhancedSet_cHECK_IN_DATE (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CHECK_IN_TIME
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_IN_TIME (this);
+					return OpenAccessEnhancedGet_cHECK_IN_TIME (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_IN_TIME (this, value);
+					OpenAccessEnhancedSet_cHECK_IN_TIME (this, value);
 				}
 				}
 				public virtual System.Nullable<int> CHECK_IN_BY
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_IN_BY (this);
+					return OpenAccessEnhancedGet_cHECK_IN_BY (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_IN_BY (this, value);
+					OpenAccessEnhancedSet_cHECK_IN_BY (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CHECK_IN_TIME_EXPECTED
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_IN_TIME_EXPECTED (this);
+					return OpenAccessEnhancedGet_cHECK_IN_TIME_EXPECTED (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_IN_TIME_EXPECTED (this, value);
+					OpenAccessEnhancedSet_cHECK_IN_TIME_EXPECTED (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CHECK_IN_DATE_ORIGINAL
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_IN_DATE_ORIGINAL (this);
+					return OpenAccessEnhancedGet_cHECK_IN_DATE_ORIGINAL (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_IN_DATE_ORIGINAL (this, value);
+					OpenAccessEnhancedSet_cHECK_IN_DATE_ORIGINAL (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CHECK_OUT_DATE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_OUT_DATE (this);
+					return OpenAccessEnhancedGet_cHECK_OUT_DATE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_OUT_DATE (this, value);
+					OpenAccessEnhancedSet_cHECK_OUT_DATE (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CHECK_OUT_TIME
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_OUT_TIME (this);
+					return OpenAccessEnhancedGet_cHECK_OUT_TIME (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_OUT_TIME (this, value);
+					OpenAccessEnhancedSet_cHECK_OUT_TIME (this, value);
 				}
 				}
 				public virtual System.Nullable<int> CHECK_OUT_BY
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_OUT_BY (this);
+					return OpenAccessEnhancedGet_cHECK_OUT_BY (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_OUT_BY (this, value);
+					OpenAccessEnhancedSet_cHECK_OUT_BY (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CHECK_OUT_DATE_EXPECTED
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_OUT_DATE_EXPECTED (this);
+					return OpenAccessEnhancedGet_cHECK_OUT_DATE_EXPECTED (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_OUT_DATE_EXPECTED (this, value);
+					OpenAccessEnhancedSet_cHECK_OUT_DATE_EXPECTED (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> CHECK_OUT_TIME_EXPECTED
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cHECK_OUT_TIME_EXPECTED (this);
+					return OpenAccessEnhancedGet_cHECK_OUT_TIME_EXPECTED (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cHECK_OUT_TIME_EXPECTED (this, value);
+					OpenAccessEnhancedSet_cHECK_OUT_TIME_EXPECTED (this, value);
 				}
 				}
 				/// <summary>
@@ -659,616 +659,616 @@ namespace Belsatra
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pROPORTIONS_1 (this);
+					return OpenAccessEnhancedGet_pROPORTIONS_1 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pROPORTIONS_1 (this, value);
+					OpenAccessEnhancedSet_pROPORTIONS_1 (this, value);
 				}
 				}
 				public virtual System.Nullable<decimal> PROPORTIONS_2
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pROPORTIONS_2 (this);
+					return OpenAccessEnhancedGet_pROPORTIONS_2 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pROPORTIONS_2 (this, value);
+					OpenAccessEnhancedSet_pROPORTIONS_2 (this, value);
 				}
 				}
 				public virtual System.Nullable<decimal> PROPORTIONS_3
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pROPORTIONS_3 (this);
+					return OpenAccessEnhancedGet_pROPORTIONS_3 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pROPORTIONS_3 (this, value);
+					OpenAccessEnhancedSet_pROPORTIONS_3 (this, value);
 				}
 				}
 				public virtual System.Nullable<decimal> PROPORTIONS_4
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pROPORTIONS_4 (this);
+					return OpenAccessEnhancedGet_pROPORTIONS_4 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pROPORTIONS_4 (this, value);
+					OpenAccessEnhancedSet_pROPORTIONS_4 (this, value);
 				}
 				}
 				public virtual System.Nullable<short> NUMBER_KEYS
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_nUMBER_KEYS (this);
+					return OpenAccessEnhancedGet_nUMBER_KEYS (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_nUMBER_KEYS (this, value);
+					OpenAccessEnhancedSet_nUMBER_KEYS (this, value);
 				}
 				}
 				public virtual System.Nullable<short> NUMBER_AUTOMOBILES
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_nUMBER_AUTOMOBILES (this);
+					return OpenAccessEnhancedGet_nUMBER_AUTOMOBILES (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_nUMBER_AUTOMOBILES (this, value);
+					OpenAccessEnhancedSet_nUMBER_AUTOMOBILES (this, value);
 				}
 				}
 				public virtual string LICENSE_NUMBER_1
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lICENSE_NUMBER_1 (this);
+					return OpenAccessEnhancedGet_lICENSE_NUMBER_1 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lICENSE_NUMBER_1 (this, value);
+					OpenAccessEnhancedSet_lICENSE_NUMBER_1 (this, value);
 				}
 				}
 				public virtual string LICENSE_NUMBER_2
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lICENSE_NUMBER_2 (this);
+					return OpenAccessEnhancedGet_lICENSE_NUMBER_2 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lICENSE_NUMBER_2 (this, value);
+					OpenAccessEnhancedSet_lICENSE_NUMBER_2 (this, value);
 				}
 				}
 				public virtual string LICENSE_NUMBER_3
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lICENSE_NUMBER_3 (this);
+					return OpenAccessEnhancedGet_lICENSE_NUMBER_3 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lICENSE_NUMBER_3 (this, value);
+					OpenAccessEnhancedSet_lICENSE_NUMBER_3 (this, value);
 				}
 				}
 				public virtual string LICENSE_NUMBER_4
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lICENSE_NUMBER_4 (this);
+					return OpenAccessEnhancedGet_lICENSE_NUMBER_4 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lICENSE_NUMBER_4 (this, value);
+					OpenAccessEnhancedSet_lICENSE_NUMBER_4 (this, value);
 				}
 				}
 				public virtual string LICENSE_PROVINCE_1
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lICENSE_PROVINCE_1 (this);
+					return OpenAccessEnhancedGet_lICENSE_PROVINCE_1 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lICENSE_PROVINCE_1 (this, value);
+					OpenAccessEnhancedSet_lICENSE_PROVINCE_1 (this, value);
 				}
 				}
 				public virtual string LICENSE_PROVINCE_2
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lICENSE_PROVINCE_2 (this);
+					return OpenAccessEnhancedGet_lICENSE_PROVINCE_2 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lICENSE_PROVINCE_2 (this, value);
+					OpenAccessEnhancedSet_lICENSE_PROVINCE_2 (this, value);
 				}
 				}
 				public virtual string LICENSE_PROVINCE_3
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lICENSE_PROVINCE_3 (this);
+					return OpenAccessEnhancedGet_lICENSE_PROVINCE_3 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lICENSE_PROVINCE_3 (this, value);
+					OpenAccessEnhancedSet_lICENSE_PROVINCE_3 (this, value);
 				}
 				}
 				public virtual string LICENSE_PROVINCE_4
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lICENSE_PROVINCE_4 (this);
+					return OpenAccessEnhancedGet_lICENSE_PROVINCE_4 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lICENSE_PROVINCE_4 (this, value);
+					OpenAccessEnhancedSet_lICENSE_PROVINCE_4 (this, value);
 				}
 				}
 				public virtual System.Nullable<short> TELEPHONE_RATE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_tELEPHONE_RATE (this);
+					return OpenAccessEnhancedGet_tELEPHONE_RATE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_tELEPHONE_RATE (this, value);
+					OpenAccessEnhancedSet_tELEPHONE_RATE (this, value);
 				}
 				}
 				public virtual System.Nullable<short> TELEPHONE_LEVEL
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_tELEPHONE_LEVEL (this);
+					return OpenAccessEnhancedGet_tELEPHONE_LEVEL (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_tELEPHONE_LEVEL (this, value);
+					OpenAccessEnhancedSet_tELEPHONE_LEVEL (this, value);
 				}
 				}
 				public virtual System.Nullable<short> TELEPHONE_MESSAGES
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_tELEPHONE_MESSAGES (this);
+					return OpenAccessEnhancedGet_tELEPHONE_MESSAGES (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_tELEPHONE_MESSAGES (this, value);
+					OpenAccessEnhancedSet_tELEPHONE_MESSAGES (this, value);
 				}
 				}
 				public virtual string USER_FIELD_1
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_uSER_FIELD_1 (this);
+					return OpenAccessEnhancedGet_uSER_FIELD_1 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_uSER_FIELD_1 (this, value);
+					OpenAccessEnhancedSet_uSER_FIELD_1 (this, value);
 				}
 				}
 				public virtual string USER_FIELD_2
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_uSER_FIELD_2 (this);
+					return OpenAccessEnhancedGet_uSER_FIELD_2 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_uSER_FIELD_2 (this, value);
+					OpenAccessEnhancedSet_uSER_FIELD_2 (this, value);
 				}
 				}
 				public virtual string USER_FIELD_3
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_uSER_FIELD_3 (this);
+					return OpenAccessEnhancedGet_uSER_FIELD_3 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_uSER_FIELD_3 (this, value);
+					OpenAccessEnhancedSet_uSER_FIELD_3 (this, value);
 				}
 				}
 				public virtual string USER_FIELD_4
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_uSER_FIELD_4 (this);
+					return OpenAccessEnhancedGet_uSER_FIELD_4 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_uSER_FIELD_4 (this, value);
+					OpenAccessEnhancedSet_uSER_FIELD_4 (this, value);
 				}
 				}
 				public virtual string ROOM_NUMBER
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rOOM_NUMBER (this);
+					return OpenAccessEnhancedGet_rOOM_NUMBER (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rOOM_NUMBER (this, value);
+					OpenAccessEnhancedSet_rOOM_NUMBER (this, value);
 				}
 				}
 				public virtual string PREVIOUS_ROOM
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pREVIOUS_ROOM (this);
+					return OpenAccessEnhancedGet_pREVIOUS_ROOM (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pREVIOUS_ROOM (this, value);
+					OpenAccessEnhancedSet_pREVIOUS_ROOM (this, value);
 				}
 				}
 				public virtual System.Nullable<short> LOCK_ROOM
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_lOCK_ROOM (this);
+					return OpenAccessEnhancedGet_lOCK_ROOM (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_lOCK_ROOM (this, value);
+					OpenAccessEnhancedSet_lOCK_ROOM (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> MOVE_DATE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_mOVE_DATE (this);
+					return OpenAccessEnhancedGet_mOVE_DATE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_mOVE_DATE (this, value);
+					OpenAccessEnhancedSet_mOVE_DATE (this, value);
 				}
 				}
 				public virtual System.Nullable<System.DateTime> MOVE_TIME
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_mOVE_TIME (this);
+					return OpenAccessEnhancedGet_mOVE_TIME (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_mOVE_TIME (this, value);
+					OpenAccessEnhancedSet_mOVE_TIME (this, value);
 				}
 				}
 				public virtual string ROOM_TYPE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rOOM_TYPE (this);
+					return OpenAccessEnhancedGet_rOOM_TYPE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rOOM_TYPE (this, value);
+					OpenAccessEnhancedSet_rOOM_TYPE (this, value);
 				}
 				}
 				public virtual string ROOM_TYPE_ORIGINAL
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rOOM_TYPE_ORIGINAL (this);
+					return OpenAccessEnhancedGet_rOOM_TYPE_ORIGINAL (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rOOM_TYPE_ORIGINAL (this, value);
+					OpenAccessEnhancedSet_rOOM_TYPE_ORIGINAL (this, value);
 				}
 				}
 				public virtual System.Nullable<int> CANCEL_RAISON_NUMBER
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cANCEL_RAISON_NUMBER (this);
+					return OpenAccessEnhancedGet_cANCEL_RAISON_NUMBER (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cANCEL_RAISON_NUMBER (this, value);
+					OpenAccessEnhancedSet_cANCEL_RAISON_NUMBER (this, value);
 				}
 				}
 				public virtual string RATE_TYPE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_rATE_TYPE (this);
+					return OpenAccessEnhancedGet_rATE_TYPE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_rATE_TYPE (this, value);
+					OpenAccessEnhancedSet_rATE_TYPE (this, value);
 				}
 				}
 				public virtual string PACKAGE_CODE_1
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_CODE_1 (this);
+					return OpenAccessEnhancedGet_pACKAGE_CODE_1 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_CODE_1 (this, value);
+					OpenAccessEnhancedSet_pACKAGE_CODE_1 (this, value);
 				}
 				}
 				public virtual System.Nullable<short> PACKAGE_1_ADULTS
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_1_ADULTS (this);
+					return OpenAccessEnhancedGet_pACKAGE_1_ADULTS (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_1_ADULTS (this, value);
+					OpenAccessEnhancedSet_pACKAGE_1_ADULTS (this, value);
 				}
 				}
 				public virtual System.Nullable<short> PACKAGE_1_TEENS
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_1_TEENS (this);
+					return OpenAccessEnhancedGet_pACKAGE_1_TEENS (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_1_TEENS (this, value);
+					OpenAccessEnhancedSet_pACKAGE_1_TEENS (this, value);
 				}
 				}
 				public virtual System.Nullable<short> PACKAGE_1_CHILDREN
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_1_CHILDREN (this);
+					return OpenAccessEnhancedGet_pACKAGE_1_CHILDREN (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_1_CHILDREN (this, value);
+					OpenAccessEnhancedSet_pACKAGE_1_CHILDREN (this, value);
 				}
 				}
 				public virtual System.Nullable<char> PACKAGE_1_SUB_FOLIO
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_1_SUB_FOLIO (this);
+					return OpenAccessEnhancedGet_pACKAGE_1_SUB_FOLIO (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_1_SUB_FOLIO (this, value);
+					OpenAccessEnhancedSet_pACKAGE_1_SUB_FOLIO (this, value);
 				}
 				}
 				public virtual string PACKAGE_CODE_2
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_CODE_2 (this);
+					return OpenAccessEnhancedGet_pACKAGE_CODE_2 (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_CODE_2 (this, value);
+					OpenAccessEnhancedSet_pACKAGE_CODE_2 (this, value);
 				}
 				}
 				public virtual System.Nullable<short> PACKAGE_2_ADULTS
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_2_ADULTS (this);
+					return OpenAccessEnhancedGet_pACKAGE_2_ADULTS (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_2_ADULTS (this, value);
+					OpenAccessEnhancedSet_pACKAGE_2_ADULTS (this, value);
 				}
 				}
 				public virtual System.Nullable<short> PACKAGE_2_TEENS
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_2_TEENS (this);
+					return OpenAccessEnhancedGet_pACKAGE_2_TEENS (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_2_TEENS (this, value);
+					OpenAccessEnhancedSet_pACKAGE_2_TEENS (this, value);
 				}
 				}
 				public virtual System.Nullable<short> PACKAGE_2_CHILDREN
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_2_CHILDREN (this);
+					return OpenAccessEnhancedGet_pACKAGE_2_CHILDREN (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_2_CHILDREN (this, value);
+					OpenAccessEnhancedSet_pACKAGE_2_CHILDREN (this, value);
 				}
 				}
 				public virtual System.Nullable<char> PACKAGE_2_SUB_FOLIO
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_pACKAGE_2_SUB_FOLIO (this);
+					return OpenAccessEnhancedGet_pACKAGE_2_SUB_FOLIO (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_pACKAGE_2_SUB_FOLIO (this, value);
+					OpenAccessEnhancedSet_pACKAGE_2_SUB_FOLIO (this, value);
 				}
 				}
 				public virtual System.Nullable<int> CONTACT_CODE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_cONTACT_CODE (this);
+					return OpenAccessEnhancedGet_cONTACT_CODE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_cONTACT_CODE (this, value);
+					OpenAccessEnhancedSet_cONTACT_CODE (this, value);
 				}
 				}
 				public virtual int MC_RECORD_NO
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_mC_RECORD_NO (this);
+					return OpenAccessEnhancedGet_mC_RECORD_NO (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_mC_RECORD_NO (this, value);
+					OpenAccessEnhancedSet_mC_RECORD_NO (this, value);
 				}
 				}
 				public virtual string HOLD_TYPE_CODE_A
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_hOLD_TYPE_CODE_A (this);
+					return OpenAccessEnhancedGet_hOLD_TYPE_CODE_A (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_hOLD_TYPE_CODE_A (this, value);
+					OpenAccessEnhancedSet_hOLD_TYPE_CODE_A (this, value);
 				}
 				}
 				public virtual string HOLD_TYPE_CODE_B
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_hOLD_TYPE_CODE_B (this);
+					return OpenAccessEnhancedGet_hOLD_TYPE_CODE_B (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_hOLD_TYPE_CODE_B (this, value);
+					OpenAccessEnhancedSet_hOLD_TYPE_CODE_B (this, value);
 				}
 				}
 				public virtual string HOLD_TYPE_CODE_C
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_hOLD_TYPE_CODE_C (this);
+					return OpenAccessEnhancedGet_hOLD_TYPE_CODE_C (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_hOLD_TYPE_CODE_C (this, value);
+					OpenAccessEnhancedSet_hOLD_TYPE_CODE_C (this, value);
 				}
 				}
 				public virtual string HOLD_TYPE_CODE_D
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_hOLD_TYPE_CODE_D (this);
+					return OpenAccessEnhancedGet_hOLD_TYPE_CODE_D (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_hOLD_TYPE_CODE_D (this, value);
+					OpenAccessEnhancedSet_hOLD_TYPE_CODE_D (this, value);
 				}
 				}
 				public virtual string SUB_FOLIO_LABEL_A
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_sUB_FOLIO_LABEL_A (this);
+					return OpenAccessEnhancedGet_sUB_FOLIO_LABEL_A (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_sUB_FOLIO_LABEL_A (this, value);
+					OpenAccessEnhancedSet_sUB_FOLIO_LABEL_A (this, value);
 				}
 				}
 				public virtual string SUB_FOLIO_LABEL_B
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_sUB_FOLIO_LABEL_B (this);
+					return OpenAccessEnhancedGet_sUB_FOLIO_LABEL_B (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_sUB_FOLIO_LABEL_B (this, value);
+					OpenAccessEnhancedSet_sUB_FOLIO_LABEL_B (this, value);
 				}
 				}
 				public virtual string SUB_FOLIO_LABEL_C
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_sUB_FOLIO_LABEL_C (this);
+					return OpenAccessEnhancedGet_sUB_FOLIO_LABEL_C (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_sUB_FOLIO_LABEL_C (this, value);
+					OpenAccessEnhancedSet_sUB_FOLIO_LABEL_C (this, value);
 				}
 				}
 				public virtual string SUB_FOLIO_LABEL_D
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_sUB_FOLIO_LABEL_D (this);
+					return OpenAccessEnhancedGet_sUB_FOLIO_LABEL_D (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_sUB_FOLIO_LABEL_D (this, value);
+					OpenAccessEnhancedSet_sUB_FOLIO_LABEL_D (this, value);
 				}
 				}
 				public virtual System.Nullable<char> SUB_FOLIO_INCIDENTAL
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_sUB_FOLIO_INCIDENTAL (this);
+					return OpenAccessEnhancedGet_sUB_FOLIO_INCIDENTAL (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_sUB_FOLIO_INCIDENTAL (this, value);
+					OpenAccessEnhancedSet_sUB_FOLIO_INCIDENTAL (this, value);
 				}
 				}
 				public virtual System.Nullable<decimal> TOTAL_AMOUNT_A
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_tOTAL_AMOUNT_A (this);
+					return OpenAccessEnhancedGet_tOTAL_AMOUNT_A (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_tOTAL_AMOUNT_A (this, value);
+					OpenAccessEnhancedSet_tOTAL_AMOUNT_A (this, value);
 				}
 				}
 				public virtual System.Nullable<decimal> TOTAL_AMOUNT_B
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_tOTAL_AMOUNT_B (this);
+					return OpenAccessEnhancedGet_tOTAL_AMOUNT_B (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_tOTAL_AMOUNT_B (this, value);
+					OpenAccessEnhancedSet_tOTAL_AMOUNT_B (this, value);
 				}
 				}
 				public virtual System.Nullable<decimal> TOTAL_AMOUNT_C
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_tOTAL_AMOUNT_C (this);
+					return OpenAccessEnhancedGet_tOTAL_AMOUNT_C (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_tOTAL_AMOUNT_C (this, value);
+					OpenAccessEnhancedSet_tOTAL_AMOUNT_C (this, value);
 				}
 				}
 				public virtual System.Nullable<decimal> TOTAL_AMOUNT_D
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_tOTAL_AMOUNT_D (this);
+					return OpenAccessEnhancedGet_tOTAL_AMOUNT_D (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_tOTAL_AMOUNT_D (this, value);
+					OpenAccessEnhancedSet_tOTAL_AMOUNT_D (this, value);
 				}
 				}
 				public virtual System.Nullable<int> DEPOSIT_CODE
 				{
 				get
 				{
-					return this.OpenAccessEnhancedGet_dEPOSIT_CODE (this);
+					return OpenAccessEnhancedGet_dEPOSIT_CODE (this);
 				}
 				set 
 				{
-					this.OpenAccessEnhancedSet_dEPOSIT_CODE (this, value);
+					OpenAccessEnhancedSet_dEPOSIT_CODE (this, value);
 				}
 				}
 	}

@@ -24,7 +24,7 @@ namespace Belsatra
         /// <summary>
         /// Database in which the object shoul be saved.
         /// </summary>
-        public Database Database { get; set; }
+        public Belsatra.Model.Database Database { get; set; }
 
         /// <summary>
         /// Validates if the minimum requirements are met for the object.

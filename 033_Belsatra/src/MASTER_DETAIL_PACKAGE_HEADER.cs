@@ -6,7 +6,7 @@ namespace Belsatra
     public class MASTER_DETAIL_PACKAGE_HEADER
     {
         public bool IsModified { get; set; }
-        public Database Database { get; set; }
+        public Belsatra.Model.Database Database { get; set; }
 
         public MASTER_DETAIL_PACKAGE_HEADER()
         {

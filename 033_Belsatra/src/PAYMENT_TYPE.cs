@@ -17,7 +17,7 @@ namespace Belsatra {
     /// shifts every later slot. The getters, the setters, both switch statements, the registry
     /// array in the static constructor and the slot count must then all be renumbered together.
     /// </summary>
-    public class PAYMENT_TYPE : global::IExtend, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
+    public class PAYMENT_TYPE : global::Belsatra.IExtend, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
     
         #region Private persistable fields
  
@@ -83,7 +83,7 @@ namespace Belsatra {
         /// without a null check. Once a state manager is attached, reads may return the mapper's
         /// list instead of this one.
         /// </summary>
-        IList<global::INTERFACES_PAYMENT_TYPE> _iNTERFACES_PAYMENT_TYPEs = new System.Collections.Generic.List<INTERFACES_PAYMENT_TYPE>();
+        IList<global::Belsatra.INTERFACES_PAYMENT_TYPE> _iNTERFACES_PAYMENT_TYPEs = new System.Collections.Generic.List<INTERFACES_PAYMENT_TYPE>();
         
         #endregion
 
@@ -266,7 +266,7 @@ namespace Belsatra {
         /// Read-only property. The list is replaced only through the static setter or by the
         /// mapper; callers change it by adding to or removing from the returned list.
         /// </summary>
-        public virtual System.Collections.Generic.IList<global::INTERFACES_PAYMENT_TYPE> INTERFACES_PAYMENT_TYPEs {
+        public virtual System.Collections.Generic.IList<global::Belsatra.INTERFACES_PAYMENT_TYPE> INTERFACES_PAYMENT_TYPEs {
 			get {
 				return 
 				  OpenAccessEnhancedGet_iNTERFACES_PAYMENT_TYPEs(this);

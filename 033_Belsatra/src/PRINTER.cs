@@ -46,7 +46,7 @@ namespace Belsatra
         #region IExtend Implementation
 
         public bool IsModified { get; set; }
-        public Database Database { get; set; }
+        public Belsatra.Model.Database Database { get; set; }
         public bool Validate()
         { 
             // Only a negative RECORD_NO fails; names, column width and control codes are not

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using Telerik.OpenAccess.RT;
-using LormeRa.Constant;
+using static LormeRa.Constant;
 using Belsatra.Model;
 
 namespace Belsatra

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Belsatra.Model;
-using Phantom.OpenAccess;
 using LormeRa.Model;
 namespace Belsatra
 {

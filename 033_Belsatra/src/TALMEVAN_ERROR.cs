@@ -9,7 +9,7 @@ namespace Belsatra
     /// agree in the getter, the setter, both switch statements and the registry array in the static
     /// constructor.
     /// </summary>
-    public class TALMEVAN_ERROR : Telerik.OpenAccess.IExtend, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public class TALMEVAN_ERROR : Belsatra.IExtend, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         #region Member declaration
         

@@ -3,7 +3,6 @@ using LormeRa.Common;
 using System;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
-using nHibTest;
 
 namespace Belsatra
 {
@@ -37,7 +36,7 @@ namespace Belsatra
             IsModified = false;
         }
         public bool IsModified { get; set; }
-        public Database Database { get; set; }
+        public Belsatra.Model.Database Database { get; set; }
 
         /// <summary>
         /// A record is valid only when CODE is neither null nor empty; no other field is checked.

@@ -27,7 +27,7 @@ namespace Belsatra
 
         public bool IsModified { get; set; }
 
-        public Database Database { get; set; }
+        public Belsatra.Model.Database Database { get; set; }
 
         /// <summary>
         /// Validate data object for Update method.

@@ -802,7 +802,7 @@ namespace Belsatra.Model
             hashTableDB.Add(typeof(M_CARD), context.M_CARDs);
             hashTableDB.Add(typeof(M_CARD_CONTACT), context.M_CARD_CONTACTs);
             hashTableDB.Add(typeof(M_CARD_PRE_AUTO), context.M_CARD_PRE_AUTOs);
-            hashTableDB.Add(typeof(M_CARD_PRE_AUTO_PRINT), context.M_CARD_PRE_AUTOs);
+            hashTableDB.Add(typeof(M_CARD_PRE_AUTO_PRINT), context.M_CARD_PRE_AUTO_PRINTs);
             hashTableDB.Add(typeof(M_CARD_PRINT), context.M_CARD_PRINTs);
             hashTableDB.Add(typeof(M_CARD_RESA), context.M_CARD_RESAs);
             hashTableDB.Add(typeof(M_CARD_TRX), context.M_CARD_TRXes);
