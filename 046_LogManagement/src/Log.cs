@@ -356,7 +356,7 @@ namespace LogManagement
 		{
 			// Read max log file size and max lines
 			string registryPath = System.IO
-				.Path.Combine("Fabrikam Systems", InterfaceKey);
+				.Path.Combine("Allerel Software", InterfaceKey);
 			// Defaults apply when the registry value is absent: size 1, lines 1000.
 			int logMaximumSize = new RegistryManagement().ReadValue<int>(registryPath, LogMaxSizeRegistryName, 1, RegistryHive.LocalMachine);
 			int logMaximumLines = new RegistryManagement().ReadValue<int>(registryPath, LogMaxLinesRegistryName, 1000, RegistryHive.LocalMachine);

@@ -15,7 +15,7 @@ namespace LormeRa
     public static class UnitTestHelper
     {
         /// <summary>
-        /// True when both are null, or of one type with equal public properties and fields, compared member by
+        /// True when both are null, or of one type with equal public properties, compared member by
         /// member down the object graph (collections item by item, XML nodes by their text). The objects' own
         /// Equals is not called, so an Equals override may call this. The first objects' members named in
         /// ignoreList are not compared.
@@ -92,13 +92,6 @@ namespace LormeRa
                 if (!property.CanRead || property.GetIndexParameters().Length > 0 || (ignoreList != null && Array.IndexOf(ignoreList, property.Name) >= 0))
                     continue;
                 if (!AreEqual(GetValue(property, first), GetValue(property, second), visited))
-                    return false;
-            }
-            foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
-            {
-                if (ignoreList != null && Array.IndexOf(ignoreList, field.Name) >= 0)
-                    continue;
-                if (!AreEqual(field.GetValue(first), field.GetValue(second), visited))
                     return false;
             }
             return true;

@@ -306,6 +306,8 @@ namespace Structure
                 RepSetups = new List<RepSetup>(repSetups);
             else
                 RepSetups = new List<RepSetup>();
+            // this() clears the flags for the serializer's own instances; a list given here is written.
+            RepSetupsSpecified = repSetups != null;
             RepBookingRulesSetupsSpecified = false;
             RepBookingRulesSetups = new List<RepBookingRulesSetup>();
         }
@@ -354,10 +356,12 @@ namespace Structure
                 RepSetups = new List<RepSetup>(repSetups);
             else
                 RepSetups = new List<RepSetup>();
+            RepSetupsSpecified = repSetups != null;
             if (repBookingRulesSetups != null)
                 RepBookingRulesSetups = new List<RepBookingRulesSetup>(repBookingRulesSetups);
             else
                 RepBookingRulesSetups = new List<RepBookingRulesSetup>();
+            RepBookingRulesSetupsSpecified = repBookingRulesSetups != null;
         }
          
         public Interface(int interfaceNumber, Protocol protocol, int numberHotels, string description, string comPort, int timeSeconds)
@@ -842,7 +846,7 @@ namespace Structure
                                 new List<RepSetup>
                                 {
                                     new RepSetup(5,1,5,4,ActionType.NotifyWhenConfirmED,3,new DateTime(2013, 10, 21),new DateTime(2013, 10, 21)),
-                                    new RepSetup(6,1,5,4,ActionType.NotifyWhenReceived)
+                                    new RepSetup(6,1,5,4,ActionType.NotifyWhenReceived,0)
                                 },
                                 new List<RepBookingRulesSetup>
                                 {

@@ -11,7 +11,7 @@ namespace Structure
 	
 		/// <remarks/>
 		[System.Serializable()]
-		[System.Xml.Serialization.XmlRoot("AcceptedPayment ")]
+		[System.Xml.Serialization.XmlRoot("AcceptedPayment")]
 		public class AcceptedPayment 
 		{
 	        /// <remarks/>
