@@ -30,7 +30,7 @@ if [ ! -f $HOTEL_DB ] || [ db/schema.sql -nt $HOTEL_DB ]; then db/create.sh $HOT
 
 # The users that code logging in through the server names (placeholders in the code, kept as they are).
 . /etc/firebird/3.0/SYSDBA.password
-for u in '<DB_USER>:<DB_PASSWORD>' 'YOUR_DB_USER:YOUR_DB_PASSWORD'; do
+for u in '<DB_USER>:<DB_PASSWORD>' 'YOUR_DB_USER:YOUR_DB_PASSWORD' 'BELSATRA:AlleRel'; do
   echo "CREATE OR ALTER USER \"${u%%:*}\" PASSWORD '${u#*:}';" | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
 done
 

@@ -3,12 +3,11 @@ namespace Database
 using System;
 using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data.Isql;
-using LormeRa.Data;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Database;
+using global::Database;
 /// <summary>
 /// Model for entity CONFIGURATION.
 /// </summary>

@@ -31,19 +31,19 @@ namespace Database
         {
             // The identity is built from the current _iNDEXNUMBER, so the key must be set before
             // this is called.
-            return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(Database.CONFIGURATION),this._iNDEXNUMBER);
+            return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::Database.CONFIGURATION),this._iNDEXNUMBER);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
         {
-            return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(Database.CONFIGURATION), idString);
+            return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::Database.CONFIGURATION), idString);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
         {
-            Database.CONFIGURATION instance = new Database.CONFIGURATION();
+            global::Database.CONFIGURATION instance = new global::Database.CONFIGURATION();
             instance.OpenAccessEnhancedReplaceStateManager(stateManager);
             instance.OpenAccessEnhancedReplaceFlags();
             // The key is copied last, after the state manager and flags are in place.
@@ -55,7 +55,7 @@ namespace Database
         public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
         {
             // No key is copied here, so _iNDEXNUMBER keeps its default of 0 until it is assigned.
-            Database.CONFIGURATION instance = new Database.CONFIGURATION();
+            global::Database.CONFIGURATION instance = new global::Database.CONFIGURATION();
             instance.OpenAccessEnhancedReplaceStateManager(stateManager);
             instance.OpenAccessEnhancedReplaceFlags();
             return instance;

@@ -21,7 +21,7 @@ namespace Database {
 			{
 				// A null here means the column holds NULL. Lifted arithmetic carries it through: a
 				// null rate times 100m gives null, not zero.
-				return this.OpenAccessEnhancedGet_tAXRATE22(this);
+				return OpenAccessEnhancedGet_tAXRATE22(this);
 			}
 			// Writes must pass through the enhanced setter. Assigning the _tAXRATE22 field
 			// directly would bypass the persistence layer, so the change would not be tracked for
@@ -29,7 +29,7 @@ namespace Database {
 			set
 			{
 				// Passing null clears the column, which IsNullable = true on the attribute allows.
-				this.OpenAccessEnhancedSet_tAXRATE22(this, value);
+				OpenAccessEnhancedSet_tAXRATE22(this, value);
 			}
 		}
 
@@ -45,11 +45,11 @@ namespace Database {
 			{
 				// Lifted comparisons with null are false both ways, so a null rate fails both rate
 				// > 0 and rate <= 0. Test HasValue before branching on the value.
-				return this.OpenAccessEnhancedGet_tAXRATE21(this);
+				return OpenAccessEnhancedGet_tAXRATE21(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXRATE21(this, value);
+				OpenAccessEnhancedSet_tAXRATE21(this, value);
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace Database {
 			{
 				// GetValueOrDefault() turns a null rate into 0, which a caller can no longer tell
 				// apart from a stored zero.
-				return this.OpenAccessEnhancedGet_tAXRATE13(this);
+				return OpenAccessEnhancedGet_tAXRATE13(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXRATE13(this, value);
+				OpenAccessEnhancedSet_tAXRATE13(this, value);
 			}
 		}
 
@@ -73,11 +73,11 @@ namespace Database {
 		public virtual decimal? TAX_RATE_1_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXRATE12(this);
+				return OpenAccessEnhancedGet_tAXRATE12(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXRATE12(this, value);
+				OpenAccessEnhancedSet_tAXRATE12(this, value);
 			}
 		}
 
@@ -86,11 +86,11 @@ namespace Database {
 		public virtual decimal? TAX_RATE_1_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXRATE11(this);
+				return OpenAccessEnhancedGet_tAXRATE11(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXRATE11(this, value);
+				OpenAccessEnhancedSet_tAXRATE11(this, value);
 			}
 		}
 
@@ -105,13 +105,13 @@ namespace Database {
 			{
 				// Period types are returned with no range check, so any stored value, including
 				// null, reaches the caller as read.
-				return this.OpenAccessEnhancedGet_tAXPERIODTYPE5(this);
+				return OpenAccessEnhancedGet_tAXPERIODTYPE5(this);
 			}
 			set
 			{
 				// No validation happens before the value is handed to the persistence layer, so
 				// whatever short is set here is what gets saved.
-				this.OpenAccessEnhancedSet_tAXPERIODTYPE5(this, value);
+				OpenAccessEnhancedSet_tAXPERIODTYPE5(this, value);
 			}
 		}
 
@@ -120,11 +120,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_PERIOD_TYPE_4 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODTYPE4(this);
+				return OpenAccessEnhancedGet_tAXPERIODTYPE4(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODTYPE4(this, value);
+				OpenAccessEnhancedSet_tAXPERIODTYPE4(this, value);
 			}
 		}
 
@@ -133,11 +133,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_PERIOD_TYPE_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODTYPE3(this);
+				return OpenAccessEnhancedGet_tAXPERIODTYPE3(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODTYPE3(this, value);
+				OpenAccessEnhancedSet_tAXPERIODTYPE3(this, value);
 			}
 		}
 
@@ -146,11 +146,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_PERIOD_TYPE_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODTYPE2(this);
+				return OpenAccessEnhancedGet_tAXPERIODTYPE2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODTYPE2(this, value);
+				OpenAccessEnhancedSet_tAXPERIODTYPE2(this, value);
 			}
 		}
 
@@ -159,11 +159,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_PERIOD_TYPE_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODTYPE1(this);
+				return OpenAccessEnhancedGet_tAXPERIODTYPE1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODTYPE1(this, value);
+				OpenAccessEnhancedSet_tAXPERIODTYPE1(this, value);
 			}
 		}
 
@@ -176,11 +176,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_5_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART53(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART53(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART53(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART53(this, value);
 			}
 		}
 
@@ -189,11 +189,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_5_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART52(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART52(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART52(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART52(this, value);
 			}
 		}
 
@@ -202,11 +202,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_5_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART51(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART51(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART51(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART51(this, value);
 			}
 		}
 
@@ -215,11 +215,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_4_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART43(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART43(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART43(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART43(this, value);
 			}
 		}
 
@@ -228,11 +228,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_4_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART42(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART42(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART42(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART42(this, value);
 			}
 		}
 
@@ -241,11 +241,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_4_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART41(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART41(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART41(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART41(this, value);
 			}
 		}
 
@@ -254,11 +254,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_3_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART33(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART33(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART33(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART33(this, value);
 			}
 		}
 
@@ -267,11 +267,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_3_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART32(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART32(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART32(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART32(this, value);
 			}
 		}
 
@@ -280,11 +280,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_3_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART31(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART31(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART31(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART31(this, value);
 			}
 		}
 
@@ -293,11 +293,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_2_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART23(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART23(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART23(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART23(this, value);
 			}
 		}
 
@@ -306,11 +306,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_2_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART22(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART22(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART22(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART22(this, value);
 			}
 		}
 
@@ -319,11 +319,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_2_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART21(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART21(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART21(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART21(this, value);
 			}
 		}
 
@@ -332,11 +332,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_1_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART13(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART13(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART13(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART13(this, value);
 			}
 		}
 
@@ -345,11 +345,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_1_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART12(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART12(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART12(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART12(this, value);
 			}
 		}
 
@@ -358,11 +358,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_START_1_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODSTART11(this);
+				return OpenAccessEnhancedGet_tAXPERIODSTART11(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODSTART11(this, value);
+				OpenAccessEnhancedSet_tAXPERIODSTART11(this, value);
 			}
 		}
 
@@ -375,11 +375,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_5_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND53(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND53(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND53(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND53(this, value);
 			}
 		}
 
@@ -388,11 +388,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_5_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND52(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND52(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND52(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND52(this, value);
 			}
 		}
 
@@ -401,11 +401,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_5_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND51(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND51(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND51(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND51(this, value);
 			}
 		}
 
@@ -414,11 +414,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_4_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND43(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND43(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND43(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND43(this, value);
 			}
 		}
 
@@ -427,11 +427,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_4_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND42(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND42(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND42(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND42(this, value);
 			}
 		}
 
@@ -440,11 +440,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_4_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND41(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND41(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND41(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND41(this, value);
 			}
 		}
 
@@ -453,11 +453,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_3_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND33(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND33(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND33(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND33(this, value);
 			}
 		}
 
@@ -466,11 +466,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_3_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND32(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND32(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND32(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND32(this, value);
 			}
 		}
 
@@ -479,11 +479,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_3_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND31(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND31(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND31(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND31(this, value);
 			}
 		}
 
@@ -492,11 +492,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_2_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND23(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND23(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND23(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND23(this, value);
 			}
 		}
 
@@ -505,11 +505,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_2_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND22(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND22(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND22(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND22(this, value);
 			}
 		}
 
@@ -518,11 +518,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_2_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND21(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND21(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND21(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND21(this, value);
 			}
 		}
 
@@ -531,11 +531,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_1_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND13(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND13(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND13(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND13(this, value);
 			}
 		}
 
@@ -544,11 +544,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_1_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND12(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND12(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND12(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND12(this, value);
 			}
 		}
 
@@ -557,11 +557,11 @@ namespace Database {
 		public virtual decimal? TAX_PERIOD_END_1_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXPERIODEND11(this);
+				return OpenAccessEnhancedGet_tAXPERIODEND11(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXPERIODEND11(this, value);
+				OpenAccessEnhancedSet_tAXPERIODEND11(this, value);
 			}
 		}
 
@@ -576,11 +576,11 @@ namespace Database {
 			{
 				// A null rank and a rank of 0 are distinct states. Sorting by GetValueOrDefault()
 				// merges them.
-				return this.OpenAccessEnhancedGet_tAXORIGINALRANK5(this);
+				return OpenAccessEnhancedGet_tAXORIGINALRANK5(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXORIGINALRANK5(this, value);
+				OpenAccessEnhancedSet_tAXORIGINALRANK5(this, value);
 			}
 		}
 
@@ -589,11 +589,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_ORIGINAL_RANK_4 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXORIGINALRANK4(this);
+				return OpenAccessEnhancedGet_tAXORIGINALRANK4(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXORIGINALRANK4(this, value);
+				OpenAccessEnhancedSet_tAXORIGINALRANK4(this, value);
 			}
 		}
 
@@ -602,11 +602,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_ORIGINAL_RANK_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXORIGINALRANK3(this);
+				return OpenAccessEnhancedGet_tAXORIGINALRANK3(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXORIGINALRANK3(this, value);
+				OpenAccessEnhancedSet_tAXORIGINALRANK3(this, value);
 			}
 		}
 
@@ -615,11 +615,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_ORIGINAL_RANK_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXORIGINALRANK2(this);
+				return OpenAccessEnhancedGet_tAXORIGINALRANK2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXORIGINALRANK2(this, value);
+				OpenAccessEnhancedSet_tAXORIGINALRANK2(this, value);
 			}
 		}
 
@@ -628,11 +628,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_ORIGINAL_RANK_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXORIGINALRANK1(this);
+				return OpenAccessEnhancedGet_tAXORIGINALRANK1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXORIGINALRANK1(this, value);
+				OpenAccessEnhancedSet_tAXORIGINALRANK1(this, value);
 			}
 		}
 
@@ -647,11 +647,11 @@ namespace Database {
 			{
 				// Switching on TAX_METHOD_5 needs a null case or a default branch, since a null
 				// value matches no constant label.
-				return this.OpenAccessEnhancedGet_tAXMETHOD5(this);
+				return OpenAccessEnhancedGet_tAXMETHOD5(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXMETHOD5(this, value);
+				OpenAccessEnhancedSet_tAXMETHOD5(this, value);
 			}
 		}
 
@@ -660,11 +660,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_METHOD_4 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXMETHOD4(this);
+				return OpenAccessEnhancedGet_tAXMETHOD4(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXMETHOD4(this, value);
+				OpenAccessEnhancedSet_tAXMETHOD4(this, value);
 			}
 		}
 
@@ -673,11 +673,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_METHOD_3 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXMETHOD3(this);
+				return OpenAccessEnhancedGet_tAXMETHOD3(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXMETHOD3(this, value);
+				OpenAccessEnhancedSet_tAXMETHOD3(this, value);
 			}
 		}
 
@@ -686,11 +686,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_METHOD_2 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXMETHOD2(this);
+				return OpenAccessEnhancedGet_tAXMETHOD2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXMETHOD2(this, value);
+				OpenAccessEnhancedSet_tAXMETHOD2(this, value);
 			}
 		}
 
@@ -699,11 +699,11 @@ namespace Database {
 		public virtual Nullable<short> TAX_METHOD_1 {
 			get
 			{
-				return this.OpenAccessEnhancedGet_tAXMETHOD1(this);
+				return OpenAccessEnhancedGet_tAXMETHOD1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tAXMETHOD1(this, value);
+				OpenAccessEnhancedSet_tAXMETHOD1(this, value);
 			}
 		}
 
@@ -718,13 +718,13 @@ namespace Database {
 			{
 				// When the column is NULL, reading .Value on the result throws
 				// InvalidOperationException. Use HasValue or a null check first.
-				return this.OpenAccessEnhancedGet_tAXGLACCOUNTCODE5(this);
+				return OpenAccessEnhancedGet_tAXGLACCOUNTCODE5(this);
 			}
 			set
 			{
 				// Setting null removes the account code for this slot, and IsNullable = true on
 				// the column permits this.
-				this.OpenAccessEnhancedSet_tAXGLACCOUNTCODE5(this, value);
+				OpenAccessEnhancedSet_tAXGLACCOUNTCODE5(this, value);
 			}
 		}
 

@@ -1,6 +1,5 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Allerel.Utils;
 
 namespace Database
 {

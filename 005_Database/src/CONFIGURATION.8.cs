@@ -7,7 +7,7 @@ namespace Database
     using System;
     using System.Linq.Expressions;
     using System.ComponentModel;
-    using Database;
+    using global::Database;
     
     /// <summary>
     /// ****************************************************************** Entities ******************************************************************
@@ -24,10 +24,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME31")]
         public virtual string CUSTOMER_TAX_NAME_3_1 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME31(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME31(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME31(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME31(this, value);
             }
         }
 
@@ -35,10 +35,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME24")]
         public virtual string CUSTOMER_TAX_NAME_2_4 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME24(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME24(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME24(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME24(this, value);
             }
         }
 
@@ -46,10 +46,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME23")]
         public virtual string CUSTOMER_TAX_NAME_2_3 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME23(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME23(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME23(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME23(this, value);
             }
         }
 
@@ -57,10 +57,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME22")]
         public virtual string CUSTOMER_TAX_NAME_2_2 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME22(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME22(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME22(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME22(this, value);
             }
         }
 
@@ -68,10 +68,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME21")]
         public virtual string CUSTOMER_TAX_NAME_2_1 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME21(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME21(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME21(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME21(this, value);
             }
         }
 
@@ -79,10 +79,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME14")]
         public virtual string CUSTOMER_TAX_NAME_1_4 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME14(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME14(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME14(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME14(this, value);
             }
         }
 
@@ -90,10 +90,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME13")]
         public virtual string CUSTOMER_TAX_NAME_1_3 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME13(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME13(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME13(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME13(this, value);
             }
         }
 
@@ -101,10 +101,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME12")]
         public virtual string CUSTOMER_TAX_NAME_1_2 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME12(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME12(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME12(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME12(this, value);
             }
         }
 
@@ -112,10 +112,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERTAXNAME11")]
         public virtual string CUSTOMER_TAX_NAME_1_1 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERTAXNAME11(this);
+                return OpenAccessEnhancedGet_cUSTOMERTAXNAME11(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERTAXNAME11(this, value);
+                OpenAccessEnhancedSet_cUSTOMERTAXNAME11(this, value);
             }
         }
 
@@ -128,10 +128,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERLANGUAGE4")]
         public virtual string CUSTOMER_LANGUAGE_4 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERLANGUAGE4(this);
+                return OpenAccessEnhancedGet_cUSTOMERLANGUAGE4(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERLANGUAGE4(this, value);
+                OpenAccessEnhancedSet_cUSTOMERLANGUAGE4(this, value);
             }
         }
 
@@ -139,10 +139,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERLANGUAGE3")]
         public virtual string CUSTOMER_LANGUAGE_3 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERLANGUAGE3(this);
+                return OpenAccessEnhancedGet_cUSTOMERLANGUAGE3(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERLANGUAGE3(this, value);
+                OpenAccessEnhancedSet_cUSTOMERLANGUAGE3(this, value);
             }
         }
 
@@ -150,10 +150,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERLANGUAGE2")]
         public virtual string CUSTOMER_LANGUAGE_2 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERLANGUAGE2(this);
+                return OpenAccessEnhancedGet_cUSTOMERLANGUAGE2(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERLANGUAGE2(this, value);
+                OpenAccessEnhancedSet_cUSTOMERLANGUAGE2(this, value);
             }
         }
 
@@ -161,10 +161,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cUSTOMERLANGUAGE1")]
         public virtual string CUSTOMER_LANGUAGE_1 {
             get {
-                return this.OpenAccessEnhancedGet_cUSTOMERLANGUAGE1(this);
+                return OpenAccessEnhancedGet_cUSTOMERLANGUAGE1(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cUSTOMERLANGUAGE1(this, value);
+                OpenAccessEnhancedSet_cUSTOMERLANGUAGE1(this, value);
             }
         }
 
@@ -176,10 +176,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENTSHIFT")]
         public virtual System.Nullable<System.Int16> CURRENT_SHIFT {
             get {
-                return this.OpenAccessEnhancedGet_cURRENTSHIFT(this);
+                return OpenAccessEnhancedGet_cURRENTSHIFT(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENTSHIFT(this, value);
+                OpenAccessEnhancedSet_cURRENTSHIFT(this, value);
             }
         }
 
@@ -192,10 +192,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENCYRATE4")]
         public virtual System.Nullable<decimal> CURRENCY_RATE_4 {
             get {
-                return this.OpenAccessEnhancedGet_cURRENCYRATE4(this);
+                return OpenAccessEnhancedGet_cURRENCYRATE4(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENCYRATE4(this, value);
+                OpenAccessEnhancedSet_cURRENCYRATE4(this, value);
             }
         }
 
@@ -203,10 +203,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENCYRATE3")]
         public virtual System.Nullable<decimal> CURRENCY_RATE_3 {
             get {
-                return this.OpenAccessEnhancedGet_cURRENCYRATE3(this);
+                return OpenAccessEnhancedGet_cURRENCYRATE3(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENCYRATE3(this, value);
+                OpenAccessEnhancedSet_cURRENCYRATE3(this, value);
             }
         }
 
@@ -214,10 +214,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENCYRATE2")]
         public virtual System.Nullable<decimal> CURRENCY_RATE_2 {
             get {
-                return this.OpenAccessEnhancedGet_cURRENCYRATE2(this);
+                return OpenAccessEnhancedGet_cURRENCYRATE2(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENCYRATE2(this, value);
+                OpenAccessEnhancedSet_cURRENCYRATE2(this, value);
             }
         }
 
@@ -229,10 +229,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENCYRATE1")]
         public virtual System.Nullable<decimal> CURRENCY_RATE_1 {
             get {
-                return this.OpenAccessEnhancedGet_cURRENCYRATE1(this);
+                return OpenAccessEnhancedGet_cURRENCYRATE1(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENCYRATE1(this, value);
+                OpenAccessEnhancedSet_cURRENCYRATE1(this, value);
             }
         }
 
@@ -244,10 +244,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENCY4")]
         public virtual string CURRENCY_4 {
             get {
-                return this.OpenAccessEnhancedGet_cURRENCY4(this);
+                return OpenAccessEnhancedGet_cURRENCY4(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENCY4(this, value);
+                OpenAccessEnhancedSet_cURRENCY4(this, value);
             }
         }
 
@@ -255,10 +255,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENCY3")]
         public virtual string CURRENCY_3 {
             get {
-                return this.OpenAccessEnhancedGet_cURRENCY3(this);
+                return OpenAccessEnhancedGet_cURRENCY3(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENCY3(this, value);
+                OpenAccessEnhancedSet_cURRENCY3(this, value);
             }
         }
 
@@ -266,10 +266,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENCY2")]
         public virtual string CURRENCY_2 {
             get {
-                return this.OpenAccessEnhancedGet_cURRENCY2(this);
+                return OpenAccessEnhancedGet_cURRENCY2(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENCY2(this, value);
+                OpenAccessEnhancedSet_cURRENCY2(this, value);
             }
         }
 
@@ -277,10 +277,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cURRENCY1")]
         public virtual string CURRENCY_1 {
             get {
-                return this.OpenAccessEnhancedGet_cURRENCY1(this);
+                return OpenAccessEnhancedGet_cURRENCY1(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cURRENCY1(this, value);
+                OpenAccessEnhancedSet_cURRENCY1(this, value);
             }
         }
 
@@ -292,10 +292,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cORPORATERATEPRIORITY")]
         public virtual short CORPORATE_RATE_PRIORITY {
             get {
-                return this.OpenAccessEnhancedGet_cORPORATERATEPRIORITY(this);
+                return OpenAccessEnhancedGet_cORPORATERATEPRIORITY(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cORPORATERATEPRIORITY(this, value);
+                OpenAccessEnhancedSet_cORPORATERATEPRIORITY(this, value);
             }
         }
 
@@ -307,10 +307,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cONTACTLASTNAME")]
         public virtual string CONTACT_LAST_NAME {
             get {
-                return this.OpenAccessEnhancedGet_cONTACTLASTNAME(this);
+                return OpenAccessEnhancedGet_cONTACTLASTNAME(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cONTACTLASTNAME(this, value);
+                OpenAccessEnhancedSet_cONTACTLASTNAME(this, value);
             }
         }
 
@@ -318,10 +318,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cONTACTFIRSTNAME")]
         public virtual string CONTACT_FIRST_NAME {
             get {
-                return this.OpenAccessEnhancedGet_cONTACTFIRSTNAME(this);
+                return OpenAccessEnhancedGet_cONTACTFIRSTNAME(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cONTACTFIRSTNAME(this, value);
+                OpenAccessEnhancedSet_cONTACTFIRSTNAME(this, value);
             }
         }
 
@@ -329,10 +329,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cONFLETTERMULTIPLEUSERS")]
         public virtual System.Nullable<System.Int16> CONF_LETTER_MULTIPLE_USERS {
             get {
-                return this.OpenAccessEnhancedGet_cONFLETTERMULTIPLEUSERS(this);
+                return OpenAccessEnhancedGet_cONFLETTERMULTIPLEUSERS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cONFLETTERMULTIPLEUSERS(this, value);
+                OpenAccessEnhancedSet_cONFLETTERMULTIPLEUSERS(this, value);
             }
         }
 
@@ -340,10 +340,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cHILDRENALLOWED")]
         public virtual System.Nullable<System.Int16> CHILDREN_ALLOWED {
             get {
-                return this.OpenAccessEnhancedGet_cHILDRENALLOWED(this);
+                return OpenAccessEnhancedGet_cHILDRENALLOWED(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cHILDRENALLOWED(this, value);
+                OpenAccessEnhancedSet_cHILDRENALLOWED(this, value);
             }
         }
 
@@ -351,10 +351,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cHECKZEROBALANCE")]
         public virtual System.Nullable<System.Int16> CHECK_ZERO_BALANCE {
             get {
-                return this.OpenAccessEnhancedGet_cHECKZEROBALANCE(this);
+                return OpenAccessEnhancedGet_cHECKZEROBALANCE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cHECKZEROBALANCE(this, value);
+                OpenAccessEnhancedSet_cHECKZEROBALANCE(this, value);
             }
         }
 
@@ -366,10 +366,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cHECKOUTTIME")]
         public virtual System.Nullable<System.DateTime> CHECK_OUT_TIME {
             get {
-                return this.OpenAccessEnhancedGet_cHECKOUTTIME(this);
+                return OpenAccessEnhancedGet_cHECKOUTTIME(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cHECKOUTTIME(this, value);
+                OpenAccessEnhancedSet_cHECKOUTTIME(this, value);
             }
         }
 
@@ -381,10 +381,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cHECKINTIME")]
         public virtual System.Nullable<System.DateTime> CHECK_IN_TIME {
             get {
-                return this.OpenAccessEnhancedGet_cHECKINTIME(this);
+                return OpenAccessEnhancedGet_cHECKINTIME(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cHECKINTIME(this, value);
+                OpenAccessEnhancedSet_cHECKINTIME(this, value);
             }
         }
 
@@ -396,10 +396,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cAPITALIZEWORD")]
         public virtual short CAPITALIZE_WORD {
             get {
-                return this.OpenAccessEnhancedGet_cAPITALIZEWORD(this);
+                return OpenAccessEnhancedGet_cAPITALIZEWORD(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cAPITALIZEWORD(this, value);
+                OpenAccessEnhancedSet_cAPITALIZEWORD(this, value);
             }
         }
 
@@ -411,10 +411,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_cANCELLATIONPOLICYRECORDNO")]
         public virtual int CANCELLATION_POLICY_RECORD_NO {
             get {
-                return this.OpenAccessEnhancedGet_cANCELLATIONPOLICYRECORDNO(this);
+                return OpenAccessEnhancedGet_cANCELLATIONPOLICYRECORDNO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cANCELLATIONPOLICYRECORDNO(this, value);
+                OpenAccessEnhancedSet_cANCELLATIONPOLICYRECORDNO(this, value);
             }
         }
 
@@ -422,10 +422,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_bALANCEFORWARDMODE")]
         public virtual System.Nullable<System.Int16> BALANCE_FORWARD_MODE {
             get {
-                return this.OpenAccessEnhancedGet_bALANCEFORWARDMODE(this);
+                return OpenAccessEnhancedGet_bALANCEFORWARDMODE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_bALANCEFORWARDMODE(this, value);
+                OpenAccessEnhancedSet_bALANCEFORWARDMODE(this, value);
             }
         }
 
@@ -437,10 +437,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_bACKUPDIRECTORY")]
         public virtual string BACKUP_DIRECTORY {
             get {
-                return this.OpenAccessEnhancedGet_bACKUPDIRECTORY(this);
+                return OpenAccessEnhancedGet_bACKUPDIRECTORY(this);
             }
             set {
-                this.OpenAccessEnhancedSet_bACKUPDIRECTORY(this, value);
+                OpenAccessEnhancedSet_bACKUPDIRECTORY(this, value);
             }
         }
 
@@ -448,10 +448,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_aUTOMATICRELEASEGROUPBLOCK")]
         public virtual System.Nullable<System.Int16> AUTOMATIC_RELEASE_GROUP_BLOCK {
             get {
-                return this.OpenAccessEnhancedGet_aUTOMATICRELEASEGROUPBLOCK(this);
+                return OpenAccessEnhancedGet_aUTOMATICRELEASEGROUPBLOCK(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aUTOMATICRELEASEGROUPBLOCK(this, value);
+                OpenAccessEnhancedSet_aUTOMATICRELEASEGROUPBLOCK(this, value);
             }
         }
 
@@ -459,10 +459,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_aUTOLEARNPOSTALCODES")]
         public virtual System.Nullable<System.Int16> AUTO_LEARN_POSTAL_CODES {
             get {
-                return this.OpenAccessEnhancedGet_aUTOLEARNPOSTALCODES(this);
+                return OpenAccessEnhancedGet_aUTOLEARNPOSTALCODES(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aUTOLEARNPOSTALCODES(this, value);
+                OpenAccessEnhancedSet_aUTOLEARNPOSTALCODES(this, value);
             }
         }
 
@@ -474,10 +474,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_aUDITDATE")]
         public virtual System.Nullable<System.DateTime> AUDIT_DATE {
             get {
-                return this.OpenAccessEnhancedGet_aUDITDATE(this);
+                return OpenAccessEnhancedGet_aUDITDATE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aUDITDATE(this, value);
+                OpenAccessEnhancedSet_aUDITDATE(this, value);
             }
         }
 
@@ -485,10 +485,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_aSKTENTATIVEDEFINITIVE")]
         public virtual System.Nullable<System.Int16> ASK_TENTATIVE_DEFINITIVE {
             get {
-                return this.OpenAccessEnhancedGet_aSKTENTATIVEDEFINITIVE(this);
+                return OpenAccessEnhancedGet_aSKTENTATIVEDEFINITIVE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aSKTENTATIVEDEFINITIVE(this, value);
+                OpenAccessEnhancedSet_aSKTENTATIVEDEFINITIVE(this, value);
             }
         }
 
@@ -496,10 +496,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_aLLOWVOIDING")]
         public virtual System.Nullable<System.Int16> ALLOW_VOIDING {
             get {
-                return this.OpenAccessEnhancedGet_aLLOWVOIDING(this);
+                return OpenAccessEnhancedGet_aLLOWVOIDING(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLLOWVOIDING(this, value);
+                OpenAccessEnhancedSet_aLLOWVOIDING(this, value);
             }
         }
 
@@ -507,10 +507,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_aLLOWTENTATIVEGROUPS")]
         public virtual System.Nullable<System.Int16> ALLOW_TENTATIVE_GROUPS {
             get {
-                return this.OpenAccessEnhancedGet_aLLOWTENTATIVEGROUPS(this);
+                return OpenAccessEnhancedGet_aLLOWTENTATIVEGROUPS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLLOWTENTATIVEGROUPS(this, value);
+                OpenAccessEnhancedSet_aLLOWTENTATIVEGROUPS(this, value);
             }
         }
 
@@ -522,10 +522,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_aLLOWDOUBLEBOOKING")]
         public virtual short ALLOW_DOUBLE_BOOKING {
             get {
-                return this.OpenAccessEnhancedGet_aLLOWDOUBLEBOOKING(this);
+                return OpenAccessEnhancedGet_aLLOWDOUBLEBOOKING(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLLOWDOUBLEBOOKING(this, value);
+                OpenAccessEnhancedSet_aLLOWDOUBLEBOOKING(this, value);
             }
         }
 
@@ -537,10 +537,10 @@ namespace Database
         [Telerik.OpenAccess.StorageAttribute("_aLLOTMENTRELEASETIME")]
         public virtual System.Nullable<System.DateTime> ALLOTMENT_RELEASE_TIME {
             get {
-                return this.OpenAccessEnhancedGet_aLLOTMENTRELEASETIME(this);
+                return OpenAccessEnhancedGet_aLLOTMENTRELEASETIME(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLLOTMENTRELEASETIME(this, value);
+                OpenAccessEnhancedSet_aLLOTMENTRELEASETIME(this, value);
             }
         }
 
@@ -557,7 +557,7 @@ namespace Database
                 return CONFIGURATION.OpenAccessEnhancedGet_aCCEPTMOREROOMTHANBLOCKED(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aCCEPTMOREROOMTHANBLOCKED(this, value);
+                OpenAccessEnhancedSet_aCCEPTMOREROOMTHANBLOCKED(this, value);
             }
         }
 

@@ -28,7 +28,7 @@ namespace Database
 					// base types. With no inherited fields this slot is 0, and with 2 inherited
 					// fields it is 2. The current field value is passed as the old value so the
 					// change can be compared and tracked.
-					stateManager.SetNullableField<System.Int16>(owner, 0 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aCCEPTMOREROOMTHANBLOCKED, value);
+					stateManager.SetNullableField<System.Int16>(owner, 0 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aCCEPTMOREROOMTHANBLOCKED, value);
 					// Returning here skips the assignment below, so on the managed path the field
 					// is never written directly by this method.
 					return;
@@ -51,7 +51,7 @@ namespace Database
 					// This offset must equal the one used in the matching setter. Here 1 + 3
 					// inherited fields gives slot 4. If the two disagree, a read and a write of
 					// the same setting reach different slots.
-					int fieldIndex = 1 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 1 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					// An already loaded field is returned straight from memory. Only an unloaded
 					// field goes to the state manager, which is where on-demand loading happens.
 					if (!stateManager.IsLoaded(owner, fieldIndex))
@@ -76,7 +76,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.DateTime>(owner, 1 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aLLOTMENTRELEASETIME, value);
+					stateManager.SetNullableField<System.DateTime>(owner, 1 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aLLOTMENTRELEASETIME, value);
 					return;
 				}
 			}
@@ -95,7 +95,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 2 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 2 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						// Non-nullable settings use GetField rather than GetNullableField. The
@@ -117,7 +117,7 @@ namespace Database
 				{
 					// Setting 0 here is an ordinary value and is tracked like any other change, so
 					// it cannot stand for "not set".
-					stateManager.SetField<System.Int16>(owner, 2 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aLLOWDOUBLEBOOKING, value);
+					stateManager.SetField<System.Int16>(owner, 2 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aLLOWDOUBLEBOOKING, value);
 					return;
 				}
 			}
@@ -135,7 +135,7 @@ namespace Database
 					// The offsets run 0 to 17 in the order the fields are declared. Adding or
 					// removing a field in the middle shifts every later slot, so all pairs after
 					// it must move together.
-					int fieldIndex = 3 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 3 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._aLLOWTENTATIVEGROUPS);
@@ -153,7 +153,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 3 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aLLOWTENTATIVEGROUPS, value);
+					stateManager.SetNullableField<System.Int16>(owner, 3 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aLLOWTENTATIVEGROUPS, value);
 					return;
 				}
 			}
@@ -168,7 +168,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 4 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 4 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._aLLOWVOIDING);
@@ -186,7 +186,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 4 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aLLOWVOIDING, value);
+					stateManager.SetNullableField<System.Int16>(owner, 4 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aLLOWVOIDING, value);
 					return;
 				}
 			}
@@ -201,7 +201,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 5 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 5 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._aSKTENTATIVEDEFINITIVE);
@@ -219,7 +219,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 5 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aSKTENTATIVEDEFINITIVE, value);
+					stateManager.SetNullableField<System.Int16>(owner, 5 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aSKTENTATIVEDEFINITIVE, value);
 					return;
 				}
 			}
@@ -238,7 +238,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 6 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 6 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.DateTime>(owner, fieldIndex, owner._aUDITDATE);
@@ -256,7 +256,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.DateTime>(owner, 6 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aUDITDATE, value);
+					stateManager.SetNullableField<System.DateTime>(owner, 6 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aUDITDATE, value);
 					return;
 				}
 			}
@@ -271,7 +271,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 7 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 7 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._aUTOLEARNPOSTALCODES);
@@ -289,7 +289,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 7 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aUTOLEARNPOSTALCODES, value);
+					stateManager.SetNullableField<System.Int16>(owner, 7 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aUTOLEARNPOSTALCODES, value);
 					return;
 				}
 			}
@@ -304,7 +304,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 8 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 8 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._aUTOMATICRELEASEGROUPBLOCK);
@@ -322,7 +322,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 8 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aUTOMATICRELEASEGROUPBLOCK, value);
+					stateManager.SetNullableField<System.Int16>(owner, 8 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._aUTOMATICRELEASEGROUPBLOCK, value);
 					return;
 				}
 			}
@@ -341,7 +341,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 9 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 9 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						// Strings go through their own string accessor rather than the generic
@@ -363,7 +363,7 @@ namespace Database
 				{
 					// The old and new strings are both handed to the state manager. Nothing here
 					// checks whether the folder exists or is a valid path.
-					stateManager.SetStringField(owner, 9 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._bACKUPDIRECTORY, value);
+					stateManager.SetStringField(owner, 9 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._bACKUPDIRECTORY, value);
 					return;
 				}
 			}
@@ -378,7 +378,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 10 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 10 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._bALANCEFORWARDMODE);
@@ -396,7 +396,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 10 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._bALANCEFORWARDMODE, value);
+					stateManager.SetNullableField<System.Int16>(owner, 10 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._bALANCEFORWARDMODE, value);
 					return;
 				}
 			}
@@ -415,7 +415,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 11 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 11 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						// The Int32 type argument must match the field. Using Int16 here would not
@@ -435,7 +435,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetField<System.Int32>(owner, 11 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cANCELLATIONPOLICYRECORDNO, value);
+					stateManager.SetField<System.Int32>(owner, 11 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cANCELLATIONPOLICYRECORDNO, value);
 					return;
 				}
 			}
@@ -450,7 +450,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 12 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 12 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetField<System.Int16>(owner, fieldIndex, owner._cAPITALIZEWORD);
@@ -468,7 +468,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetField<System.Int16>(owner, 12 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cAPITALIZEWORD, value);
+					stateManager.SetField<System.Int16>(owner, 12 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cAPITALIZEWORD, value);
 					return;
 				}
 			}
@@ -489,7 +489,7 @@ namespace Database
 				{
 					// Slot 13 plus the inherited count. With 2 inherited fields the check-in time
 					// lives in slot 15 and the check-out time in slot 16.
-					int fieldIndex = 13 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 13 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.DateTime>(owner, fieldIndex, owner._cHECKINTIME);
@@ -507,7 +507,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.DateTime>(owner, 13 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cHECKINTIME, value);
+					stateManager.SetNullableField<System.DateTime>(owner, 13 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cHECKINTIME, value);
 					return;
 				}
 			}
@@ -522,7 +522,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 14 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 14 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.DateTime>(owner, fieldIndex, owner._cHECKOUTTIME);
@@ -540,7 +540,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.DateTime>(owner, 14 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cHECKOUTTIME, value);
+					stateManager.SetNullableField<System.DateTime>(owner, 14 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cHECKOUTTIME, value);
 					return;
 				}
 			}
@@ -555,7 +555,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 15 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 15 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._cHECKZEROBALANCE);
@@ -573,7 +573,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 15 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cHECKZEROBALANCE, value);
+					stateManager.SetNullableField<System.Int16>(owner, 15 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cHECKZEROBALANCE, value);
 					return;
 				}
 			}
@@ -592,7 +592,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 16 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 16 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._cHILDRENALLOWED);
@@ -610,7 +610,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 16 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cHILDRENALLOWED, value);
+					stateManager.SetNullableField<System.Int16>(owner, 16 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cHILDRENALLOWED, value);
 					return;
 				}
 			}
@@ -625,7 +625,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					int fieldIndex = 17 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
+					int fieldIndex = 17 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, fieldIndex))
 					{
 						return stateManager.GetNullableField<System.Int16>(owner, fieldIndex, owner._cONFLETTERMULTIPLEUSERS);
@@ -645,7 +645,7 @@ namespace Database
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetNullableField<System.Int16>(owner, 17 + Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cONFLETTERMULTIPLEUSERS, value);
+					stateManager.SetNullableField<System.Int16>(owner, 17 + global::Database.CONFIGURATION.OpenAccessEnhancedInheritedFieldCount, owner._cONFLETTERMULTIPLEUSERS, value);
 					return;
 				}
 			}

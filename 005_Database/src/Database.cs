@@ -152,13 +152,15 @@ namespace Database
         {
             // Listens on the raw connection for the CONNECTION_EVENT database event. QueueEvents
             // must run after the handler is attached, or the first notification can be missed.
-            FbRemoteEvent remoteEvent = new FbRemoteEvent(connection);
-            remoteEvent.AddEvents(new string[] { "CONNECTION_EVENT" });
-            remoteEvent.RemoteEventCounts += new FbRemoteEventEventHandler(connectionRemoteEvent_RemoteEventCounts);
-            remoteEvent.QueueEvents();
+            // Firebird posts events to attachments through the server only, so the listener reaches the same database
+            // through the local server even where the DSN opens the file embedded.
+            FbRemoteEvent remoteEvent = new FbRemoteEvent(new FbConnectionStringBuilder(connection.ConnectionString) { ServerType = FbServerType.Default, DataSource = "localhost" }.ToString());
+            remoteEvent.Open();
+            remoteEvent.RemoteEventCounts += new EventHandler<FbRemoteEventCountsEventArgs>(connectionRemoteEvent_RemoteEventCounts);
+            remoteEvent.QueueEvents(new string[] { "CONNECTION_EVENT" });
         }
 
-        private static void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventEventArgs e)
+        private static void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
             // Each event triggers a fresh check rather than being trusted on its own. The callback
             // fires with null sender and args only when this user's session on this workstation is
@@ -180,7 +182,7 @@ namespace Database
                 " where c.LOGOUT_DATE is null and c.LOGOUT_TIME is null and w.RECORD_NO=c.W_RECORD_NO " +
                     " and w.COMPUTER_NAME='" + workstation.Replace("'", "''") + "' and c.LOGIN_USER=" + loginCode.ToString();
             // count(*) always returns exactly one row; its first column is the count.
-            int? count = (((IList)dbContext.GetInternalScope().GetSqlQuery(sql).Execute())[0] as object[])[0] as int?;
+            long? count = (((IList)dbContext.GetInternalScope().GetSqlQuery(sql).Execute())[0] as object[])[0] as long?;
             // A null count compares as false, so the user is then treated as disconnected.
             isUserConnected = count > 0;
 
@@ -1437,7 +1439,7 @@ where rrdl1.LOG_DATE >= '{sdate}' and rrdl1.LOG_DATE < '{edate}' order by rrdl1.
         public bool IsInterfaceRate(int rrRecordNo)
         {
             string sql = "select count(*) from REP_GET_RATE_CODES where OUTRRRECORDNO=" + rrRecordNo.ToString() + " and OUTORIGIN in(" + ((int)Origin.Expedia).ToString() + "," + ((int)Origin.Synxis).ToString() + "," + ((int)Origin.TravelClick).ToString() + "," + 4194304.ToString() + "," + ((int)Origin.TravelClick * 16).ToString() + ")";
-            int? count = ((dbContext.GetInternalScope().GetSqlQuery(sql).Execute())[0] as object[])[0] as int?;
+            long? count = ((dbContext.GetInternalScope().GetSqlQuery(sql).Execute())[0] as object[])[0] as long?;
             return count > 0;
         }
 

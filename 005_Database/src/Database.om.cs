@@ -783,7 +783,7 @@ namespace Database
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance() 
 		{ 
-			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof (Database.ROOM_RATES_BR_LOG), _lOGRECORDNO); 
+			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof (global::Database.ROOM_RATES_BR_LOG), _lOGRECORDNO); 
 		} 
  
 		/// <summary>
@@ -803,7 +803,7 @@ namespace Database
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
 		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id) 
 		{ 
-			Database.ROOM_RATES_BR_LOG result = new Database.ROOM_RATES_BR_LOG(); 
+			global::Database.ROOM_RATES_BR_LOG result = new global::Database.ROOM_RATES_BR_LOG(); 
 			result.OpenAccessEnhancedReplaceStateManager(stateManager); 
 			result.OpenAccessEnhancedReplaceFlags(); 
 			result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id); 
@@ -816,7 +816,7 @@ namespace Database
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
 		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager) 
 		{ 
-			Database.ROOM_RATES_BR_LOG result = new Database.ROOM_RATES_BR_LOG(); 
+			global::Database.ROOM_RATES_BR_LOG result = new global::Database.ROOM_RATES_BR_LOG(); 
 			result.OpenAccessEnhancedReplaceStateManager(stateManager); 
 			result.OpenAccessEnhancedReplaceFlags(); 
 			return result;  

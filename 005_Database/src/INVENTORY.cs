@@ -1923,7 +1923,7 @@ namespace Database
         {
             // The object id is built from whatever the key field holds right now. If
             // INVENTORY_CODE has not been set yet, the id carries a null key.
-            return new Telerik.OpenAccess.RT.OID.StringIdentity(typeof(Database.INVENTORY), this._iNVENTORYCODE);
+            return new Telerik.OpenAccess.RT.OID.StringIdentity(typeof(global::Database.INVENTORY), this._iNVENTORYCODE);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1931,7 +1931,7 @@ namespace Database
         {
             // The id string is used as the key text as it is, without reading this instance's
             // fields.
-            return new Telerik.OpenAccess.RT.OID.StringIdentity(typeof(Database.INVENTORY), idString);
+            return new Telerik.OpenAccess.RT.OID.StringIdentity(typeof(global::Database.INVENTORY), idString);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1941,7 +1941,7 @@ namespace Database
             // state manager is attached, so the manager has to be set first. The key is copied
             // last, after the object is bound, so the key field is filled even though the other
             // fields are left for lazy loading.
-            Database.INVENTORY newObject = new Database.INVENTORY();
+            global::Database.INVENTORY newObject = new global::Database.INVENTORY();
             newObject.OpenAccessEnhancedReplaceStateManager(stateManager);
             newObject.OpenAccessEnhancedReplaceFlags();
             // The id must be a StringIdentity, because the cast in
@@ -1956,7 +1956,7 @@ namespace Database
         {
             // This is the same binding sequence without an id. The key field stays null until it
             // is set through INVENTORY_CODE or loaded by the state manager.
-            Database.INVENTORY newObject = new Database.INVENTORY();
+            global::Database.INVENTORY newObject = new global::Database.INVENTORY();
             newObject.OpenAccessEnhancedReplaceStateManager(stateManager);
             newObject.OpenAccessEnhancedReplaceFlags();
             return newObject;

@@ -16,25 +16,25 @@ namespace Database {
     /// </summary>
     static RATE_GROUP() {
       Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(
-        typeof(Database.RATE_GROUP),
+        typeof(global::Database.RATE_GROUP),
         typeof(Telerik.OpenAccess.RT.OID.IntIdentity),
         new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] 
         {
           new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(
-            typeof(Database.RATE_GROUP).GetField("_rATEGROUP1",
+            typeof(global::Database.RATE_GROUP).GetField("_rATEGROUP1",
               System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true
             , false, "RATE_GROUP1"),
           new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(
-            typeof(Database.RATE_GROUP).GetField("_rECORDNO",
+            typeof(global::Database.RATE_GROUP).GetField("_rECORDNO",
               System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false
             , false, "RECORD_NO"),
           new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(
-            typeof(Database.RATE_GROUP).GetField("_rOOMRATESGROUPs",
+            typeof(global::Database.RATE_GROUP).GetField("_rOOMRATESGROUPs",
               System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false
             , false, "ROOM_RATES_GROUPs"),
         },
         null,
-        new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(Database.RATE_GROUP.OpenAccessEnhancedCreateInstance));
+        new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(global::Database.RATE_GROUP.OpenAccessEnhancedCreateInstance));
     }
 
     #region Persistent fields
@@ -69,7 +69,7 @@ namespace Database {
     /// </summary>
     [Telerik.OpenAccess.CollectionAttribute(InverseProperty = "RATE_GROUP")]
     [Telerik.OpenAccess.StorageAttribute("_rOOMRATESGROUPs")]
-    public virtual IList<Database.ROOM_RATES_GROUP> ROOM_RATES_GROUPs {
+    public virtual IList<global::Database.ROOM_RATES_GROUP> ROOM_RATES_GROUPs {
       get {
         return OpenAccessEnhancedGet_rOOMRATESGROUPs(this);
       }
@@ -85,7 +85,7 @@ namespace Database {
     /// <summary>
     /// Starts as an empty list so a new, unattached group never returns null for its rates.
     /// </summary>
-    private IList<Database.ROOM_RATES_GROUP> _rOOMRATESGROUPs = new List<Database.ROOM_RATES_GROUP>();
+    private IList<global::Database.ROOM_RATES_GROUP> _rOOMRATESGROUPs = new List<global::Database.ROOM_RATES_GROUP>();
     #endregion
 
     #region Constructors
@@ -147,7 +147,7 @@ namespace Database {
     // field accessors
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static string OpenAccessEnhancedGet_rATEGROUP1(Database.RATE_GROUP owner) {
+    public static string OpenAccessEnhancedGet_rATEGROUP1(global::Database.RATE_GROUP owner) {
       // The state manager is consulted only when flags are positive and a manager is attached.
       // Otherwise the raw field is returned, so a transient instance behaves like a plain object.
       // A field that is already loaded is also read directly, without a round trip.
@@ -164,7 +164,7 @@ namespace Database {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_rATEGROUP1(Database.RATE_GROUP owner, string value) {
+    public static void OpenAccessEnhancedSet_rATEGROUP1(global::Database.RATE_GROUP owner, string value) {
       // Unlike the getter, this checks for any non-zero flags. With a manager attached, the
       // manager receives both the old and new value and does the write itself, which is how the
       // change is tracked. Assigning the field here as well would bypass it.
@@ -179,14 +179,14 @@ namespace Database {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static int OpenAccessEnhancedGet_rECORDNO(Database.RATE_GROUP owner) {
+    public static int OpenAccessEnhancedGet_rECORDNO(global::Database.RATE_GROUP owner) {
       // The key is read straight from the field and never lazy-loaded. It is always present
       // because NewInstance copies it from the object id.
       return owner._rECORDNO;
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_rECORDNO(Database.RATE_GROUP owner, int value) {
+    public static void OpenAccessEnhancedSet_rECORDNO(global::Database.RATE_GROUP owner, int value) {
       // There is no flags check here. With a manager attached, every write of the key goes through
       // the manager.
       Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -198,21 +198,21 @@ namespace Database {
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static System.Collections.Generic.IList<Database.ROOM_RATES_GROUP> OpenAccessEnhancedGet_rOOMRATESGROUPs(Database.RATE_GROUP owner) {
+    public static System.Collections.Generic.IList<global::Database.ROOM_RATES_GROUP> OpenAccessEnhancedGet_rOOMRATESGROUPs(global::Database.RATE_GROUP owner) {
       // The list is lazy-loaded on first access when the slot is not yet loaded. The manager may
       // return a list other than the field's initial empty one.
       Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
       if (stateManager != null) {
         int fieldIndex = (2 + OpenAccessEnhancedInheritedFieldCount);
         if (!stateManager.IsLoaded(owner, fieldIndex)) {
-          return ((System.Collections.Generic.IList<Database.ROOM_RATES_GROUP>)(stateManager.GetObjectField(owner, fieldIndex, owner._rOOMRATESGROUPs)));
+          return ((System.Collections.Generic.IList<global::Database.ROOM_RATES_GROUP>)(stateManager.GetObjectField(owner, fieldIndex, owner._rOOMRATESGROUPs)));
         }
       }
       return owner._rOOMRATESGROUPs;
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static void OpenAccessEnhancedSet_rOOMRATESGROUPs(Database.RATE_GROUP owner, System.Collections.Generic.IList<Database.ROOM_RATES_GROUP> value) {
+    public static void OpenAccessEnhancedSet_rOOMRATESGROUPs(global::Database.RATE_GROUP owner, System.Collections.Generic.IList<global::Database.ROOM_RATES_GROUP> value) {
       Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
       if (stateManager != null) {
         stateManager.SetObjectField(owner, (2 + OpenAccessEnhancedInheritedFieldCount), owner._rOOMRATESGROUPs, value);
@@ -243,7 +243,7 @@ namespace Database {
           _rECORDNO = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
           return;
         case 2:
-          _rOOMRATESGROUPs = ((System.Collections.Generic.IList<Database.ROOM_RATES_GROUP>)(OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+          _rOOMRATESGROUPs = ((System.Collections.Generic.IList<global::Database.ROOM_RATES_GROUP>)(OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
           return;
       }
       // Any slot outside 0 to 2 means the registry and this switch disagree, so it fails loudly
@@ -324,18 +324,18 @@ namespace Database {
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance() {
-      return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(Database.RATE_GROUP), _rECORDNO);
+      return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::Database.RATE_GROUP), _rECORDNO);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString) {
-      return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(Database.RATE_GROUP), idString);
+      return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::Database.RATE_GROUP), idString);
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id) {
       // The order matters. ReplaceFlags returns early without a manager, so the manager must be
       // attached first. The key is copied last, straight into the field, without going through the
       // manager.
-      Database.RATE_GROUP result = new Database.RATE_GROUP();
+      global::Database.RATE_GROUP result = new global::Database.RATE_GROUP();
       result.OpenAccessEnhancedReplaceStateManager(stateManager);
       result.OpenAccessEnhancedReplaceFlags();
       result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
@@ -344,7 +344,7 @@ namespace Database {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager) {
       // This is the same as the overload above but leaves RECORD_NO at 0 until it is set.
-      Database.RATE_GROUP result = new Database.RATE_GROUP();
+      global::Database.RATE_GROUP result = new global::Database.RATE_GROUP();
       result.OpenAccessEnhancedReplaceStateManager(stateManager);
       result.OpenAccessEnhancedReplaceFlags();
       return result;

@@ -1510,7 +1510,7 @@ namespace Database
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
 		{
-			return new Database.ROOM_RATES_DETAIL_STATUS_LOG();
+			return new global::Database.ROOM_RATES_DETAIL_STATUS_LOG();
 		}
 		
 		/// <summary>
@@ -1614,7 +1614,7 @@ namespace Database
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
 		{
-			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(Database.ROOM_RATES_DETAIL_STATUS_LOG), this._lOGRECORDNO);
+			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::Database.ROOM_RATES_DETAIL_STATUS_LOG), this._lOGRECORDNO);
 		}
 		
 		/// <summary>
@@ -1623,7 +1623,7 @@ namespace Database
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
 		{
-			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(Database.ROOM_RATES_DETAIL_STATUS_LOG), idString);
+			return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::Database.ROOM_RATES_DETAIL_STATUS_LOG), idString);
 		}
 		
 		/// <summary>
@@ -1634,7 +1634,7 @@ namespace Database
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
 		{
-			Database.ROOM_RATES_DETAIL_STATUS_LOG result = new Database.ROOM_RATES_DETAIL_STATUS_LOG();
+			global::Database.ROOM_RATES_DETAIL_STATUS_LOG result = new global::Database.ROOM_RATES_DETAIL_STATUS_LOG();
 			result.OpenAccessEnhancedReplaceStateManager(stateManager);
 			result.OpenAccessEnhancedReplaceFlags();
 			result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
@@ -1648,7 +1648,7 @@ namespace Database
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
 		{
-			Database.ROOM_RATES_DETAIL_STATUS_LOG result = new Database.ROOM_RATES_DETAIL_STATUS_LOG();
+			global::Database.ROOM_RATES_DETAIL_STATUS_LOG result = new global::Database.ROOM_RATES_DETAIL_STATUS_LOG();
 			result.OpenAccessEnhancedReplaceStateManager(stateManager);
 			result.OpenAccessEnhancedReplaceFlags();
 			return result;

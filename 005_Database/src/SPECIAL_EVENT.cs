@@ -1491,36 +1491,36 @@ namespace Database
       // The length must equal OpenAccessEnhancedSlotCount (22) and the number of cases in the two
       // switch methods.
       Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfoLocal = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[22];
-      registryFieldInfoLocal[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_cREATEBY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "CREATE_BY");
-      registryFieldInfoLocal[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_cREATEDATE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "CREATE_DATE");
-      registryFieldInfoLocal[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_cREATETIME", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "CREATE_TIME");
-      registryFieldInfoLocal[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_dESCRIPTION", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "DESCRIPTION");
-      registryFieldInfoLocal[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_dURATIONDAY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "DURATION_DAY");
-      registryFieldInfoLocal[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_dURATIONMONTH", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "DURATION_MONTH");
-      registryFieldInfoLocal[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_eNDDATE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "END_DATE");
-      registryFieldInfoLocal[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_eNDDATETYPE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "END_DATE_TYPE");
-      registryFieldInfoLocal[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_fREQUENCY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "FREQUENCY");
-      registryFieldInfoLocal[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_nAME", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "NAME");
-      registryFieldInfoLocal[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_nUMBEROCCURENCES", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "NUMBER_OCCURENCES");
-      registryFieldInfoLocal[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLEMONTH", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_MONTH");
-      registryFieldInfoLocal[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLESTARTDAY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_START_DAY");
-      registryFieldInfoLocal[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLETYPE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_TYPE");
-      registryFieldInfoLocal[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLEWEEKBITMAP", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_WEEK_BITMAP");
-      registryFieldInfoLocal[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLEWEEKDAY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_WEEK_DAY");
-      registryFieldInfoLocal[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_pERIODICITY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIODICITY");
+      registryFieldInfoLocal[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_cREATEBY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "CREATE_BY");
+      registryFieldInfoLocal[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_cREATEDATE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "CREATE_DATE");
+      registryFieldInfoLocal[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_cREATETIME", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "CREATE_TIME");
+      registryFieldInfoLocal[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_dESCRIPTION", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "DESCRIPTION");
+      registryFieldInfoLocal[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_dURATIONDAY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "DURATION_DAY");
+      registryFieldInfoLocal[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_dURATIONMONTH", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "DURATION_MONTH");
+      registryFieldInfoLocal[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_eNDDATE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "END_DATE");
+      registryFieldInfoLocal[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_eNDDATETYPE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "END_DATE_TYPE");
+      registryFieldInfoLocal[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_fREQUENCY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "FREQUENCY");
+      registryFieldInfoLocal[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_nAME", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "NAME");
+      registryFieldInfoLocal[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_nUMBEROCCURENCES", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "NUMBER_OCCURENCES");
+      registryFieldInfoLocal[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLEMONTH", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_MONTH");
+      registryFieldInfoLocal[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLESTARTDAY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_START_DAY");
+      registryFieldInfoLocal[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLETYPE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_TYPE");
+      registryFieldInfoLocal[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLEWEEKBITMAP", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_WEEK_BITMAP");
+      registryFieldInfoLocal[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_pERIODAPPLICABLEWEEKDAY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIOD_APPLICABLE_WEEK_DAY");
+      registryFieldInfoLocal[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_pERIODICITY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "PERIODICITY");
       // Unlike every other entry, the first two flags here are true, false. This is the RECORD_NO
       // primary-key slot, matching IsPrimaryKey on its column and the IntIdentity id type below.
-      registryFieldInfoLocal[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_rECORDNO", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "RECORD_NO");
-      registryFieldInfoLocal[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_sTARTDATE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "START_DATE");
-      registryFieldInfoLocal[19] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_uPDATEBY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "UPDATE_BY");
-      registryFieldInfoLocal[20] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_uPDATEDATE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "UPDATE_DATE");
-      registryFieldInfoLocal[21] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Database.SPECIAL_EVENT).GetField("_uPDATETIME", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "UPDATE_TIME");
+      registryFieldInfoLocal[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_rECORDNO", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "RECORD_NO");
+      registryFieldInfoLocal[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_sTARTDATE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "START_DATE");
+      registryFieldInfoLocal[19] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_uPDATEBY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "UPDATE_BY");
+      registryFieldInfoLocal[20] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_uPDATEDATE", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "UPDATE_DATE");
+      registryFieldInfoLocal[21] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::Database.SPECIAL_EVENT).GetField("_uPDATETIME", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "UPDATE_TIME");
       System.Type idType = null;
       // Identity is a single int key. OpenAccessEnhancedCopyKeyFieldsFromObjectId and
       // OpenAccessEnhancedNewObjectIdInstance assume this type, so changing the key type means
       // changing them too.
       idType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-      Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Database.SPECIAL_EVENT), idType, registryFieldInfoLocal, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(Database.SPECIAL_EVENT.OpenAccessEnhancedCreateInstance));
+      Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::Database.SPECIAL_EVENT), idType, registryFieldInfoLocal, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(global::Database.SPECIAL_EVENT.OpenAccessEnhancedCreateInstance));
       // Set only after RegisterType returns. OpenAccessEnhancedGetManagedFieldCount reads it,
       // giving 22 + 0 = 22.
       OpenAccessEnhancedSlotCount = 22;
@@ -1555,7 +1555,7 @@ namespace Database
     public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
     {
       // Builds the id from the current RECORD_NO. A new object with an unset key gets an id of 0.
-      return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(Database.SPECIAL_EVENT), this._rECORDNO);
+      return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::Database.SPECIAL_EVENT), this._rECORDNO);
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1563,7 +1563,7 @@ namespace Database
     {
       // Parsing the string is left to IntIdentity; any error in the string comes from that
       // constructor.
-      return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(Database.SPECIAL_EVENT), idString);
+      return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(global::Database.SPECIAL_EVENT), idString);
     }
 
     /// <summary>
@@ -1574,7 +1574,7 @@ namespace Database
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager sm, Telerik.OpenAccess.IObjectId id)
     {
-      Database.SPECIAL_EVENT result = new Database.SPECIAL_EVENT();
+      global::Database.SPECIAL_EVENT result = new global::Database.SPECIAL_EVENT();
       result.OpenAccessEnhancedReplaceStateManager(sm);
       result.OpenAccessEnhancedReplaceFlags();
       result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(id);
@@ -1587,7 +1587,7 @@ namespace Database
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager sm)
     {
-      Database.SPECIAL_EVENT result = new Database.SPECIAL_EVENT();
+      global::Database.SPECIAL_EVENT result = new global::Database.SPECIAL_EVENT();
       result.OpenAccessEnhancedReplaceStateManager(sm);
       result.OpenAccessEnhancedReplaceFlags();
       return result;

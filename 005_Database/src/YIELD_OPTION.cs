@@ -448,7 +448,7 @@ namespace Database
         /// Use the accessor <see cref="CREATED_BY"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<int> OpenAccessEnhancedGet_cREATEDBY(Database.YIELD_OPTION owner)
+        public static System.Nullable<int> OpenAccessEnhancedGet_cREATEDBY(global::Database.YIELD_OPTION owner)
         {
             // With flags of 0 or below, or no state manager, the value comes straight from the
             // backing field. This is the case for a new object that is not yet attached.
@@ -473,7 +473,7 @@ namespace Database
         /// Use the accessor <see cref="CREATED_BY"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_cREATEDBY(Database.YIELD_OPTION owner, System.Nullable<int> value)
+        public static void OpenAccessEnhancedSet_cREATEDBY(global::Database.YIELD_OPTION owner, System.Nullable<int> value)
         {
             // The setter intercepts when the flags are not 0, which includes negative values. The
             // getter intercepts only when they are above 0. Once intercepted, the value goes to
@@ -493,7 +493,7 @@ namespace Database
         /// Use the accessor <see cref="CREATED_DATE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_cREATEDDATE(Database.YIELD_OPTION owner)
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_cREATEDDATE(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -512,7 +512,7 @@ namespace Database
         /// Use the accessor <see cref="CREATED_DATE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_cREATEDDATE(Database.YIELD_OPTION owner, System.Nullable<System.DateTime> value)
+        public static void OpenAccessEnhancedSet_cREATEDDATE(global::Database.YIELD_OPTION owner, System.Nullable<System.DateTime> value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -529,7 +529,7 @@ namespace Database
         /// Use the accessor <see cref="CREATED_TIME"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_cREATEDTIME(Database.YIELD_OPTION owner)
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGet_cREATEDTIME(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -548,7 +548,7 @@ namespace Database
         /// Use the accessor <see cref="CREATED_TIME"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_cREATEDTIME(Database.YIELD_OPTION owner, System.Nullable<System.DateTime> value)
+        public static void OpenAccessEnhancedSet_cREATEDTIME(global::Database.YIELD_OPTION owner, System.Nullable<System.DateTime> value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -565,7 +565,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_ALL_RATES"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<short> OpenAccessEnhancedGet_iNCLUDEALLRATES(Database.YIELD_OPTION owner)
+        public static System.Nullable<short> OpenAccessEnhancedGet_iNCLUDEALLRATES(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -584,7 +584,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_ALL_RATES"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_iNCLUDEALLRATES(Database.YIELD_OPTION owner, System.Nullable<short> value)
+        public static void OpenAccessEnhancedSet_iNCLUDEALLRATES(global::Database.YIELD_OPTION owner, System.Nullable<short> value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -601,7 +601,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_ALLOTMENT"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_iNCLUDE_ALLOTMENT(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_iNCLUDE_ALLOTMENT(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -622,7 +622,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_ALLOTMENT"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_iNCLUDE_ALLOTMENT(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_iNCLUDE_ALLOTMENT(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -639,7 +639,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_ALL_GROUPING_CODES"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<short> OpenAccessEnhancedGet_iNCLUDE_ALL_GROUPING_CODES(Database.YIELD_OPTION owner)
+        public static System.Nullable<short> OpenAccessEnhancedGet_iNCLUDE_ALL_GROUPING_CODES(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -658,7 +658,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_ALL_GROUPING_CODES"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_iNCLUDE_ALL_GROUPING_CODES(Database.YIELD_OPTION owner, System.Nullable<short> value)
+        public static void OpenAccessEnhancedSet_iNCLUDE_ALL_GROUPING_CODES(global::Database.YIELD_OPTION owner, System.Nullable<short> value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -675,7 +675,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_GROUP_TENTATIVE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_iNCLUDE_GROUP_TENTATIVE(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_iNCLUDE_GROUP_TENTATIVE(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -694,7 +694,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_GROUP_TENTATIVE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_iNCLUDE_GROUP_TENTATIVE(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_iNCLUDE_GROUP_TENTATIVE(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -711,7 +711,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_OUT_OF_SERVICE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_iNCLUDE_OUT_OF_SERVICE(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_iNCLUDE_OUT_OF_SERVICE(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -730,7 +730,7 @@ namespace Database
         /// Use the accessor <see cref="INCLUDE_OUT_OF_SERVICE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_iNCLUDE_OUT_OF_SERVICE(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_iNCLUDE_OUT_OF_SERVICE(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -747,7 +747,7 @@ namespace Database
         /// Use the accessor <see cref="RECORD_NO"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGet_rECORDNO(Database.YIELD_OPTION owner)
+        public static int OpenAccessEnhancedGet_rECORDNO(global::Database.YIELD_OPTION owner)
         {
             // The key getter ignores the flags and the state manager and always returns the
             // backing field. The key is loaded with the identity, not lazily.
@@ -759,7 +759,7 @@ namespace Database
         /// Use the accessor <see cref="RECORD_NO"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_rECORDNO(Database.YIELD_OPTION owner, int value)
+        public static void OpenAccessEnhancedSet_rECORDNO(global::Database.YIELD_OPTION owner, int value)
         {
             // Unlike the other setters, this one ignores the flags. Any attached state manager
             // sees every key write.
@@ -776,7 +776,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_ALLOTMENT"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_sOLD_ALLOTMENT(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_sOLD_ALLOTMENT(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -795,7 +795,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_ALLOTMENT"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_sOLD_ALLOTMENT(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_sOLD_ALLOTMENT(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -812,7 +812,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_ALLOTMENT_TENTATIVE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_sOLD_ALLOTMENT_TENTATIVE(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_sOLD_ALLOTMENT_TENTATIVE(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -831,7 +831,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_ALLOTMENT_TENTATIVE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_sOLD_ALLOTMENT_TENTATIVE(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_sOLD_ALLOTMENT_TENTATIVE(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -848,7 +848,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_GROUP"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_sOLD_GROUP(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_sOLD_GROUP(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -867,7 +867,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_GROUP"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_sOLD_GROUP(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_sOLD_GROUP(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -884,7 +884,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_GROUP_TENTATIVE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_sOLD_GROUP_TENTATIVE(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_sOLD_GROUP_TENTATIVE(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -903,7 +903,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_GROUP_TENTATIVE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_sOLD_GROUP_TENTATIVE(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_sOLD_GROUP_TENTATIVE(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -920,7 +920,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_INDIVIDUAL"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_sOLD_INDIVIDUAL(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_sOLD_INDIVIDUAL(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -939,7 +939,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_INDIVIDUAL"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_sOLD_INDIVIDUAL(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_sOLD_INDIVIDUAL(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -956,7 +956,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_NOT_AVAILABLE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_sOLD_NOT_AVAILABLE(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_sOLD_NOT_AVAILABLE(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -975,7 +975,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_NOT_AVAILABLE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_sOLD_NOT_AVAILABLE(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_sOLD_NOT_AVAILABLE(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -992,7 +992,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_OUT_OF_SERVICE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_sOLD_OUT_OF_SERVICE(Database.YIELD_OPTION owner)
+        public static short OpenAccessEnhancedGet_sOLD_OUT_OF_SERVICE(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -1011,7 +1011,7 @@ namespace Database
         /// Use the accessor <see cref="SOLD_OUT_OF_SERVICE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_sOLD_OUT_OF_SERVICE(Database.YIELD_OPTION owner, short value)
+        public static void OpenAccessEnhancedSet_sOLD_OUT_OF_SERVICE(global::Database.YIELD_OPTION owner, short value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -1028,7 +1028,7 @@ namespace Database
         /// Use the accessor <see cref="USER_CODE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGet_uSERCODE(Database.YIELD_OPTION owner)
+        public static int OpenAccessEnhancedGet_uSERCODE(global::Database.YIELD_OPTION owner)
         {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -1047,7 +1047,7 @@ namespace Database
         /// Use the accessor <see cref="USER_CODE"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_uSERCODE(Database.YIELD_OPTION owner, int value)
+        public static void OpenAccessEnhancedSet_uSERCODE(global::Database.YIELD_OPTION owner, int value)
         {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -1064,7 +1064,7 @@ namespace Database
         /// Use the accessor <see cref="YIELD_ROOM_RATES_OPTIONs"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Collections.Generic.IList<YIELD_ROOM_RATES_OPTION> OpenAccessEnhancedGet_yIELDROOMRATESOPTIONs(Database.YIELD_OPTION owner)
+        public static System.Collections.Generic.IList<YIELD_ROOM_RATES_OPTION> OpenAccessEnhancedGet_yIELDROOMRATESOPTIONs(global::Database.YIELD_OPTION owner)
         {
             // Collections ignore the flags. Whenever a state manager is attached and the list is
             // not loaded, the list is fetched through it.
@@ -1072,7 +1072,7 @@ namespace Database
             if ((stateManager != null)) {
                 int enhancedFieldNumber = (OpenAccessEnhancedInheritedFieldCount + 17);
                 if ((stateManager.IsLoaded(owner, enhancedFieldNumber) == false)) {
-                    return ((System.Collections.Generic.IList<Database.YIELD_ROOM_RATES_OPTION>)(stateManager.GetObjectField(owner, enhancedFieldNumber, owner._yIELDROOMRATESOPTIONs)));
+                    return ((System.Collections.Generic.IList<global::Database.YIELD_ROOM_RATES_OPTION>)(stateManager.GetObjectField(owner, enhancedFieldNumber, owner._yIELDROOMRATESOPTIONs)));
                 }
             }
             // For an object that is not attached, this is the empty list created with the field,
@@ -1085,7 +1085,7 @@ namespace Database
         /// Use the accessor <see cref="YIELD_ROOM_RATES_OPTIONs"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_yIELDROOMRATESOPTIONs(Database.YIELD_OPTION owner, System.Collections.Generic.IList<YIELD_ROOM_RATES_OPTION> value)
+        public static void OpenAccessEnhancedSet_yIELDROOMRATESOPTIONs(global::Database.YIELD_OPTION owner, System.Collections.Generic.IList<YIELD_ROOM_RATES_OPTION> value)
         {
             // This setter has no property wrapper and ignores the flags. When attached, the new
             // list goes to the state manager instead of the field.
@@ -1102,13 +1102,13 @@ namespace Database
         /// Use the accessor <see cref="YIELD_GROUPING_CODE_OPTIONs"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Collections.Generic.IList<YIELD_GROUPING_CODE_OPTION> OpenAccessEnhancedGet_yIELD_GROUPING_CODE_OPTIONs(Database.YIELD_OPTION owner)
+        public static System.Collections.Generic.IList<YIELD_GROUPING_CODE_OPTION> OpenAccessEnhancedGet_yIELD_GROUPING_CODE_OPTIONs(global::Database.YIELD_OPTION owner)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
             if ((stateManager != null)) {
                 int enhancedFieldNumber = (OpenAccessEnhancedInheritedFieldCount + 18);
                 if ((stateManager.IsLoaded(owner, enhancedFieldNumber) == false)) {
-                    return ((System.Collections.Generic.IList<Database.YIELD_GROUPING_CODE_OPTION>)(stateManager.GetObjectField(owner, enhancedFieldNumber, owner._yIELD_GROUPING_CODE_OPTIONs)));
+                    return ((System.Collections.Generic.IList<global::Database.YIELD_GROUPING_CODE_OPTION>)(stateManager.GetObjectField(owner, enhancedFieldNumber, owner._yIELD_GROUPING_CODE_OPTIONs)));
                 }
             }
             return owner._yIELD_GROUPING_CODE_OPTIONs;
@@ -1119,7 +1119,7 @@ namespace Database
         /// Use the accessor <see cref="YIELD_GROUPING_CODE_OPTIONs"/> .
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_yIELD_GROUPING_CODE_OPTIONs(Database.YIELD_OPTION owner, System.Collections.Generic.IList<YIELD_GROUPING_CODE_OPTION> value)
+        public static void OpenAccessEnhancedSet_yIELD_GROUPING_CODE_OPTIONs(global::Database.YIELD_OPTION owner, System.Collections.Generic.IList<YIELD_GROUPING_CODE_OPTION> value)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
             if ((stateManager != null)) {
@@ -1203,10 +1203,10 @@ namespace Database
                     this._uSERCODE = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     return;
                 case 17:
-                    this._yIELDROOMRATESOPTIONs = ((System.Collections.Generic.IList<Database.YIELD_ROOM_RATES_OPTION>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+                    this._yIELDROOMRATESOPTIONs = ((System.Collections.Generic.IList<global::Database.YIELD_ROOM_RATES_OPTION>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     return;
                 case 18:
-                    this._yIELD_GROUPING_CODE_OPTIONs = ((System.Collections.Generic.IList<Database.YIELD_GROUPING_CODE_OPTION>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
+                    this._yIELD_GROUPING_CODE_OPTIONs = ((System.Collections.Generic.IList<global::Database.YIELD_GROUPING_CODE_OPTION>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     return;
                 default:
                     // A slot outside 0..18 means the registry and this switch no longer agree. The
@@ -1330,7 +1330,7 @@ namespace Database
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
         {
-            return new Database.YIELD_OPTION();
+            return new global::Database.YIELD_OPTION();
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1342,47 +1342,47 @@ namespace Database
             // offsets.
             int managedFieldCount = 19;
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[managedFieldCount];
-            registryFieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_cREATEDBY",
+            registryFieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_cREATEDBY",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "CREATED_BY");
-            registryFieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_cREATEDDATE",
+            registryFieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_cREATEDDATE",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "CREATED_DATE");
-            registryFieldInfo[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_cREATEDTIME",
+            registryFieldInfo[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_cREATEDTIME",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "CREATED_TIME");
-            registryFieldInfo[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_iNCLUDEALLRATES",
+            registryFieldInfo[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_iNCLUDEALLRATES",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "INCLUDE_ALL_RATES");
-            registryFieldInfo[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_iNCLUDE_ALLOTMENT",
+            registryFieldInfo[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_iNCLUDE_ALLOTMENT",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "INCLUDE_ALLOTMENT");
-            registryFieldInfo[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_iNCLUDE_ALL_GROUPING_CODES",
+            registryFieldInfo[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_iNCLUDE_ALL_GROUPING_CODES",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "INCLUDE_ALL_GROUPING_CODES");
-            registryFieldInfo[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_iNCLUDE_GROUP_TENTATIVE",
+            registryFieldInfo[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_iNCLUDE_GROUP_TENTATIVE",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "INCLUDE_GROUP_TENTATIVE");
-            registryFieldInfo[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_iNCLUDE_OUT_OF_SERVICE",
+            registryFieldInfo[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_iNCLUDE_OUT_OF_SERVICE",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "INCLUDE_OUT_OF_SERVICE");
             // RECORD_NO is the only entry registered with the first flag true and the second flag
             // false. It differs from the other scalar columns because it is the primary key.
-            registryFieldInfo[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_rECORDNO",
+            registryFieldInfo[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_rECORDNO",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), true, false, false, "RECORD_NO");
-            registryFieldInfo[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_sOLD_ALLOTMENT",
+            registryFieldInfo[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_sOLD_ALLOTMENT",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "SOLD_ALLOTMENT");
-            registryFieldInfo[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_sOLD_ALLOTMENT_TENTATIVE",
+            registryFieldInfo[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_sOLD_ALLOTMENT_TENTATIVE",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "SOLD_ALLOTMENT_TENTATIVE");
-            registryFieldInfo[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_sOLD_GROUP",
+            registryFieldInfo[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_sOLD_GROUP",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "SOLD_GROUP");
-            registryFieldInfo[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_sOLD_GROUP_TENTATIVE",
+            registryFieldInfo[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_sOLD_GROUP_TENTATIVE",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "SOLD_GROUP_TENTATIVE");
-            registryFieldInfo[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_sOLD_INDIVIDUAL",
+            registryFieldInfo[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_sOLD_INDIVIDUAL",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "SOLD_INDIVIDUAL");
-            registryFieldInfo[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_sOLD_NOT_AVAILABLE",
+            registryFieldInfo[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_sOLD_NOT_AVAILABLE",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "SOLD_NOT_AVAILABLE");
-            registryFieldInfo[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_sOLD_OUT_OF_SERVICE",
+            registryFieldInfo[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_sOLD_OUT_OF_SERVICE",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "SOLD_OUT_OF_SERVICE");
-            registryFieldInfo[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_uSERCODE",
+            registryFieldInfo[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_uSERCODE",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "USER_CODE");
             // Both collection entries are registered with all three flags false, unlike the scalar
             // columns.
-            registryFieldInfo[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_yIELDROOMRATESOPTIONs",
+            registryFieldInfo[17] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_yIELDROOMRATESOPTIONs",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, false, false, "YIELD_ROOM_RATES_OPTIONs");
-            registryFieldInfo[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(Database.YIELD_OPTION).GetField("_yIELD_GROUPING_CODE_OPTIONs",
+            registryFieldInfo[18] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(global::Database.YIELD_OPTION).GetField("_yIELD_GROUPING_CODE_OPTIONs",
                         (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, false, false, "YIELD_GROUPING_CODE_OPTIONs");
             // No persistent base type is registered. OpenAccessEnhancedInheritedFieldCount is
             // never assigned in this class, so it stays 0, and every slot number equals its
@@ -1392,11 +1392,11 @@ namespace Database
             // OpenAccessEnhancedNewObjectIdInstance and
             // OpenAccessEnhancedCopyKeyFieldsFromObjectId).
             System.Type oidType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-            Database.YIELD_OPTION.OpenAccessEnhancedSlotCount = 19;
+            global::Database.YIELD_OPTION.OpenAccessEnhancedSlotCount = 19;
             // Registration runs once, from the static constructor, before any instance is used.
             // The CreateInstance delegate lets the runtime build empty instances without
             // reflection.
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Database.YIELD_OPTION), oidType, registryFieldInfo, enhancingBaseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(Database.YIELD_OPTION.OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::Database.YIELD_OPTION), oidType, registryFieldInfo, enhancingBaseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(global::Database.YIELD_OPTION.OpenAccessEnhancedCreateInstance));
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace Traitement
         {
             RoomRateStructure rrs = null;
 
-            if (relationType != Database.RoomRate.RelationTypes.NoRelationship && relationRRRecordNo != null)
+            if (relationType != Database.RoomRate.RelationTypes.Unknown && relationRRRecordNo != null)
             {
                 foreach (var rr in myRoomRates)
                 {

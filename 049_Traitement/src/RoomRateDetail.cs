@@ -106,12 +106,13 @@ namespace Traitement
             else if (isReplace)
             {
                 // Exceptions from the insert are swallowed so that the yield update below still
-                // runs when the status row already exists.
+                // runs when the status row already exists; the failed insert is dropped from the
+                // context, or the next save would try it again and fail with it.
                 try
                 {
                     database.InsertRoomRatesDetailStatus(thisDate, rrRecordNo, rgRecordNo);
                 }
-                catch (Exception) { }
+                catch (Exception) { database.ClearChanges(); }
                 // With no current price, percent changes can only be scaled by 100 in
                 // relative-rate mode; outside that mode they are written as raw fractions.
                 if (isPercentRelativeRate)

@@ -8,6 +8,14 @@ namespace Traitement
     /// </summary>
     public sealed class SpecialEventStructure
     {
+        /// <summary>
+        /// Stored values of Periodicity, PeriodApplicableType and EndDateType (0: not set). The database reads
+        /// them the same way (procedure LOAD_SPECIAL_EVENTS).
+        /// </summary>
+        public enum PeriodicityDefinition { PERIOD_DAILY = 1, PERIOD_WEEKLY = 2, PERIOD_MONTHLY = 3, PERIOD_ANNUALLY = 4 }
+        public enum PeriodApplicableTypeDefinition { DATE = 1, DAY = 2 }
+        public enum EndDateTypeDefinition { NO_END_DATE = 1, RECURRENCE_END_DATE = 2, END_DATE_ON = 3 }
+
         public int RecordNo
         {
             set { recordNo = value; }

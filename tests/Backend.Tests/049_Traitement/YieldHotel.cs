@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Backend.Tests.fbAdapter;
+using FirebirdSql.Data.FirebirdClient;
+using Xunit;
+
+namespace Backend.Tests.Traitement
+{
+    /// <summary>
+    /// One hotel database for the yield tests, reached the program's way: a DSN in Mono's registry given to
+    /// Configuration.SetDsn. The DSN opens the file embedded; 005 listens for its events through the server, as the
+    /// user BELSATRA that setup.sh makes: needs the Firebird server running (setup.sh).
+    /// 005 keeps its context and connections in statics, so the whole collection shares them; each test works on its
+    /// own rates or days.
+    /// Rates: 1 RACK (class 1), 2 RACK10 relative to RACK by percent (class 1), 3 WEB (class 2, an interface rate),
+    /// 4 OLD (no class). Groups STD (1: rates 1, 2) and LUX (2: rate 3). Prices from 2030-01-07 for 14 days, each with
+    /// its status row: RACK/STD 100, 120, 140, 160, extras 20, 15, 10; RACK10/STD margins 10; WEB/LUX 90. RACK/STD
+    /// also has a status row without prices on 2030-01-28.
+    /// </summary>
+    public sealed class YieldHotel : IDisposable
+    {
+        public static readonly DateTime Day = new DateTime(2030, 1, 7);
+        public TestDatabase Db { get; } = new TestDatabase();
+        readonly TestDsn dsn;
+
+        public YieldHotel()
+        {
+            Db.Execute(Seed);
+            dsn = new TestDsn(Db.File);
+            global::Traitement.Configuration.SetDsn(dsn.Name);
+        }
+
+        public string ServerConnectionString => "data source=127.0.0.1;initial catalog=" + Db.File + ";user id=SYSDBA;password=" + SysdbaPassword
+            + ";character set=ISO8859_1;dialect=3";
+
+        static string SysdbaPassword => File.ReadAllLines("/etc/firebird/3.0/SYSDBA.password")
+            .Single(l => l.StartsWith("ISC_PASSWORD=")).Substring("ISC_PASSWORD=".Length).Trim('"');
+
+        /// <summary>Runs a statement through the server (so that the events it posts reach 005) and gives its first value.</summary>
+        public object Scalar(string sql, params object[] values)
+        {
+            using (var connection = new FbConnection(ServerConnectionString))
+            using (var command = new FbCommand(sql, connection))
+            {
+                connection.Open();
+                foreach (var v in values) command.Parameters.Add(new FbParameter { Value = v });
+                return command.ExecuteScalar();
+            }
+        }
+
+        public void Dispose()
+        {
+            dsn.Dispose();
+            Db.Dispose();
+        }
+
+        const string Seed = @"
+UPDATE CONFIGURATION SET AUDIT_DATE = '2030-01-07', REFERENCE_RR_RECORD_NO = 1, SERIAL_NUMBER = 4242, UPDATE_BY = 7;
+INSERT INTO ROOM_RATES_CLASS (RECORD_NO, DESCRIPTION) VALUES (1, 'Public');
+INSERT INTO ROOM_RATES_CLASS (RECORD_NO, DESCRIPTION) VALUES (2, 'Web');
+INSERT INTO RATE_GROUPS (RECORD_NO, RATE_GROUP) VALUES (1, 'STD');
+INSERT INTO RATE_GROUPS (RECORD_NO, RATE_GROUP) VALUES (2, 'LUX');
+INSERT INTO ROOM_RATES (RECORD_NO, RATE_CODE, DAYS_OF_WEEK_ARRIVAL_BITMAP, DAYS_OF_WEEK_REQUIRED_BITMAP, NUMBER_OF_NIGHTS_REQUIRED, CHARGE_TYPE, CHARGE_TOTAL_STAY_AT_CHECK_IN, IS_ACTIVE, RATE_TYPE, CLASS_RECORD_NO) VALUES (1, 'RACK', 127, 0, 1, 0, 0, 1, 1, 1);
+INSERT INTO ROOM_RATES (RECORD_NO, RATE_CODE, DAYS_OF_WEEK_ARRIVAL_BITMAP, DAYS_OF_WEEK_REQUIRED_BITMAP, NUMBER_OF_NIGHTS_REQUIRED, CHARGE_TYPE, CHARGE_TOTAL_STAY_AT_CHECK_IN, IS_ACTIVE, RATE_TYPE, CLASS_RECORD_NO, RELATION_TYPE, RELATION_RR_RECORD_NO, RELATION_AMOUNT_TYPE) VALUES (2, 'RACK10', 127, 0, 1, 0, 0, 1, 1, 1, 'R', 1, '%');
+INSERT INTO ROOM_RATES (RECORD_NO, RATE_CODE, DAYS_OF_WEEK_ARRIVAL_BITMAP, DAYS_OF_WEEK_REQUIRED_BITMAP, NUMBER_OF_NIGHTS_REQUIRED, CHARGE_TYPE, CHARGE_TOTAL_STAY_AT_CHECK_IN, IS_ACTIVE, RATE_TYPE, CLASS_RECORD_NO) VALUES (3, 'WEB', 127, 0, 1, 0, 0, 1, 1, 2);
+INSERT INTO ROOM_RATES (RECORD_NO, RATE_CODE, DAYS_OF_WEEK_ARRIVAL_BITMAP, DAYS_OF_WEEK_REQUIRED_BITMAP, NUMBER_OF_NIGHTS_REQUIRED, CHARGE_TYPE, CHARGE_TOTAL_STAY_AT_CHECK_IN, IS_ACTIVE, RATE_TYPE) VALUES (4, 'OLD', 127, 0, 1, 0, 0, 1, 1);
+INSERT INTO ROOM_RATES_GROUPS (RECORD_NO, RR_RECORD_NO, RG_RECORD_NO, IS_ACTIVE) VALUES (1, 1, 1, 1);
+INSERT INTO ROOM_RATES_GROUPS (RECORD_NO, RR_RECORD_NO, RG_RECORD_NO, IS_ACTIVE) VALUES (2, 2, 1, 1);
+INSERT INTO ROOM_RATES_GROUPS (RECORD_NO, RR_RECORD_NO, RG_RECORD_NO, IS_ACTIVE) VALUES (3, 3, 2, 1);
+INSERT INTO ROOM_TYPES (RECORD_NO, ROOM_TYPE_CODE, RG_RECORD_NO, GROUPING_CODE, ROOM_COUNT, ALLOW_WAITING_LIST, CFGCC_RECORD_NO, RENTAL_TYPE, IS_VIRTUAL) VALUES (1, 'DBL', 1, 'MAIN', 10, 0, 0, 0, 0);
+INSERT INTO ROOM_TYPES (RECORD_NO, ROOM_TYPE_CODE, RG_RECORD_NO, GROUPING_CODE, ROOM_COUNT, ALLOW_WAITING_LIST, CFGCC_RECORD_NO, RENTAL_TYPE, IS_VIRTUAL) VALUES (2, 'STE', 1, 'SUITE', 2, 0, 0, 0, 1);
+INSERT INTO ROOM_TYPES (RECORD_NO, ROOM_TYPE_CODE, RG_RECORD_NO, GROUPING_CODE, ROOM_COUNT, ALLOW_WAITING_LIST, CFGCC_RECORD_NO, RENTAL_TYPE, IS_VIRTUAL) VALUES (3, 'KNG', 2, 'MAIN', 5, 0, 0, 0, 0);
+INSERT INTO ROOM_TYPES (RECORD_NO, ROOM_TYPE_CODE, RG_RECORD_NO, GROUPING_CODE, ROOM_COUNT, ALLOW_WAITING_LIST, CFGCC_RECORD_NO, RENTAL_TYPE, IS_VIRTUAL) VALUES (4, 'HALL', 2, 'MEET', 1, 0, 0, 2, 0);
+INSERT INTO ROOM_TYPES_LINK_LOG (RECORD_NO, VIRTUAL_ROOM_TYPE, ROOM_TYPE, ROOM_COUNT) VALUES (1, 'STE', 'DBL', 2);
+INSERT INTO EXTERNAL_ROOM_RATES (RECORD_NO, RATE_CODE, RR_RECORD_NO, ORIGIN) VALUES (1, 'EXPWEB', 3, 256);
+INSERT INTO CONTACTS (CONTACT_CODE, FIRST_NAME, LAST_NAME, RECEIVE_MARKETING_EMAIL, MC_RECORD_NO, EMAIL_INVOICE_AUTOMATICALLY) VALUES (7, 'Ann', 'Lee', 0, 0, 0);
+INSERT INTO RESERVATION_RULES (SEQ_NO, START_DATE, END_DATE, MINIMUM_STAY_NIGHTS, GROUPING_CODE, TELEPHONE_2_REQUIRED, SEXE_REQUIRED, SALUTATION_REQUIRED, PROVINCE_REQUIRED, POSTAL_CODE_REQUIRED, PACKAGE_REQUIRED, LANGUAGE_REQUIRED, GROUP_REQUIRED, FAX_REQUIRED, EMAIL_REQUIRED, DISCOUNT_REQUIRED, COUNTRY_REQUIRED, COMPANY_REQUIRED, CITY_LEDGER_REQUIRED, APPLY_CLOSED_BANQUET_ROOMS, ADDRESS_REQUIRED) VALUES (1, '2030-01-01', '2030-12-31', 2, 'MAIN', 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0);
+INSERT INTO WORKSTATIONS (RECORD_NO, COMPUTER_NAME) VALUES (1, 'DESK1');
+SET TERM ^ ;
+EXECUTE BLOCK AS
+DECLARE i INTEGER = 0;
+DECLARE d DATE;
+BEGIN
+  WHILE (i < 14) DO
+  BEGIN
+    d = DATE '2030-01-07' + i;
+    INSERT INTO ROOM_RATES_DETAIL (RR_RECORD_NO, RG_RECORD_NO, GH_RECORD_NO, CNR_RECORD_NO, MRD_RECORD_NO, THIS_DATE, ADULTS_1_BASE, ADULTS_2_BASE, ADULTS_3_BASE, ADULTS_4_BASE, EXTRA_ADULT_BASE, EXTRA_TEEN_BASE, EXTRA_CHILD_BASE, IS_MAX_RECORD_NO) VALUES (1, 1, 0, 0, 0, :d, 100, 120, 140, 160, 20, 15, 10, '1');
+    INSERT INTO ROOM_RATES_DETAIL (RR_RECORD_NO, RG_RECORD_NO, GH_RECORD_NO, CNR_RECORD_NO, MRD_RECORD_NO, THIS_DATE, ADULTS_1_BASE, ADULTS_2_BASE, ADULTS_3_BASE, ADULTS_4_BASE, EXTRA_ADULT_BASE, EXTRA_TEEN_BASE, EXTRA_CHILD_BASE, IS_MAX_RECORD_NO) VALUES (2, 1, 0, 0, 0, :d, 10, 10, 10, 10, 10, 10, 10, '1');
+    INSERT INTO ROOM_RATES_DETAIL (RR_RECORD_NO, RG_RECORD_NO, GH_RECORD_NO, CNR_RECORD_NO, MRD_RECORD_NO, THIS_DATE, ADULTS_1_BASE, ADULTS_2_BASE, ADULTS_3_BASE, ADULTS_4_BASE, EXTRA_ADULT_BASE, EXTRA_TEEN_BASE, EXTRA_CHILD_BASE, IS_MAX_RECORD_NO) VALUES (3, 2, 0, 0, 0, :d, 90, 90, 90, 90, 10, 10, 10, '1');
+    INSERT INTO ROOM_RATES_DETAIL_STATUS (RR_RECORD_NO, RG_RECORD_NO, GH_RECORD_NO, CNR_RECORD_NO, MRD_RECORD_NO, THIS_DATE, THIS_STATUS, MAXIMUM_RESERVATIONS, MIN_LOS, MAX_LOS, CLOSED_TO_ARRIVAL, CLOSED_TO_DEPARTURE) VALUES (1, 1, 0, 0, 0, :d, 0, -1, 1, 0, 0, 0);
+    INSERT INTO ROOM_RATES_DETAIL_STATUS (RR_RECORD_NO, RG_RECORD_NO, GH_RECORD_NO, CNR_RECORD_NO, MRD_RECORD_NO, THIS_DATE, THIS_STATUS, MAXIMUM_RESERVATIONS, MIN_LOS, MAX_LOS, CLOSED_TO_ARRIVAL, CLOSED_TO_DEPARTURE) VALUES (2, 1, 0, 0, 0, :d, 0, -1, 1, 0, 0, 0);
+    INSERT INTO ROOM_RATES_DETAIL_STATUS (RR_RECORD_NO, RG_RECORD_NO, GH_RECORD_NO, CNR_RECORD_NO, MRD_RECORD_NO, THIS_DATE, THIS_STATUS, MAXIMUM_RESERVATIONS, MIN_LOS, MAX_LOS, CLOSED_TO_ARRIVAL, CLOSED_TO_DEPARTURE) VALUES (3, 2, 0, 0, 0, :d, 0, -1, 1, 0, 0, 0);
+    i = i + 1;
+  END
+  INSERT INTO ROOM_RATES_DETAIL_STATUS (RR_RECORD_NO, RG_RECORD_NO, GH_RECORD_NO, CNR_RECORD_NO, MRD_RECORD_NO, THIS_DATE, THIS_STATUS, MAXIMUM_RESERVATIONS, MIN_LOS, MAX_LOS, CLOSED_TO_ARRIVAL, CLOSED_TO_DEPARTURE) VALUES (1, 1, 0, 0, 0, DATE '2030-01-07' + 21, 0, -1, 1, 0, 0, 0);
+END^
+SET TERM ; ^
+";
+    }
+
+    [CollectionDefinition("yield")]
+    public class YieldCollection : ICollectionFixture<YieldHotel> { }
+}
