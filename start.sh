@@ -3,7 +3,6 @@
 cd "$(dirname "$0")"
 ROOT="$(pwd)"
 export MONO_IOMAP=all
-export LD_PRELOAD="$(pwd)/stubs/fstat-eintr/libfstat_eintr.so"
 name="$1"; shift
 
 # NAME | how it runs (mono, gui or service) | its executable, from the root
@@ -20,6 +19,7 @@ if [ -z "$name" ] || [ -z "$line" ]; then
 fi
 read -r _ how exe <<< "$line"
 [ -f "$ROOT/$exe" ] || dotnet build Backend.sln -nologo -v q -clp:ErrorsOnly || exit 1
+export LD_PRELOAD="$ROOT/stubs/fstat-eintr/libfstat_eintr.so"   # made by setup.sh; see README
 case "$how" in
   mono)    exec mono "$ROOT/$exe" "$@" ;;
   gui)     if [ -n "$DISPLAY" ]; then exec mono "$ROOT/$exe" "$@"; else exec xvfb-run -a mono "$ROOT/$exe" "$@"; fi ;;

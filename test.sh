@@ -1,9 +1,10 @@
 #!/bin/bash
 # Builds Backend.sln and runs the tests under Mono; the last line is "N passed, N failed".
 cd "$(dirname "$0")"
+ROOT="$(pwd)"
 export MONO_IOMAP=all
-export LD_PRELOAD="$(pwd)/stubs/fstat-eintr/libfstat_eintr.so"
 dotnet build Backend.sln -nologo -v q -clp:ErrorsOnly || exit 1
+export LD_PRELOAD="$ROOT/stubs/fstat-eintr/libfstat_eintr.so"   # made by setup.sh; see README
 out=$(mktemp)
 xvfb-run -a dotnet test tests/Backend.Tests --no-build -nologo "$@" 2>&1 | tee "$out"
 rc=${PIPESTATUS[0]}
