@@ -8,6 +8,7 @@ name="$1"; shift
 # NAME | how it runs (mono, gui or service) | its executable, from the root
 programs() {
 cat <<'LIST'
+miraVo gui 019_miraVo/bin/Debug/net48/miraVo.exe
 hFileDialog gui 024_hFileDialog/bin/Debug/net48/hFileDialog.exe
 LIST
 }

@@ -152,7 +152,7 @@ namespace miraVo
             }
             else
             {
-                textBoxError.Text = Traduction.get("L’unité ") + roomOwnerCheck.roomNumber + Traduction.get(" n’est plus associée à un propriétaire dans BELSATRA. Veuillez reconfigurer le facteur d’équivalence ") + roomOwnerCheck.repartition + Traduction.get(" qui débute le ") + roomOwnerCheck.startDate.ToLongDateString() + Traduction.get(" ou attacher un propriétaire à la chambre ") + Traduction.get(roomOwnerCheck.roomNumber) + Traduction.get(" dans BELSATRA.");
+                textBoxError.Text = Traduction.get("L’unité ") + roomOwnerCheck.roomNumber + Traduction.get(" n’est plus associée à un propriétaire dans BELSATRA. Veuillez reconfigurer le facteur d’équivalence ") + roomOwnerCheck.repartition + Traduction.get(" qui débute le ") + roomOwnerCheck.startDate.ToLongDateString() + Traduction.get(" ou attacher un propriétaire à la chambre ") + roomOwnerCheck.roomNumber + Traduction.get(" dans BELSATRA.");
                 // The enlarged box is aligned with the configuration button to take the space of
                 // the hidden panel.
                 textBoxError.Height = 96;

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Text;
 using ExcelLibrary.SpreadSheet;
 using Structure;
+using TimeSpan = System.TimeSpan;
 
 namespace vallaRa
 {

@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using Structure;
+using TimeSpan = System.TimeSpan;
 
 namespace vallaRa
 {
@@ -115,9 +116,9 @@ namespace vallaRa
                 else
                 {
                     // We compute the next execute time with our library.
-                    var frequency = new Frequency((byte)0, dataRequest.PushInfo.Frequency,
+                    var frequency = new Frequency((byte)0, dataRequest.PushInfo.Frequency, 0,
                         dataRequest.PushInfo.ExeDate,
-                        dataRequest.PushInfo.ExeHour, dataRequest.PushInfo.ExeMinute, 0, 0);
+                        dataRequest.PushInfo.ExeHour, dataRequest.PushInfo.ExeMinute, 0);
                     // Other frequencies derive the next run from the last run using the configured
                     // date, hour and minute. The push is due once the current time reaches that
                     // result.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using LormeRa;
 using Structure;
+using TimeSpan = System.TimeSpan;
 
 namespace vallaRa
 {

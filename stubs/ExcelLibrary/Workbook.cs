@@ -1,0 +1,31 @@
+// Stands in here for the ExcelLibrary spreadsheet writer's workbook (ExcelLibrary.SpreadSheet.Workbook), with the
+// members that vallaRa (020) calls; Save hands the sheets on to NPOI's HSSF writer, which writes a real .xls file.
+using System.Collections.Generic;
+using System.IO;
+using NPOI.HSSF.UserModel;
+
+namespace ExcelLibrary.SpreadSheet
+{
+    public class Workbook
+    {
+        public List<Worksheet> Worksheets { get; } = new List<Worksheet>();
+
+        /// <summary>Writes the worksheets, in order, as an Excel 97-2003 workbook at path (replacing the file).</summary>
+        public void Save(string path)
+        {
+            var workbook = new HSSFWorkbook();
+            foreach (var worksheet in Worksheets)
+            {
+                var sheet = workbook.CreateSheet(worksheet.Name);
+                foreach (var entry in worksheet.Cells.Entries)
+                {
+                    var row = sheet.GetRow(entry.Key.Key) ?? sheet.CreateRow(entry.Key.Key);
+                    row.CreateCell(entry.Key.Value).SetCellValue(entry.Value.StringValue);
+                }
+            }
+
+            using (var stream = new FileStream(path, FileMode.Create, FileAccess.Write))
+                workbook.Write(stream);
+        }
+    }
+}
