@@ -52,7 +52,16 @@ namespace Telerik.OpenAccess
         public string Name { get; set; }
 
         /// <summary>The context's connection, opened on first use.</summary>
-        public OAConnection Connection => new OAConnection(this, Open());
+        /// <summary>The context's connection, opened when it can be; one that can't be opened is handed back closed, which
+        /// is how callers tell a broken connection.</summary>
+        public OAConnection Connection
+        {
+            get
+            {
+                try { Open(); } catch (Exceptions.DataStoreException) { }
+                return new OAConnection(this, connection);
+            }
+        }
 
         public MetadataContainer Metadata => metadata ?? (metadata = Db(ReadMetadata));
 
