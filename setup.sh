@@ -37,6 +37,17 @@ done
 # Firebird 3.0.11 can spin forever in fstat() inside Mono processes: stubs/fstat-eintr, preloaded by test.sh and start.sh.
 make -s -C stubs/fstat-eintr
 
+# The hotel's name, phone and mail server (127.0.0.1) that the services' mails are built from.
+echo "UPDATE CONFIGURATION SET EMAIL_SERVER=COALESCE(EMAIL_SERVER,'127.0.0.1'), EMAIL_PORT=COALESCE(EMAIL_PORT,25), EMAIL_USERNAME=COALESCE(EMAIL_USERNAME,''), EMAIL_PASSWORD=COALESCE(EMAIL_PASSWORD,''), HOTEL_NAME=COALESCE(HOTEL_NAME,'Hotel'), HOTEL_TELEPHONE_1=COALESCE(HOTEL_TELEPHONE_1,'555 0100'), HOTEL_EMAIL=COALESCE(HOTEL_EMAIL,'hotel@hotel.example'); COMMIT;" \
+  | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
+
+# hDatabaseErrorCheck watches firebird.log in the server's folder; Debian's server writes firebird3.0.log, which becomes a link to it.
+L=/var/log/firebird; mkdir -p $L /var/lib/hDatabaseErrorCheck
+if [ ! -L $L/firebird3.0.log ]; then
+  touch $L/firebird3.0.log; cat $L/firebird3.0.log >> $L/firebird.log; rm $L/firebird3.0.log
+  ln -s firebird.log $L/firebird3.0.log; chown -h firebird:firebird $L/firebird.log $L/firebird3.0.log; chmod 644 $L/firebird.log
+fi
+
 # The Firebird ODBC driver stand-in and the HOTEL DSN, for unixODBC (System.Data.Odbc under Mono).
 make -s -C stubs/odbc-firebird
 cat > /etc/odbcinst.ini <<INI
@@ -70,6 +81,10 @@ dsn.SetValue("Dialect", "3");
 dsn.SetValue("Description", "Hotel database");
 lm.CreateSubKey(@"Software\Allerel Software\Network").SetValue("BroadcastAddress", "127.0.0.1");
 lm.CreateSubKey(@"Software\Allerel Software\csLog").SetValue("GraylogHostName", "127.0.0.1");
+lm.CreateSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances").SetValue("DefaultInstance", "/var/log/firebird");
+var dec = lm.CreateSubKey(@"Software\Wow6432Node\Allerel Software\DatabaseErrorCheck");
+dec.SetValue("DSN", "HOTEL");
+dec.SetValue("ProgramPath", "/var/lib/hDatabaseErrorCheck");
 var mingus = lm.CreateSubKey(@"Software\Allerel Software\MingusRef");
 if (mingus.GetValue("BlowfishKey") == null) mingus.SetValue("BlowfishKey", "$(openssl rand -hex 16)");
 CS

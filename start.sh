@@ -9,6 +9,8 @@ name="$1"; shift
 programs() {
 cat <<'LIST'
 miraVo gui 019_miraVo/bin/Debug/net48/miraVo.exe
+hDatabaseErrorCheck service 021_hDatabaseErrorCheck/bin/Debug/net48/hDatabaseErrorCheck.exe
+hWatchdog service 042_hWatchdog/bin/Debug/net48/hWatchdog.exe
 hFileDialog gui 024_hFileDialog/bin/Debug/net48/hFileDialog.exe
 LIST
 }

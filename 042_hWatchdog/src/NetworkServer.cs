@@ -104,8 +104,6 @@ namespace hWatchdog
                 tcpSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
                 tcpSocket.LingerState = new LingerOption(true, 2);
                 tcpSocket.NoDelay = false;
-                tcpSocket.ReceiveTimeout = Constant.tcpClientTimeout; // millisecondi
-                tcpSocket.SendTimeout = Constant.tcpClientTimeout;   // millisecondi
 
                 tcpSocket.Bind(anyAddress);
                 tcpSocket.Listen(100);
@@ -114,6 +112,9 @@ namespace hWatchdog
                 while (tcpThreadActive)
                 {
                     tcpClient = tcpSocket.Accept();
+                    // The timeouts go on the client socket: Linux applies a listening socket's receive timeout to Accept.
+                    tcpClient.ReceiveTimeout = Constant.tcpClientTimeout; // millisecondi
+                    tcpClient.SendTimeout = Constant.tcpClientTimeout;   // millisecondi
 
                     int bytes = tcpClient.Receive(receiveBuffer);
                     BelsatraWatchdogService.WriteLog("------------------------------");
