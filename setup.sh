@@ -41,6 +41,11 @@ make -s -C stubs/fstat-eintr
 echo "UPDATE CONFIGURATION SET EMAIL_SERVER=COALESCE(EMAIL_SERVER,'127.0.0.1'), EMAIL_PORT=COALESCE(EMAIL_PORT,25), EMAIL_USERNAME=COALESCE(EMAIL_USERNAME,''), EMAIL_PASSWORD=COALESCE(EMAIL_PASSWORD,''), HOTEL_NAME=COALESCE(HOTEL_NAME,'Hotel'), HOTEL_TELEPHONE_1=COALESCE(HOTEL_TELEPHONE_1,'555 0100'), HOTEL_EMAIL=COALESCE(HOTEL_EMAIL,'hotel@hotel.example'); COMMIT;" \
   | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
 
+# SL1's interface 35: the phone switch (system type 1) on 127.0.0.1:3300, where ./start.sh PbxPeer listens.
+echo "UPDATE OR INSERT INTO INTERFACES (INTERFACE_NUMBER, DESCRIPTION, PROTOCOL, PROTOCOL_VERSION, TIMER_SECONDS) VALUES (35, 'PBX', 2, 'Mitel3300', 1) MATCHING (INTERFACE_NUMBER);
+UPDATE OR INSERT INTO INTERFACES_SL1_TYPE (INTERFACE_NUMBER, SYSTEM_TYPE, IP_ADDRESS, PORT, ACK_RECEPTION_TIMEOUT, MESSAGE_RESPONSE_TIMEOUT, MESSAGE_SEND_ENQ_TIMEOUT, USE_ENQ) VALUES (35, 1, '127.0.0.1', 3300, 2000, 500, 2000, 1) MATCHING (INTERFACE_NUMBER, SYSTEM_TYPE); COMMIT;" \
+  | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
+
 # hDatabaseErrorCheck watches firebird.log in the server's folder; Debian's server writes firebird3.0.log, which becomes a link to it.
 L=/var/log/firebird; mkdir -p $L /var/lib/hDatabaseErrorCheck
 if [ ! -L $L/firebird3.0.log ]; then
@@ -85,8 +90,22 @@ lm.CreateSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances").SetValue
 var dec = lm.CreateSubKey(@"Software\Wow6432Node\Allerel Software\DatabaseErrorCheck");
 dec.SetValue("DSN", "HOTEL");
 dec.SetValue("ProgramPath", "/var/lib/hDatabaseErrorCheck");
+// The phone services' interfaces (002's Registry layout): SL1 (protocol 2) and Hobic (protocol 1), each a common key
+// and one interface key, on the HOTEL DSN; SL1's interface 35 is in the database below.
+Action<string, string[]> Iface = (key, numbers) => {
+  var k = lm.CreateSubKey(@"SOFTWARE\Allerel Software\Interface\" + key);
+  var names = new[] { "SerialNumber", "SubHotelNumber", "InterfaceNumber", "Protocol", "TcpLogPort" };
+  for (int i = 0; i < names.Length; i++) k.SetValue(names[i], numbers[i]);
+  var v = new[] { "Dsn", "HOTEL", "Run", "True", "HotelName", "hotel@localhost", "HotelEmail", "Hotel", "SupportName", "support@localhost",
+      "SupportEmail", "Support", "EmailServer", "127.0.0.1", "EmailPort", "25", "EmailSSL", "False", "EmailTLS", "False" };
+  for (int i = 0; i < v.Length; i += 2) k.SetValue(v[i], v[i + 1]);
+};
+Iface("0:0:0:2", new[] { "0", "0", "0", "2", "12350" }); Iface("1:0:35:2", new[] { "1", "1", "35", "2", "12351" });
+Iface("0:0:0:1", new[] { "0", "0", "0", "1", "12360" });
+var itf = lm.CreateSubKey(@"SOFTWARE\Allerel Software\Interface");
+itf.SetValue("Dsn", "HOTEL"); itf.SetValue("LogUdpPort", "12000");
 var mingus = lm.CreateSubKey(@"Software\Allerel Software\MingusRef");
 if (mingus.GetValue("BlowfishKey") == null) mingus.SetValue("BlowfishKey", "$(openssl rand -hex 16)");
 CS
-csharp /tmp/setup-registry.cs >/dev/null
+! csharp /tmp/setup-registry.cs 2>&1 | grep -i error
 echo "setup: done"

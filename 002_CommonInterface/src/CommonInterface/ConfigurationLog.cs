@@ -100,7 +100,7 @@ namespace CommonInterface
         {
             string s = "Dsn: " + Database.Dsn + Environment.NewLine +
                    "Hotel number: " + Database.HotelNo + Environment.NewLine +
-                   (Declaration.Protocol == Protocol.SL1 && Declaration.InterfaceNumber != 0
+                   (Declaration.Protocol == Types.Protocol.SL1 && Declaration.InterfaceNumber != 0
                        ? "System Type: " + (ConstantSL1.SL1SystemName.ContainsKey((ConstantSL1.SL1System) Database.SubHotelNo)
                            ? ConstantSL1.SL1SystemName[(ConstantSL1.SL1System) Database.SubHotelNo]
                            : string.Empty)

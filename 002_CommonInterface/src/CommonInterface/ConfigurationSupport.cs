@@ -21,6 +21,9 @@ namespace CommonInterface
             this.SupportName = mailAddress.DisplayName;
         }
 
+        public ConfigurationSupport(MailAddress supportEmail, Types.Protocol protocol)
+            : this(supportEmail, (LormeRa.Constant.Protocol)protocol) { }
+
         public ConfigurationSupport(MailAddress supportEmail, LormeRa.Constant.Protocol protocol)
         {
             MailAddress defaultEmailAddress = LormeRa.ConfigurationEmail.GetDefaultEmailAddress(protocol);

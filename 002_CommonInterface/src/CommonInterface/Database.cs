@@ -84,6 +84,7 @@ namespace CommonInterface
         public List<Configuration> GetConfigurations() { return callGetInterfacesConfiguration(); }
 
         private FbConnection connection;
+        private FbRemoteEvent eventManager;
 
         private EventHandler connectionEventCallback;
         private string connectionString;
@@ -291,14 +292,17 @@ namespace CommonInterface
 
         private void WatchConnectionTable()
         {
-            // The event object is not stored. Only the handler subscription is kept.
-            FbRemoteEvent eventManager = new FbRemoteEvent(connection);
-            eventManager.AddEvents(new string[] { "CONNECTION_EVENT" });
-            eventManager.RemoteEventCounts += new FbRemoteEventEventHandler(connectionRemoteEvent_RemoteEventCounts);
-            eventManager.QueueEvents();
+            // The event object is kept in a field: FirebirdClient 10 opens its own connection for it
+            // and ends the subscription when the object is collected. Firebird posts events through
+            // the server only, so that connection reaches the database through the local server
+            // even where the DSN opens the file embedded.
+            eventManager = new FbRemoteEvent(new FbConnectionStringBuilder(connectionString) { ServerType = FbServerType.Default, DataSource = "localhost" }.ToString());
+            eventManager.Open();
+            eventManager.RemoteEventCounts += new EventHandler<FbRemoteEventCountsEventArgs>(connectionRemoteEvent_RemoteEventCounts);
+            eventManager.QueueEvents(new string[] { "CONNECTION_EVENT" });
         }
 
-        private void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventEventArgs e)
+        private void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
             if (!IsUserConnected(workstationName, loginContactCode))
                 connectionEventCallback(null, null);

@@ -5,6 +5,7 @@ using System.Threading;
 using LormeRa;
 using static LormeRa.Constant;
 using Configuration = CommonInterface.Configuration;
+using Protocol = CommonInterface.Types.Protocol;
 
 namespace CommonInterface
 {
@@ -93,6 +94,10 @@ namespace CommonInterface
             {
                 if (commonUdpClient != null)
                     commonUdpClient.Stop();
+                // The common log's TCP server and file writer run on threads that would keep the
+                // stopped service's process alive.
+                if (commmonConfiguration != null)
+                    commmonConfiguration.StopLog();
             }
             catch
             {
@@ -126,7 +131,7 @@ namespace CommonInterface
                                 item.Declaration.Protocol));
                         // The log must be initialized before the UDP client is built around this
                         // configuration.
-                        commmonConfiguration.InitLog();
+                        commmonConfiguration.InitLog(database.DatabaseCallback);
                         commonUdpClient =
                             new Communication.UDPClient(new List<Configuration> {commmonConfiguration});
                         break;

@@ -30,7 +30,7 @@ namespace CommonInterface
                 new MailAddress(logConfig.Support.SupportEmail, logConfig.Support.SupportName), logConfig.Database.Dsn,
                 "BELSATRA", "MinguS", logConfig.Database.DatabaseCallback, logConfig.Database.HotelNo,
                 logConfig.Database.SubHotelNo, logConfig.Declaration.InterfaceNumber,
-                logConfig.Declaration.Protocol, logConfig.Declaration.Workstation, logConfig.ip);
+                (Protocol)logConfig.Declaration.Protocol, logConfig.Declaration.Workstation, logConfig.ip);
             var strategy = new Strategy(errorType, ErrorOrigin.Local, string.Empty);
             var logLinesArray = Log.SplitLogLines(new LogManagement.LogLines(logLines, strategy),
                 logConfigLog);

@@ -16,7 +16,13 @@ namespace CommonInterface
             AreYouThere = 1,
             Run = 2,
             Suspend = 3,
-            Terminate = 4
+            Terminate = 4,
+
+            // Run: the interface works (and is ready to use, the status GetLastInterfaceStatus skips);
+            // Suspend and Terminate: it drops what it receives.
+            InterfaceReadyToUse = Run, Ok = Run, SenderComLink = Run, STATUS_ACTIVE = Run,
+            STATUS_INACTIVE = Suspend, Stopped = Suspend,
+            STATUS_DEACTIVATED = Terminate, Stopping = Terminate
         }
 
         public delegate void Stop();
@@ -53,7 +59,8 @@ namespace CommonInterface
 
         public void Close()
         {
-            SetLastStatus(Status.Terminate);
+            // LastStatus turns Terminate in the write below (and tells the UDP client): set before,
+            // it would keep the write from happening.
             udpClient.Stop();
             threadActive = false;
             // Zero here both ends the sleep loop within about 100 ms and makes Start clear

@@ -384,12 +384,13 @@ namespace CommonInterface
                     setKey = mainKey.CreateSubKey(uniqueKey.ToString());
                 // Every value, including integers and booleans, is stored as REG_SZ. Readers
                 // therefore parse them back with invariant culture. For example, serialNumber 42
-                // becomes "42" and emailSSL true becomes "True".
+                // becomes "42" and emailSSL true becomes "True" (converted here: Mono's registry
+                // takes only a string as REG_SZ).
                 setKey.SetValue(keyDsnName, dsn, RegistryValueKind.String);
-                setKey.SetValue(keySerialNumberName, serialNumber, RegistryValueKind.String);
+                setKey.SetValue(keySerialNumberName, Convert.ToString(serialNumber, CultureInfo.InvariantCulture), RegistryValueKind.String);
                 setKey.SetValue(keySubHotelNumberName, ConvertSubHotelsNumberToString(subHotelNumbers), RegistryValueKind.String);
-                setKey.SetValue(keyInterfaceNumberName, interfaceNumber, RegistryValueKind.String);
-                setKey.SetValue(keyProtocolName, protocol, RegistryValueKind.String);
+                setKey.SetValue(keyInterfaceNumberName, Convert.ToString(interfaceNumber, CultureInfo.InvariantCulture), RegistryValueKind.String);
+                setKey.SetValue(keyProtocolName, Convert.ToString(protocol, CultureInfo.InvariantCulture), RegistryValueKind.String);
                 setKey.SetValue(keyRunName, ConvertRunListToString(runList), RegistryValueKind.String);
                 setKey.SetValue(keySystemName, systemName, RegistryValueKind.String);
                 // An empty logPortList gets a freshly reserved unique port, so a new interface
@@ -405,8 +406,8 @@ namespace CommonInterface
                 setKey.SetValue(keySupportNameName, supportEmail.Address, RegistryValueKind.String);
                 setKey.SetValue(keySupportEmailName, supportEmail.DisplayName, RegistryValueKind.String);
                 setKey.SetValue(keyEmailServerName, emailServer, RegistryValueKind.String);
-                setKey.SetValue(keyEmailPortName, emailPort, RegistryValueKind.String);
-                setKey.SetValue(keyEmailSSLName, emailSSL, RegistryValueKind.String);
+                setKey.SetValue(keyEmailPortName, Convert.ToString(emailPort, CultureInfo.InvariantCulture), RegistryValueKind.String);
+                setKey.SetValue(keyEmailSSLName, Convert.ToString(emailSSL, CultureInfo.InvariantCulture), RegistryValueKind.String);
                 setKey.SetValue(keyEmailUsernameName, emailUsername, RegistryValueKind.String);
                 setKey.SetValue(keyEmailPasswordName, emailPassword, RegistryValueKind.String);
             }

@@ -10,7 +10,14 @@ namespace CommonInterface
         /// <summary>
         /// Values start at 1, so a default 0 matches no variant.
         /// </summary>
-        public enum System { System1 = 1, System2 = 2 };
+        public enum System
+        {
+            System1 = 1, System2 = 2,
+            // SL1 (interfaces_sl1_type.system_type, as LormeRa.ConstantSL1.SL1System): the switch and
+            // the voice mail; Hobic: the hotel line (HobicSystem.Hobic) and the Alcatel switch.
+            PBX = System1, VM = System2,
+            HOTEL = System1, HOTLINE = System1, PABX = System2, INFORMIX = System2
+        };
 
         public enum Protocol
         {
@@ -38,13 +45,57 @@ namespace CommonInterface
             GuestFolio = 36,
             Brisavel = 37,
             CRM = 38,
+            hToken = 39,
             Fendevan = 41,
-            WooCommerce = 42
+            WooCommerce = 42,
+            Paysafe = 46,
+
+            // The numbers of LormeRa.Constant.Protocol: the two enums are cast into each other.
+            Unknown = 100,
+            CommonEmail = 101,
+            SupportEmail = 102,
+            EmailLicenses = 103,
+            LogEmail = 104,
+            HDistributionFailover = 105,
+            PlayGround = 106,
+            ResaWeb = 107,
+            ResaWebV6 = 108,
+            TelNetGuest = 109,
+            Newsletter = 110,
+            ParReservationObject = 111,
+            Apero = 112,
+            Multisite = 113,
+            Moxer = 114,
+            Moxer8000 = 115,
+            Maxtime = 116,
+            Pebble = 117,
+            Taco = 118,
+            ReservIt = 119,
+            LinkArabellaHotelMessaging = 120,
+            XmlMings = 121,
+            RexCMP = 122,
+            MicroSIp = 123,
+            ExpediaSecureHub = 124,
+            Weskit = 125,
+            CET_WEB_SERVICES_GIATA = 126,
+            BELSATRA_ADMIN_PROTOCOL = 127,
+
+            Ach = Alcatel,
+            HOTLINE = Hobic,
+            PABX = Alcatel,
+            DEVELNET = SL1,
+            HDistributionProtocol = HDistribution
         }
 
         /// <summary>
         /// Retry (1) versus stop (2) decides whether a failed command is sent again.
         /// </summary>
-        public enum CommandResult { Success = 0, ErrorTryAgain = 1, ErrorStopSending = 2 };
+        public enum CommandResult
+        {
+            Success = 0, ErrorTryAgain = 1, ErrorStopSending = 2,
+            // A command answered by ACK, and one given up after its NACKs (LormeRa.ConstantSL1.SL1Respond.NAck
+            // makes it fetched again).
+            Ok = Success, COMMAND_OK = Success, Error = ErrorTryAgain, COMMAND_WARNING = ErrorTryAgain
+        };
     }
 }

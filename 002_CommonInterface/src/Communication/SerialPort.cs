@@ -263,7 +263,13 @@ namespace Communication
             Outgoing,
             Normal,
             Warning,
-            Error
+            Error,
+
+            Data = Incoming, RECEIVED = Incoming,
+            Info = Normal, RECEIVING = Normal,
+            EXCEPTION = Error,
+            // Not sent by this class: the port closed.
+            CLOSING
         }
 
         /// <summary>
