@@ -11,6 +11,9 @@ cat <<'LIST'
 miraVo gui 019_miraVo/bin/Debug/net48/miraVo.exe
 hDatabaseErrorCheck service 021_hDatabaseErrorCheck/bin/Debug/net48/hDatabaseErrorCheck.exe
 hWatchdog service 042_hWatchdog/bin/Debug/net48/hWatchdog.exe
+SL1 service 035_SL1/bin/Debug/net48/SL1.exe
+Hobic service 027_Hobic/bin/Debug/net48/Hobic.exe
+PbxPeer mono stubs/PbxPeer/bin/Debug/net48/PbxPeer.exe
 hFileDialog gui 024_hFileDialog/bin/Debug/net48/hFileDialog.exe
 LIST
 }

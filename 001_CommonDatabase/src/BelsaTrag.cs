@@ -4,6 +4,9 @@ using LogManagement;
 using LormeRa;
 using static LormeRa.Delegates;
 using Structure;
+// LogManagement's Log and ConfigurationLog are meant, not those of Structure and CommonInterface.
+using Log = LogManagement.Log;
+using ConfigurationLog = LogManagement.ConfigurationLog;
 
 namespace CommonDatabase
 {

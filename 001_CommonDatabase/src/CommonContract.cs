@@ -11,6 +11,14 @@ namespace CommonDatabase
 
     public static class CommonContract
     {
+        /// <summary>
+        /// The operations that log through an InformationContractLog, named by the origin they log under.
+        /// </summary>
+        public static class OperationContractName
+        {
+            public const Constant.ErrorOrigin DatabaseLink = Constant.ErrorOrigin.Database;
+        }
+
         public static string ComposeUpdatingMessage(int recordNo, string description, string prefix)
         {
             string ConfirmationNumber = string.Empty;

@@ -6,6 +6,9 @@ using System;
 using System.Collections.Concurrent;
 using System.Net.Mail;
 using Structure;
+// LogManagement's Log and ConfigurationLog are meant, not those of Structure and CommonInterface.
+using Log = LogManagement.Log;
+using ConfigurationLog = LogManagement.ConfigurationLog;
 using static LormeRa.ConfigurationEmail;
 
 namespace CommonDatabase

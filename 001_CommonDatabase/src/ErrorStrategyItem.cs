@@ -260,7 +260,7 @@ namespace CommonDatabase
       {
         // The configurationDatabaseLog argument is not passed on. WriteDatabase is always true for
         // any strategy returned.
-        newStrategy = new Strategy( errorType, origin, code, description, configurationDatabaseLog:null );
+        newStrategy = new Strategy( errorType, origin, code, description, configurationDatabase:null );
         newStrategy.WriteLog = ( strategy.LOG_ERROR == 1 );
         newStrategy.WriteDatabase = true;
         newStrategy.Frequency = strategy.FREQUENCY;

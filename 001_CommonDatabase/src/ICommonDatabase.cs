@@ -56,7 +56,7 @@ namespace CommonDatabase
         /// Delete one object from the database
         /// </summary>
         /// <param name="obj">Object to delete</param>
-        void DeleteObject(object obj, bool isCommit);
+        void DeleteObject<T>(T obj, bool isCommit = true);
 
         List<CONTACT> GetContactsBinary();
 
@@ -87,7 +87,7 @@ namespace CommonDatabase
         /// Make sure that all Properties are the right size
         /// </summary>
         /// <param name="belsatraObjectClass">The object to validate</param>
-        void LimitString<T>(Object belsatraObjectClass);
+        void LimitString<T>(T belsatraObjectClass);
 
         /// <summary>
         /// Return all objects of a type
@@ -118,7 +118,7 @@ namespace CommonDatabase
         /// Save the object in the database
         /// </summary>
         /// <param name="obj">Object to save</param>
-        void SaveObject<T>(object obj, bool isCommit);  
+        void SaveObject<T>(T obj, bool isCommit = true);  
 
         /// <summary>
         /// Change the connection string

@@ -5,6 +5,9 @@ using LogManagement;
 using LormeRa;
 using static LormeRa.Delegates;
 using Structure;
+// LogManagement's Log and ConfigurationLog are meant, not those of Structure and CommonInterface.
+using Log = LogManagement.Log;
+using ConfigurationLog = LogManagement.ConfigurationLog;
 
 namespace CommonDatabase
 {
@@ -34,7 +37,7 @@ namespace CommonDatabase
             System.Net.Mail.MailAddress fromMail = null;
             if (!hotelInfo.GetEmail().Equals(string.Empty)) toMail = new System.Net.Mail.MailAddress(hotelInfo.GetEmail(), hotelInfo.DBConfigurationRecord.HOTEL_NAME);
             // _interface must be non-null; its Protocol and InterfaceNumber go into the config.
-            ConfigurationSupport.GetEmailAddress(ref toMail, ref fromMail, _interface.Protocol, false);
+            ConfigurationSupport.GetEmailAddress(ref toMail, ref fromMail, (CommonInterface.Types.Protocol)_interface.Protocol, false);
             // The null sub-hotel number marks this config as interface-level, whereas SubBelsaTrag
             // passes its own number.
             logConfig = new ConfigurationLog(toMail, fromMail, hotelInfo.DSN, hotelInfo.Username, hotelInfo.Password, databaseCallback, hotelInfo.DBConfigurationRecord.SERIAL_NUMBER, null, _interface.InterfaceNumber, _interface.Protocol);

@@ -104,7 +104,7 @@ namespace CommonDatabase
                     return;
 
                 // Passes INVENTORY as the type argument, not the price record's own type.
-                database.SaveObject<INVENTORY>(DBInventoryCTPRecord, isCommit);
+                database.SaveObject<INVENTORY_CHARGE_TYPES_PRICE>(DBInventoryCTPRecord, isCommit);
                 contractLogManager.LogProblem(informationContractLog, String.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InTheDatabase, strAlerte));
             }
             catch (Exception ex)

@@ -415,7 +415,7 @@ namespace CommonDatabase
                     // must hold at least as many entries as the daily charges list or this
                     // indexing throws.
                     DBDailyChargesExtraRecords[index].DC_RECORD_NO = DBDailyChargeRecords[index].RECORD_NO;
-                    database.SaveObject<Belsatra.DAILY_CHARGE>(DBDailyChargesExtraRecords[index], isCommit);
+                    database.SaveObject<Belsatra.DAILY_CHARGES_EXTRA>(DBDailyChargesExtraRecords[index], isCommit);
                 }              
             }
 

@@ -1,6 +1,9 @@
 using LormeRa;
 using static LormeRa.Delegates;
 using Structure;
+// LogManagement's Log and ConfigurationLog are meant, not those of Structure and CommonInterface.
+using Log = LogManagement.Log;
+using ConfigurationLog = LogManagement.ConfigurationLog;
 using LogManagement;
 using CommonInterface;
 
@@ -28,7 +31,7 @@ namespace CommonDatabase
             // GetEmail must not return null. toMail stays null when the email is empty, and
             // GetEmailAddress may still supply one.
             if (!hotelInfo.GetEmail().Equals(string.Empty)) toMail = new System.Net.Mail.MailAddress(hotelInfo.GetEmail(), hotelInfo.DBConfigurationRecord.HOTEL_NAME);
-            ConfigurationSupport.GetEmailAddress(ref toMail, ref fromMail, _interface.Protocol, false);
+            ConfigurationSupport.GetEmailAddress(ref toMail, ref fromMail, (CommonInterface.Types.Protocol)_interface.Protocol, false);
             logConfig = new ConfigurationLog(toMail, fromMail, hotelInfo.DSN, hotelInfo.Username, hotelInfo.Password, databaseCallback, hotelInfo.DBConfigurationRecord.SERIAL_NUMBER, subHotelNo, _interface.InterfaceNumber, _interface.Protocol);
         }
 

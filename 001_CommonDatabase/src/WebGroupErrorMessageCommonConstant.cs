@@ -217,7 +217,12 @@ namespace CommonDatabase
         {
             Boolean,
             Int,
-            String
+            String,
+
+            // The same types, as the property grid of the web group names them.
+            validationConstantBoolean = Boolean,
+            validationConstantInteger = Int,
+            validationConstantString = String
         }
 
 
@@ -245,6 +250,17 @@ namespace CommonDatabase
             update,
             copy,
             delete,
+
+            // The same operations, as the error strategy window names them: it views (NONE), changes or
+            // creates (SAVE) a record.
+            SELECT = select,
+            View = select,
+            NONE = select,
+            UPDATE = update,
+            Update = update,
+            INSERT = create,
+            Insert = create,
+            SAVE = create,
         }
 
         /// <summary>

@@ -133,12 +133,12 @@ namespace Hobic
             {
                 try
                 {
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InterfaceLineReceived) + line, "", Constant.ErrorType.Info);
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.Received) + line, "", Constant.ErrorType.Info);
                     HobicMsg.DecodeHobicLine(info, line, ref chargeDateTime, ref roomNumber, ref duration, ref amount, ref telephoneNumber, ref callType);
                 }
                 catch (Exception ex)
                 {
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.InterfaceLineDecode, buffer, Environment.NewLine, ex.ToString()), string.Empty, Constant.ErrorType.Error);
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ErrorDecodingline, buffer, Environment.NewLine, ex.ToString()), string.Empty, Constant.ErrorType.Error);
                     result = false;
                 }
             }
@@ -162,7 +162,7 @@ namespace Hobic
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.InterfaceGetRoomNumber) + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Error);
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionReadingRoomNumber) + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Error);
             }
             return roomNumber;
         }
@@ -180,12 +180,12 @@ namespace Hobic
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.InterfaceSendCharge) + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Error);
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSendingCharge) + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Error);
             }
 
             if (sent)
             {
-                CommonInterface.Types.HobicSystem systemType = info.InterfaceConfig.Declaration.SystemType;
+                CommonInterface.Types.HobicSystem systemType = (CommonInterface.Types.HobicSystem)info.InterfaceConfig.Declaration.SystemType;
                 object[] parameters = new object[]
                 {
                     Environment.NewLine, systemType.ToString(),
@@ -196,7 +196,7 @@ namespace Hobic
                     Environment.NewLine, telephoneNumber,
                     Environment.NewLine, callType
                 };
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InterfaceChargeSent, parameters), "", Constant.ErrorType.Info);
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InsertChargeAlcatel, parameters), "", Constant.ErrorType.Info);
             }
         }
 
@@ -235,7 +235,7 @@ namespace Hobic
         private void Start()
         {
             string status = string.Empty;
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InterfaceStarted, Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()), "", Constant.ErrorType.Info);
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceAlcatel, Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()), "", Constant.ErrorType.Info);
 
             while (threadActive)
             {
@@ -255,7 +255,7 @@ namespace Hobic
             }
 
             alcatel.LogInterfaceStatus(info.InterfaceConfig, new CommonInterface.Interface.InterfaceLog(WriteLog), ref status);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InterfaceStopped), "", Constant.ErrorType.Info);
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingAlcatel), "", Constant.ErrorType.Info);
             alcatel.ClearInterface(info.InterfaceConfig);
         }
 
@@ -268,7 +268,7 @@ namespace Hobic
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.InterfaceOpenSerialPort) + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Error);
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionOpenSerialPort) + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Error);
             }
         }
 

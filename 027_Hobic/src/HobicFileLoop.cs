@@ -40,13 +40,13 @@ namespace Hobic
 
             string request = string.Empty;
 
-            this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.LOOP_ACTIVE, Environment.NewLine, Environment.NewLine,
+            this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceHOBIC, Environment.NewLine, Environment.NewLine,
                 info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()), "",
                                                                                                         LormeRa.Constant.ErrorType.INFORMATION);
             // This warning is only logged. The loop still runs and just never finds the file.
             if (string.IsNullOrWhiteSpace(info.readFilename) ||
                 !Directory.Exists(Path.GetDirectoryName(info.readFilename)))            
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.INVALID_READER_FILE_NAME), string.Empty, 
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ConfigurationFolderError), string.Empty, 
                                                                                                         Constant.ErrorType.WARNING);
 
             while (this.threadActive)
@@ -93,7 +93,7 @@ namespace Hobic
                     }
                     catch (Exception ex)
                     {
-                        this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.READING_FILE_ERROR)
+                        this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionHobicFileProcessing)
                                                                             + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.ERROR);
                         Thread.Sleep(20);
                     }
@@ -106,7 +106,7 @@ namespace Hobic
             }
 
             this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref request);
-            this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.LOOP_INACTIVE), "", LormeRa.Constant.ErrorType.INFORMATION);
+            this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingHobic), "", LormeRa.Constant.ErrorType.INFORMATION);
 
             this.hobic.ClearInterface(info.InterfaceConfig);
         }
@@ -115,14 +115,14 @@ namespace Hobic
         {
             try
             {
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.PROCESSING_BUFFER) + line, "",
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.Received) + line, "",
                                                                                                 LormeRa.Constant.ErrorType.INFORMATION); 
 
                 HobicMsg.DecodeHobicLine(info, line, ref chargeDateTime, ref roomNumber, ref duration, ref amount, ref telephoneNumber, ref callType);
             }
             catch (Exception e)
             {
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.PROCESSING_BUFFER_ERROR, 
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ErrorDecodingline, 
                     line, Environment.NewLine, e.ToString()), "", LormeRa.Constant.ErrorType.ERROR);
 
                 return false;
@@ -141,12 +141,12 @@ namespace Hobic
             }
             catch (Exception e)
             {
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.SENDING_CHARGE_ERROR) +
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSendingCharge) +
                     Environment.NewLine + e.ToString(), "", LormeRa.Constant.ErrorType.ERROR);
             }
 
             if (statusOk)
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.CHARGE_SENDED, Environment.NewLine,
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InsertChargeHobicFile, Environment.NewLine,
                      info.InterfaceConfig.Declaration.SystemType.ToString(), Environment.NewLine,
                     chargeDateTime, Environment.NewLine, roomNumber, Environment.NewLine, duration,
                     Environment.NewLine, amount, Environment.NewLine, telephoneNumber, Environment.NewLine, callType), string.Empty,

@@ -113,7 +113,7 @@ namespace Hobic
         void Start()
         {
             string request = string.Empty;
-            this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.LOOP_ACTIVE, Environment.NewLine, Environment.NewLine,
+            this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceHOBIC, Environment.NewLine, Environment.NewLine,
                 info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()), "",
                                                                                                                         LormeRa.Constant.ErrorType.INFORMATION);
             while (this.threadActive)
@@ -137,7 +137,7 @@ namespace Hobic
 
             // Runs once the loop has ended. It logs the final status and releases the interface.
             this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref request);
-            this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.LOOP_INACTIVE), "", LormeRa.Constant.ErrorType.INFORMATION);
+            this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingHobic), "", LormeRa.Constant.ErrorType.INFORMATION);
             this.hobic.ClearInterface(info.InterfaceConfig);
         }
 
@@ -150,7 +150,7 @@ namespace Hobic
             }
             catch (Exception ex)
             {
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.SERIAL_PORT_OPEN_ERROR) + Environment.NewLine + ex.ToString(), "",
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionOpenSerialPort) + Environment.NewLine + ex.ToString(), "",
                                                                                             LormeRa.Constant.ErrorType.ERROR);
             }
         }
@@ -160,13 +160,13 @@ namespace Hobic
             bool statusOk = true;
             try
             {
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.PROCESSING_BUFFER) + line, "",
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.Received) + line, "",
                                                                                         LormeRa.Constant.ErrorType.INFORMATION); 
                 HobicMsg.DecodeHobicLine(info, line, ref chargeDateTime, ref roomNumber, ref duration, ref amount, ref telephoneNumber, ref callType);
             }
             catch (Exception e)
             {
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.PROCESSING_BUFFER_ERROR, 
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ErrorDecodingline, 
                     this.buffer, Environment.NewLine, e.ToString()), "", LormeRa.Constant.ErrorType.ERROR);
 
                 statusOk = false;
@@ -191,14 +191,14 @@ namespace Hobic
             }
             catch (Exception e)
             {
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.SENDING_CHARGE_ERROR) +
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSendingCharge) +
                     Environment.NewLine + e.ToString(), "", LormeRa.Constant.ErrorType.ERROR);
             }
 
             // statusOk stays false when the amount is zero or when posting throws, so only charges
             // that were posted get logged.
             if (statusOk)
-                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.CHARGE_SENDED, Environment.NewLine,
+                this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InsertChargeHobicSerial, Environment.NewLine,
                      info.InterfaceConfig.Declaration.SystemType.ToString(), Environment.NewLine,
                     chargeDateTime, Environment.NewLine, roomNumber, Environment.NewLine, duration,
                     Environment.NewLine, amount, Environment.NewLine, telephoneNumber, Environment.NewLine, callType), string.Empty,

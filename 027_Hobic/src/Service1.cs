@@ -27,7 +27,7 @@ namespace Hobic
             ConfigurationHobic info = config as ConfigurationHobic;
  
             // hotline
-            if (info.InterfaceConfig.Declaration.SystemType == CommonInterface.Types.System.HOTLINE)
+            if (info.InterfaceConfig.Declaration.SystemType == CommonInterface.Types.System.HOTEL)
             {
                 // A comPort of "fil", ignoring case and surrounding spaces, selects the drop-file
                 // reader. All other values are taken as a serial port name.
@@ -37,8 +37,8 @@ namespace Hobic
                    interfaces.Add(new HobicSerialLoop(interfaceBase, info));
             }
 
-            // informix
-            else if (info.InterfaceConfig.Declaration.SystemType == CommonInterface.Types.System.INFORMIX)
+            // pabx (Alcatel)
+            else if (info.InterfaceConfig.Declaration.SystemType == CommonInterface.Types.System.PABX)
             {
                 interfaces.Add(new AlcatelLoop(interfaceBase, info));
             }

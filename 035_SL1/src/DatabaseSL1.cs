@@ -102,7 +102,7 @@ where sd.created_for = 'S'
 and (sdr.record_no is null or sdr.result = {3})
 and (sd.command_number != {2} or sd.call_party_name_display != '')
 {1}
-order by sd.record_no, sdr.record_no", configInterface.Declaration.InterfaceNumber, ComposeFetchNextCommandInString(systemType), (int)ConstantSL1.Commands.RequestMailboxUpdate_136, (int)SL1Respond.NAck, (int)systemType);
+order by sd.record_no, sdr.record_no", configInterface.Declaration.InterfaceNumber, ComposeFetchNextCommandInString(systemType), (int)ConstantSL1.Commands.RequestMailboxUpdate_136, (int)SL1Respond.NAck, (int)configInterface.Declaration.SystemType);
             
 
             using (FbDataAdapter fbDataAdapter = new FbDataAdapter(query, configInterface.Database.ConnectString))
@@ -203,6 +203,7 @@ where ist.system_type = {3}", (int)roomStatusCommandNumber, directoryNumber, mai
 
             switch (systemType)
             {
+                case SL1System.PBX:
                 case SL1System.IP307:
                     switch (roomStatus)
                     {

@@ -62,10 +62,10 @@ namespace SL1
                 {
                     string address = info.ipAddress.Trim() + ":" + Convert.ToString(info.port, CultureInfo.InvariantCulture);
 
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_052) + address);
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.TryingToConnectToMitel) + address);
                     TcpIp.Connect(info.InterfaceConfig.Declaration.SystemType, out socket, info.ipAddress, info.port, info.ackReceptionTimeout, info.messageSendWithoutEnqTimeout); ;
                     if (socket != null && socket.Connected)
-                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_054) + address);
+                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionEstablishedMitel) + address);
 
                 }
 
@@ -174,7 +174,7 @@ namespace SL1
             {
                 if (socket == null || socket.Connected == false)
                 {
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_053) + info.ipAddress.Trim() + ":" + Convert.ToString(info.port, CultureInfo.InvariantCulture) + Environment.NewLine + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionFailedMitel) + info.ipAddress.Trim() + ":" + Convert.ToString(info.port, CultureInfo.InvariantCulture) + Environment.NewLine + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
                 }
             }
         }
@@ -183,7 +183,7 @@ namespace SL1
         {
             string errorCode = string.Empty;
 
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_076, Environment.NewLine, Environment.NewLine,info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()));
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceMitel, Environment.NewLine, Environment.NewLine,info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()));
             // Checks the interface status before each pass and skips the exchange while the status
             // is not Ok.
             while (tcpThreadActive)
@@ -199,7 +199,7 @@ namespace SL1
 
             // Launch this function one more time to update the interface database to Down
             sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref errorCode);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_003));
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingMitel));
             // Runs only after tcpThreadActive goes false, so the interface is cleared when the
             // loop exits.
             sl1.ClearInterface(info.InterfaceConfig);
@@ -221,10 +221,10 @@ namespace SL1
                 {
                     string address = info.ipAddress.Trim() + ":" + Convert.ToString(info.port, CultureInfo.InvariantCulture);
 
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_052) + address);
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.TryingToConnectToMitel) + address);
                     TcpIp.Connect(info.InterfaceConfig.Declaration.SystemType, out socket, info.ipAddress, info.port, info.ackReceptionTimeout, info.messageSendWithoutEnqTimeout); ;
                     if (socket != null && socket.Connected)
-                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_054) + address);
+                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionEstablishedMitel) + address);
                 }
 
                 if (socket.Connected)
@@ -315,7 +315,7 @@ namespace SL1
             {
                 if (socket == null || socket.Connected == false)
                 {
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_053) + info.ipAddress.Trim() + ":" + Convert.ToString(info.port, CultureInfo.InvariantCulture) + Environment.NewLine + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionFailedMitel) + info.ipAddress.Trim() + ":" + Convert.ToString(info.port, CultureInfo.InvariantCulture) + Environment.NewLine + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
                 }
             }
         }
@@ -324,7 +324,7 @@ namespace SL1
         {
             string errorCode = string.Empty;
 
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_076, Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()));
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceMitel, Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()));
             while (tcpThreadActive)
             {
                 sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref errorCode);
@@ -338,7 +338,7 @@ namespace SL1
 
             // Launch this function one more time to update the interface database to Down
             sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref errorCode);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_003));
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingMitel));
             sl1.ClearInterface(info.InterfaceConfig);
         }
 
@@ -363,10 +363,10 @@ namespace SL1
             }
 
             if (bytesReceived == 0 && !socket.Connected)
-                throw new System.Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.SCK_221));
+                throw new System.Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ConnectionLost));
             
             if (bytesReceived > 0)
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_060) + ByteMessageToString(receiveBuffer, bytesReceived));
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MessageReceivedMitel) + ByteMessageToString(receiveBuffer, bytesReceived));
 
             return bytesReceived;
         }
@@ -374,7 +374,7 @@ namespace SL1
         public void Send(byte[] sendBuffer, int bytesSent)
         {
             socket.Send(sendBuffer, bytesSent, SocketFlags.None);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MID_062) + ByteMessageToString(sendBuffer, bytesSent));
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MessageSentMitel) + ByteMessageToString(sendBuffer, bytesSent));
         }
 
         /// <summary>
@@ -412,7 +412,7 @@ namespace SL1
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.MID_002) + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionReadingNextCommand) + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
             }
         }
 
@@ -424,7 +424,7 @@ namespace SL1
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.MID_005) + Environment.NewLine + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSendingRoomStatus) + Environment.NewLine + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
             }
         }
 
@@ -465,7 +465,7 @@ namespace SL1
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.MID_011) + Environment.NewLine + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSaveCommandResult) + Environment.NewLine + ex.ToString(), string.Empty, LormeRa.Constant.ErrorType.Error);
             }
         }
 

@@ -60,7 +60,7 @@ namespace SL1
                     {
                         // A non-numeric extension throws; GetNextCommand catches it, and the
                         // command is not queued.
-                        throw new Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.MID_010, directoryNumber));
+                        throw new Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.InvalidExtension, directoryNumber));
                     }
 
                     if (ci.commandNumber == (int)ConstantSL1.CommandNumber.CHKIN)

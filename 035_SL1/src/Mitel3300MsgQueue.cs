@@ -85,7 +85,7 @@ namespace SL1
                     {
                         // A directory number that is not numeric aborts the push with an
                         // exception, and nothing is enqueued.
-                        throw new Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.IncompleteDirectoryNumberIndex, strDn));
+                        throw new Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.InvalidExtension, strDn));
                     }
 
                     if (ci.commandNumber == 8)

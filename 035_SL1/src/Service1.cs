@@ -127,12 +127,12 @@ namespace SL1
                 while (socket == null || !socket.Connected)
                 {
                     string ipHost = info.ipAddress.Trim() + ":" + System.Convert.ToString(info.port, CultureInfo.InvariantCulture);
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_CLIENT_CONNECTING) +
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.TryingToConnectToMitel) +
                         ipHost, "", Constant.ErrorType.Log);
                     TcpIp.Connect(info.InterfaceConfig.Declaration.SystemType, out socket, info.ipAddress, info.port, info.ackReceptionTimeout,
                         info.messageSendWithoutEnqTimeout);
                     if (socket != null && socket.Connected)
-                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_CLIENT_CONNECTED)
+                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionEstablishedMitel)
                             + ipHost, "", Constant.ErrorType.Log);
                 }
 
@@ -239,7 +239,7 @@ namespace SL1
                 // silently, and the next cycle tries again.
                 if (socket == null || !socket.Connected)
                 {
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_SOCKET_NOT_OPENED) +
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionFailedMitel) +
                                          info.ipAddress.Trim() + ":" + System.Convert.ToInt32(info.port, CultureInfo.InvariantCulture)
                                           + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Warning);
                 }
@@ -251,7 +251,7 @@ namespace SL1
         {
             string lastState = string.Empty;
 
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_THREAD_STARTED,
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceMitel,
                 Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()),
                 "", Constant.ErrorType.Log);
 
@@ -267,7 +267,7 @@ namespace SL1
                     Thread.Sleep(100);
             }
             sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref lastState);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_THREAD_STOP),
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingMitel),
                 string.Empty, Constant.ErrorType.Log);
 
             // Runs after Stop clears tcpThreadActive.
@@ -289,12 +289,12 @@ namespace SL1
                 while (socket == null || !socket.Connected)
                 {
                     string ipHost = info.ipAddress.Trim() + ":" + System.Convert.ToString(info.port, CultureInfo.InvariantCulture);
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_CLIENT_CONNECTING)
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.TryingToConnectToMitel)
                         + ipHost, "", Constant.ErrorType.Log);
                     TcpIp.Connect(info.InterfaceConfig.Declaration.SystemType, out socket, info.ipAddress, info.port, info.ackReceptionTimeout,
                         info.messageSendWithoutEnqTimeout);
                     if (socket != null && socket.Connected)
-                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_CLIENT_CONNECTED)
+                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionEstablishedMitel)
                             + ipHost, "", Constant.ErrorType.Log);
                 }
 
@@ -377,7 +377,7 @@ namespace SL1
             {
                 if (socket == null || !socket.Connected)
                 {
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_SOCKET_NOT_OPENED) +
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionFailedMitel) +
                                          info.ipAddress.Trim() + ":" + System.Convert.ToInt32(info.port, CultureInfo.InvariantCulture)
                                           + Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Warning);
                 }
@@ -388,7 +388,7 @@ namespace SL1
         {
             string lastState = string.Empty;
 
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_THREAD_STARTED,
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceMitel,
                 Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()),
                 "", Constant.ErrorType.Log);
 
@@ -402,7 +402,7 @@ namespace SL1
                     Thread.Sleep(100);
             }
             sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref lastState);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_THREAD_STOP),
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingMitel),
                 string.Empty, Constant.ErrorType.Log);
 
             sl1.ClearInterface(info.InterfaceConfig);
@@ -422,9 +422,9 @@ namespace SL1
 
             // Throwing here ends the current cycle through the caller's catch.
             if (bytesReceived == 0 && !socket.Connected)
-                throw new Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.MSG_CLIENT_DISCONNECTED));
+                throw new Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ConnectionLost));
             if (bytesReceived > 0)
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_RCV_LINESERVDEVICE) +
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MessageReceivedMitel) +
                     ByteMessageToString(receiveBuffer, bytesReceived), "", Constant.ErrorType.Log);
 
             return bytesReceived;
@@ -433,7 +433,7 @@ namespace SL1
         public void Send(byte[] sendBuffer, int bytesSent)
         {
             socket.Send(sendBuffer, bytesSent, SocketFlags.None);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MSG_SENT_TO_LINESERVDEVICE) +
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MessageSentMitel) +
                 ByteMessageToString(sendBuffer, bytesSent), "", Constant.ErrorType.Log);
         }
 
@@ -469,7 +469,7 @@ namespace SL1
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.MSG_COMMAND_INTERFACE_NA) + ex.ToString(),
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionReadingNextCommand) + ex.ToString(),
                     string.Empty, Constant.ErrorType.Warning);
             }
         }
@@ -484,7 +484,7 @@ namespace SL1
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.MSG_ERROR_SENDING_ROOM_STATUS) +
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSendingRoomStatus) +
                     Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Warning);
             }
         }
@@ -523,7 +523,7 @@ namespace SL1
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.MSG_ERROR_SENDING_COMMAND_EXEC) +
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSaveCommandResult) +
                     Environment.NewLine + ex.ToString(), string.Empty, Constant.ErrorType.Warning);
             }
         }

@@ -59,7 +59,7 @@ namespace SL1
         public void Start()
         {
             string errorMessageString = string.Empty;
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.VoiceMailStart,
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceVoiceMail,
                Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()),
                "", Constant.ErrorType.Information);
             while (tcpThreadActive)
@@ -83,7 +83,7 @@ namespace SL1
             // Runs once after the loop ends. It logs the final status and clears the interface for
             // this configuration.
             sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref errorMessageString);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClearLayer), "",
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingVoiceMail), "",
                     Constant.ErrorType.Information);
             sl1.ClearInterface(info.InterfaceConfig);
 
@@ -107,12 +107,12 @@ namespace SL1
                 while (socket == null || !socket.Connected)
                 {
                     string remote = info.ipAddress.Trim() + ":" + Convert.ToString(info.port, CultureInfo.InvariantCulture);
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.TryConnectToVMS) + remote, "",
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.TryingToConnectToVoiceMail) + remote, "",
                         Constant.ErrorType.Information);
 
                     TcpIp.Connect(info.InterfaceConfig.Declaration.SystemType, out socket, info.ipAddress, info.port, info.ackReceptionTimeout, info.messageSendWithoutEnqTimeout);
                     if (socket != null && socket.Connected)
-                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionWithVmsWasEstablished) + info.ipAddress.Trim() + ":" + info.port.ToString(), "",
+                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionEstablishedVoiceMail) + info.ipAddress.Trim() + ":" + info.port.ToString(), "",
                         Constant.ErrorType.Information);
                 }
 
@@ -189,7 +189,7 @@ namespace SL1
                 // An exception is logged only if the connection is down. Other exceptions are
                 // dropped silently, and the command stays queued for retry.
                 if (socket == null || socket.Connected == false)
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.LostConnection) + info.ipAddress.Trim() + ":" + info.port.ToString() + Environment.NewLine + ex.ToString(),
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionFailedVoiceMail) + info.ipAddress.Trim() + ":" + info.port.ToString() + Environment.NewLine + ex.ToString(),
                     string.Empty, Constant.ErrorType.Warning);
             }
 
@@ -203,7 +203,7 @@ namespace SL1
         public void StartNoEnq()
         {
             string errorMessageString = string.Empty;
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.VoiceMailStart,
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceVoiceMail,
                Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()),
                "", Constant.ErrorType.Information);
             while (tcpThreadActive)
@@ -219,7 +219,7 @@ namespace SL1
 
             }
             sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref errorMessageString);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClearLayer), "",
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingVoiceMail), "",
                     Constant.ErrorType.Information);
             sl1.ClearInterface(info.InterfaceConfig);
 
@@ -239,12 +239,12 @@ namespace SL1
                 while (socket == null || !socket.Connected)
                 {
                     string remote = info.ipAddress.Trim() + ":" + Convert.ToString(info.port, CultureInfo.InvariantCulture);
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.TryConnectToVMS) + remote, "",
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.TryingToConnectToVoiceMail) + remote, "",
                                 Constant.ErrorType.Information);
 
                     TcpIp.Connect(info.InterfaceConfig.Declaration.SystemType, out socket, info.ipAddress, info.port, info.ackReceptionTimeout, info.messageSendWithoutEnqTimeout);
                     if (socket != null && socket.Connected)
-                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionWithVmsWasEstablished) + remote, "",
+                        WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionEstablishedVoiceMail) + remote, "",
                        Constant.ErrorType.Information);
                 }
                 if (socket.Connected)//Accept Command Msg
@@ -293,7 +293,7 @@ namespace SL1
             catch (Exception ex)
             {
                 if (socket == null || socket.Connected == false)
-                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.LostConnection) + info.ipAddress.Trim() + ":" + info.port.ToString() + Environment.NewLine + ex.ToString(),
+                    WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ConnectionFailedVoiceMail) + info.ipAddress.Trim() + ":" + info.port.ToString() + Environment.NewLine + ex.ToString(),
                     string.Empty, Constant.ErrorType.Warning);
             }
         }// ProcessVoiceMailNoEnq --||--
@@ -323,7 +323,7 @@ namespace SL1
                 throw new Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ConnectionLost));
 
             if (bytesReceived > 0)
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ReceivedMessage) + ByteMessageToString(receiveBuffer, bytesReceived), "", Constant.ErrorType.Information);
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MessageReceivedVoiceMail) + ByteMessageToString(receiveBuffer, bytesReceived), "", Constant.ErrorType.Information);
 
             
             return bytesReceived;
@@ -332,7 +332,7 @@ namespace SL1
         public void Send(byte[] sendBuffer, int bytesSent)
         {
             socket.Send(sendBuffer, bytesSent, SocketFlags.None);
-            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.SendMessage) + ByteMessageToString(sendBuffer, bytesSent), "", Constant.ErrorType.Information);
+            WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.MessageSentVoiceMail) + ByteMessageToString(sendBuffer, bytesSent), "", Constant.ErrorType.Information);
 
         }
 
@@ -381,7 +381,7 @@ namespace SL1
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ErrorSendAnswerOffCommand) + Environment.NewLine + ex.ToString(), string.Empty,
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSaveCommandResult) + Environment.NewLine + ex.ToString(), string.Empty,
                             Constant.ErrorType.Warning);
             }
         }
@@ -397,7 +397,7 @@ namespace SL1
             }
             catch (Exception ex)
             {
-                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.CouldnGetNextCommand) +  ex.ToString(), "",
+                WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionReadingNextCommand) +  ex.ToString(), "",
                         Constant.ErrorType.Warning);
             }
         }

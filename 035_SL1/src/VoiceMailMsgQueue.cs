@@ -67,7 +67,7 @@ namespace SL1
                 }
                 catch (System.Exception)
                 {
-                    throw new System.Exception(CommonDatabase.DictionaryMessages.GetMessage(CommonDatabase.DictionaryMessages.ErrorMessageId.QUEUER_liIvrAction_TmsActionKoIvrTypeUnknown, directoryNumber));
+                    throw new System.Exception(CommonDatabase.DictionaryMessages.GetMessage(CommonDatabase.DictionaryMessages.ErrorMessageId.InvalidExtension, directoryNumber));
                 }
                 if (ci.commandNumber == 25)
                 {

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Configuration.Install;
 using System.ServiceProcess;
 
-namespace SL1
+namespace Hobic
 {
     /// <summary>
     /// Registers the service to run as LocalSystem, starting automatically after the delayed-start
