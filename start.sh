@@ -14,6 +14,9 @@ hWatchdog service 042_hWatchdog/bin/Debug/net48/hWatchdog.exe
 SL1 service 035_SL1/bin/Debug/net48/SL1.exe
 Hobic service 027_Hobic/bin/Debug/net48/Hobic.exe
 PbxPeer mono stubs/PbxPeer/bin/Debug/net48/PbxPeer.exe
+ralroNorConsole mono 040_ralroNor/bin/Debug/net48/ralroNorConsole.exe
+ralroNorWin gui 041_ralroNor/bin/Debug/net48/ralroNorWin.exe
+hNBackup service 032_hNBackup/bin/Debug/net48/hNBackup.exe
 hFileDialog gui 024_hFileDialog/bin/Debug/net48/hFileDialog.exe
 LIST
 }

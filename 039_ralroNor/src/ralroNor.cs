@@ -612,6 +612,8 @@ namespace ralroNor
                             if (!findOutLastGoodRequest.IsPartialUpdate || CurrentCmdNumber > findOutLastGoodRequest.CmdNumber)
                             {
                                 fbCmd.CommandText = CurrentSQLString;
+                                // FirebirdClient 10 refuses a second parameter of the same name.
+                                fbCmd.Parameters.Clear();
                                 fbCmd.Parameters.Add("@", "@");
                                 fbCmd.ExecuteNonQuery();
                                 tw.WriteLine("=== Success " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -656,6 +658,7 @@ namespace ralroNor
                             // The marker is stored on the highest version row, which the script
                             // may just have inserted.
                             fbCmd.CommandText = " UPDATE CURRENT_VERSION SET LAST_REQUEST_OK = '" + item.Replace("'", "''") + "' WHERE MAJOR_VERSION = " + databaseCurrentVersions[0] + " AND MINOR_VERSION = " + databaseCurrentVersions[1] +" AND BUILD_NUMBER = "+ databaseCurrentVersions[2];
+                            fbCmd.Parameters.Clear();
                             fbCmd.Parameters.Add("@", "@");
                             fbCmd.ExecuteNonQuery();
                         }

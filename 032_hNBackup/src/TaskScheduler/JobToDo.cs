@@ -218,7 +218,8 @@ namespace hNBackup.TaskScheduler
         private void StartProcess(Job job)
         {
             string firebirdPath = Path.Combine(GetFirebirdPath(), "Bin");
-            string exeFilename = "\"" + Path.Combine(firebirdPath, "fbsvcmgr.exe") + "\"";
+            // No quotes around the name: ProcessStartInfo quotes it itself, and Mono takes quotes as part of the name.
+            string exeFilename = Path.Combine(firebirdPath, "fbsvcmgr.exe");
             // For example level 1 gives "Level1 <term>.nbk" inside job.BackupPath.
             string backupFilename = Path.Combine(job.BackupPath, "Level" + job.Level.ToString() + " " + job.GetExeTerm() + ".nbk");
 
