@@ -172,7 +172,7 @@ namespace Backend.Tests.LogManagement
             var logFiles = WaitFor(() => Files(logFolder, "*.log"), f => f.Length == 28);
             Assert.Equal(28, logFiles.Length);
             Assert.DoesNotContain(logFiles, f => f.EndsWith(DateTime.Now.AddDays(-28).ToString("yyyy-MM-dd") + ".log"));
-            var xmlFiles = WaitFor(() => Files(xmlFolder, "*.xml").Select(Path.GetFileName).OrderBy(f => f).ToArray(), f => f.Length == 2);
+            var xmlFiles = WaitFor(() => Files(xmlFolder, "*.xml").Select(Path.GetFileName).OrderBy(f => f).ToArray(), f => f.Length == 2 && f[0].StartsWith("new_"));
             Assert.Equal("new_Send_", xmlFiles[0].Substring(0, 9));
             Assert.Equal("recent_Send.xml", xmlFiles[1]);
         }

@@ -71,10 +71,13 @@ namespace Backend.Tests.LormeRa
                 Settings reread = null;
                 jsonFile.JSONSettingRead += s => reread = s;
                 jsonFile.ActivateWatcher();
-                Thread.Sleep(500);
-                Save(file, new Settings { Server = "127.0.0.1", Port = 2626 });
+                // The watcher starts on its own thread: the file is saved again every 2 s until the change is seen.
                 var watch = Stopwatch.StartNew();
-                while ((reread == null || reread.Port != 2626) && watch.Elapsed < TimeSpan.FromSeconds(20)) Thread.Sleep(50);
+                for (int i = 0; (reread == null || reread.Port != 2626) && watch.Elapsed < TimeSpan.FromSeconds(20); i++)
+                {
+                    if (i % 40 == 10) Save(file, new Settings { Server = "127.0.0.1", Port = 2626 });
+                    Thread.Sleep(50);
+                }
                 Assert.Equal(2626, reread?.Port);
             }
             finally
