@@ -5,8 +5,12 @@ set -e
 db="$1"; [ -n "$db" ] || { echo "usage: $0 <file.fdb>" >&2; exit 2; }
 here="$(cd "$(dirname "$0")" && pwd)"
 rm -f "$db"
-{ echo "CREATE DATABASE '$db' USER 'SYSDBA' PASSWORD 'x' DEFAULT CHARACTER SET ISO8859_1;"; cat "$here/schema.sql"; echo "COMMIT;"; } \
-  | isql-fb -q -b -e > /tmp/create-db.log 2>&1 || { cat /tmp/create-db.log >&2; exit 1; }
+log=$(mktemp)
+echo "CREATE DATABASE '$db' USER 'SYSDBA' PASSWORD 'x' DEFAULT CHARACTER SET ISO8859_1;" | isql-fb -q -b > "$log" 2>&1 || { cat "$log" >&2; exit 1; }
+# Loaded without forced writes: a sync per DDL commit makes loading the schema take minutes.
+gfix -write async "$db" -user SYSDBA
+{ cat "$here/schema.sql"; echo "COMMIT;"; } | isql-fb -q -b -e "$db" -user SYSDBA > "$log" 2>&1 || { cat "$log" >&2; exit 1; }
+rm -f "$log"
 chown firebird:firebird "$db" 2>/dev/null || true
 chmod 660 "$db"
 # The schema is granted to PUBLIC, so that the users the programs log in with can use it.
