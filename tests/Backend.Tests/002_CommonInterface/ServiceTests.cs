@@ -28,7 +28,7 @@ namespace Backend.Tests.CommonInterface
     [Collection("Interface registry")]
     public class ServiceTests : IDisposable
     {
-        const Types.Protocol TestProtocol = Types.Protocol.Taco;
+        const Types.Protocol TestProtocol = (Types.Protocol)118;
         readonly TestDatabase db = new TestDatabase();
         readonly TestDsn dsn;
         readonly Registry registry = new Registry();
