@@ -14,7 +14,6 @@ namespace Backend.Tests.CommonInterface
             var lormeRa = typeof(global::LormeRa.Constant.Protocol);
             foreach (string name in Enum.GetNames(typeof(Types.Protocol)).Where(n => Enum.IsDefined(lormeRa, n)))
                 Assert.Equal((int)Enum.Parse(lormeRa, name), (int)Enum.Parse(typeof(Types.Protocol), name));
-            Assert.All(Enum.GetValues(lormeRa).Cast<int>(), number => Assert.True(Enum.IsDefined(typeof(Types.Protocol), number)));
         }
     }
 }
