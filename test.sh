@@ -5,8 +5,11 @@ ROOT="$(pwd)"
 export MONO_IOMAP=all
 dotnet build Backend.sln -nologo -v q -clp:ErrorsOnly || exit 1
 export LD_PRELOAD="$ROOT/stubs/fstat-eintr/libfstat_eintr.so"   # made by setup.sh; see README
+export MONO_DEBUG=no-gdb-backtrace   # a crashed test host ends the run instead of waiting on gdb
 out=$(mktemp)
-xvfb-run -a dotnet test tests/Backend.Tests --no-build -nologo "$@" 2>&1 | tee "$out"
+# A test still running after 5 minutes, or a run past an hour, ends the run; the log shows each test as it ends.
+timeout -k 30 60m xvfb-run -a dotnet test tests/Backend.Tests --no-build -nologo --blame-hang-timeout 5m --blame-hang-dump-type none \
+    --logger "console;verbosity=normal" "$@" 2>&1 | tee "$out"
 rc=${PIPESTATUS[0]}
 line=$(grep -E '(Passed|Failed)! +- Failed: +[0-9]+, Passed: +[0-9]+' "$out" | tail -1)
 failed=$(echo "$line" | sed -E 's/.*Failed: +([0-9]+).*/\1/')

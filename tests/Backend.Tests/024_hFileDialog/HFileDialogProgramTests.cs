@@ -100,7 +100,7 @@ namespace Backend.Tests.hFileDialog
                 try
                 {
                     if (keys != null)
-                        Xdotool("search --sync --name \"^" + (window ?? title) + "$\" windowfocus --sync %1 sleep 0.5");
+                        Xdotool("search --sync --onlyvisible --name \"^" + (window ?? title) + "$\" windowfocus --sync %1 sleep 0.5");
                     foreach (var command in keys ?? new string[0])
                     {
                         Xdotool(command);
