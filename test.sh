@@ -11,10 +11,10 @@ out=$(mktemp)
 timeout -k 30 60m xvfb-run -a dotnet test tests/Backend.Tests --no-build -nologo --blame-hang-timeout 5m --blame-hang-dump-type none \
     --logger "console;verbosity=normal" "$@" 2>&1 | tee "$out"
 rc=${PIPESTATUS[0]}
-line=$(grep -E '(Passed|Failed)! +- Failed: +[0-9]+, Passed: +[0-9]+' "$out" | tail -1)
-failed=$(echo "$line" | sed -E 's/.*Failed: +([0-9]+).*/\1/')
-passed=$(echo "$line" | sed -E 's/.*Passed: +([0-9]+).*/\1/')
+line=$(grep -E '^Total tests: +[0-9]+' "$out" | tail -1)
+passed=$(grep -E '^ +Passed: +[0-9]+$' "$out" | tail -1 | grep -oE '[0-9]+')
+failed=$(grep -E '^ +Failed: +[0-9]+$' "$out" | tail -1 | grep -oE '[0-9]+')
 rm -f "$out"
 [ -n "$line" ] || { echo "0 passed, 1 failed"; exit 1; }
-echo "$passed passed, $failed failed"
-[ "$rc" -eq 0 ] && [ "$failed" -eq 0 ]
+echo "${passed:-0} passed, ${failed:-0} failed"
+[ "$rc" -eq 0 ] && [ "${failed:-0}" -eq 0 ]
