@@ -18,8 +18,11 @@ fi
 # Firebird 3: SuperClassic, so that several programs and the server can open one database file at once.
 CONF=/etc/firebird/3.0/firebird.conf
 grep -q '^ServerMode = SuperClassic' $CONF || echo 'ServerMode = SuperClassic' >> $CONF
-if ! pgrep -x fbguard >/dev/null; then
-  su -s /bin/sh firebird -c '/usr/sbin/fbguard -daemon -forever -pidfile /tmp/fbguard.pid'
+if ! pgrep -x firebird >/dev/null; then
+  # The server itself, not fbguard: a server that fbguard starts closes its standard files, the listening socket
+  # takes fd 0, and nbackup run inside the server (fbsvcmgr -action_nbak) closes fd 0 and breaks it.
+  # start-stop-daemon gives it /dev/null on 0-2 and closes the rest; -d keeps them.
+  start-stop-daemon --start --background --chuid firebird --make-pidfile --pidfile /tmp/firebird.pid --exec /usr/sbin/firebird -- -d
   for i in $(seq 1 30); do (echo > /dev/tcp/127.0.0.1/3050) 2>/dev/null && break; sleep 0.5; done
 fi
 
@@ -30,9 +33,11 @@ if [ ! -f $HOTEL_DB ] || [ db/schema.sql -nt $HOTEL_DB ]; then db/create.sh $HOT
 
 # The users that code logging in through the server names (placeholders in the code, kept as they are).
 . /etc/firebird/3.0/SYSDBA.password
-for u in '<DB_USER>:<DB_PASSWORD>' 'YOUR_DB_USER:YOUR_DB_PASSWORD' 'BELSATRA:AlleRel'; do
+for u in '<DB_USER>:<DB_PASSWORD>' 'YOUR_DB_USER:YOUR_DB_PASSWORD' 'BELSATRA:AlleRel' 'USER_PLACEHOLDER:PASSWORD_PLACEHOLDER'; do
   echo "CREATE OR ALTER USER \"${u%%:*}\" PASSWORD '${u#*:}';" | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
 done
+# hNBackup runs nbackup through the server as USER_PLACEHOLDER, which acts as SYSDBA (nbackup as another user breaks the server).
+echo "CREATE OR ALTER GLOBAL MAPPING NBACKUP_USER USING PLUGIN SRP FROM USER USER_PLACEHOLDER TO USER SYSDBA;" | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
 
 # Firebird 3.0.11 can spin forever in fstat() inside Mono processes: stubs/fstat-eintr, preloaded by test.sh and start.sh.
 make -s -C stubs/fstat-eintr
@@ -52,6 +57,9 @@ if [ ! -L $L/firebird3.0.log ]; then
   touch $L/firebird3.0.log; cat $L/firebird3.0.log >> $L/firebird.log; rm $L/firebird3.0.log
   ln -s firebird.log $L/firebird3.0.log; chown -h firebird:firebird $L/firebird.log $L/firebird3.0.log; chmod 644 $L/firebird.log
 fi
+
+# hNBackup runs <DefaultInstance>/Bin/fbsvcmgr.exe.
+mkdir -p $L/Bin; ln -sf /usr/bin/fbsvcmgr $L/Bin/fbsvcmgr.exe
 
 # The Firebird ODBC driver stand-in and the HOTEL DSN, for unixODBC (System.Data.Odbc under Mono).
 make -s -C stubs/odbc-firebird
@@ -102,6 +110,8 @@ Action<string, string[]> Iface = (key, numbers) => {
 };
 Iface("0:0:0:2", new[] { "0", "0", "0", "2", "12350" }); Iface("1:0:35:2", new[] { "1", "1", "35", "2", "12351" });
 Iface("0:0:0:1", new[] { "0", "0", "0", "1", "12360" });
+// hNBackup (protocol -3): the common key and hotel 1's, whose jobs are the HOTEL database's NBACKUP_JOB rows.
+Iface("0:0:0:-3", new[] { "0", "0", "0", "-3", "12370" }); Iface("1:0:0:-3", new[] { "1", "0", "0", "-3", "12371" });
 var itf = lm.CreateSubKey(@"SOFTWARE\Allerel Software\Interface");
 itf.SetValue("Dsn", "HOTEL"); itf.SetValue("LogUdpPort", "12000");
 var mingus = lm.CreateSubKey(@"Software\Allerel Software\MingusRef");

@@ -51,7 +51,7 @@ namespace hNBackup.TaskScheduler
             else
             {
                 this.registryManagement = new RegistryManagement();
-                this.connectionString = new ConnectionString(registryManagement);
+                this.connectionString = new ConnectionString(this.registryManagement);
                 this.file = new InterfaceFile();
                 this.networkShareAccesser = new InterfaceNetworkShareAccesser();
             }

@@ -35,35 +35,32 @@ namespace Backend.Tests.NBackup
 
         class Space : IFileInfo, IDriveInfo { public long Length { get; set; } public long AvailableFreeSpace { get; set; } }
 
-        static Job DueJob(string fdb, string backupPath, string computer = "") =>
-            new Job(7, "HOTEL", fdb, fdb, backupPath, computer, null, 0, Frequency.FrequencyTime.Daily, exeHour: 3) { NextRunningTime = DateTime.Now.AddMinutes(-1) };
+        static Job DueJob(string fdb, string backupPath, string computer = "", string dsn = "HOTEL") =>
+            new Job(7, dsn, fdb, fdb, backupPath, computer, null, 0, Frequency.FrequencyTime.Daily, exeHour: 3) { NextRunningTime = DateTime.Now.AddMinutes(-1) };
 
         static JobToDo Runner(Log log, Job job, IProcess process, Settings settings, Space space) =>
             new JobToDo(log, new List<Job> { job }, new List<IProcess> { process }, space, space, settings, settings, new InterfaceFile(), null, true);
 
+        /// <summary>As the service runs it: the DSN and the Firebird instance (Bin/fbsvcmgr.exe, from setup.sh) come from the registry.</summary>
         [Fact]
         public void DueJobRunsNbackupAndKeepsPreviousAsOld()
         {
             using (var db = new TestDatabase())
+            using (var dsn = new global::Backend.Tests.fbAdapter.TestDsn(db.File))
             {
-                db.Execute("GRANT ALTER DATABASE TO USER USER_PLACEHOLDER;");
-                string instance = Path.Combine(db.Folder, "Firebird");
-                Directory.CreateDirectory(Path.Combine(instance, "Bin"));
-                File.Copy("/usr/bin/fbsvcmgr", Path.Combine(instance, "Bin", "fbsvcmgr.exe"));
                 string backupPath = Path.Combine(db.Folder, "Backup");
                 Directory.CreateDirectory(backupPath);
                 // The server (user firebird) writes the delta beside the database and the backup file.
                 System.Diagnostics.Process.Start("chmod", "777 " + db.Folder + " " + backupPath).WaitForExit();
                 File.WriteAllText(Path.Combine(backupPath, "Level0 Daily.nbk"), "previous");
                 var log = new Log();
-                var job = DueJob(db.File, backupPath, Environment.MachineName); // this computer's server (embedded fbsvcmgr crashes here)
-                var process = new InterfaceProcess();
+                var job = DueJob(db.File, backupPath, Environment.MachineName, dsn.Name); // this computer's server (embedded fbsvcmgr crashes here)
 
-                Assert.Equal(1, Runner(log, job, process, new Settings { File = db.File, Instance = instance }, new Space()).Execute());
+                Assert.Equal(1, new JobToDo(log, new List<Job> { job }, new List<IProcess>(), null, null, null, null, null, null, false).Execute());
 
-                Assert.True(process.WaitForExit(30000), string.Join("\n", log.Lines));
-                Thread.Sleep(500);
-                Assert.True(0 == process.ExitCode, string.Join("\n", log.Lines));
+                Func<string> exit = () => { lock (log.Lines) return log.Lines.Find(line => line.Contains("ExitCode")); };
+                for (int i = 0; i < 300 && exit() == null; i++) Thread.Sleep(100);
+                Assert.True(exit() != null && exit().EndsWith(": 0"), string.Join("\n", log.Lines));
                 Assert.Equal("previous", File.ReadAllText(Path.Combine(backupPath, "Level0 Daily old.nbk")));
                 Assert.True(new FileInfo(Path.Combine(backupPath, "Level0 Daily.nbk")).Length > 1000);
                 Assert.True(job.NextRunningTime > DateTime.Now);
