@@ -18,6 +18,7 @@ fi
 # Firebird 3: SuperClassic, so that several programs and the server can open one database file at once.
 CONF=/etc/firebird/3.0/firebird.conf
 grep -q '^ServerMode = SuperClassic' $CONF || echo 'ServerMode = SuperClassic' >> $CONF
+if pgrep -x fbguard >/dev/null; then pkill -x fbguard; sleep 1; pkill -x firebird || true; sleep 1; fi
 if ! pgrep -x firebird >/dev/null; then
   # The server itself, not fbguard: a server that fbguard starts closes its standard files, the listening socket
   # takes fd 0, and nbackup run inside the server (fbsvcmgr -action_nbak) closes fd 0 and breaks it.
@@ -58,7 +59,8 @@ if [ ! -L $L/firebird3.0.log ]; then
   ln -s firebird.log $L/firebird3.0.log; chown -h firebird:firebird $L/firebird.log $L/firebird3.0.log; chmod 644 $L/firebird.log
 fi
 
-# hNBackup runs <DefaultInstance>/Bin/fbsvcmgr.exe.
+# hNBackup runs <DefaultInstance>/Bin/fbsvcmgr.exe, through the server on this machine's name.
+getent hosts "$(hostname)" >/dev/null || echo "127.0.0.1 $(hostname)" >> /etc/hosts
 mkdir -p $L/Bin; ln -sf /usr/bin/fbsvcmgr $L/Bin/fbsvcmgr.exe
 
 # The Firebird ODBC driver stand-in and the HOTEL DSN, for unixODBC (System.Data.Odbc under Mono).
