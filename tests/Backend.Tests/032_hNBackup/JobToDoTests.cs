@@ -54,7 +54,7 @@ namespace Backend.Tests.NBackup
                 System.Diagnostics.Process.Start("chmod", "777 " + db.Folder + " " + backupPath).WaitForExit();
                 File.WriteAllText(Path.Combine(backupPath, "Level0 Daily.nbk"), "previous");
                 var log = new Log();
-                var job = DueJob(db.File, backupPath, Environment.MachineName, dsn.Name); // this computer's server (embedded fbsvcmgr crashes here)
+                var job = DueJob(db.File, backupPath, Environment.MachineName, dsn.Name); // through this computer's server: a local service_mgr opens the engine embedded, where the login is not mapped
 
                 Assert.Equal(1, new JobToDo(log, new List<Job> { job }, new List<IProcess>(), null, null, null, null, null, null, false).Execute());
 
