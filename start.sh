@@ -5,7 +5,7 @@ ROOT="$(pwd)"
 export MONO_IOMAP=all
 name="$1"; shift
 
-# NAME | how it runs (mono, gui or service) | its executable, from the root
+# NAME | how it runs (mono, gui, service or python) | its executable, from the root
 programs() {
 cat <<'LIST'
 miraVo gui 019_miraVo/bin/Debug/net48/miraVo.exe
@@ -14,10 +14,24 @@ hWatchdog service 042_hWatchdog/bin/Debug/net48/hWatchdog.exe
 SL1 service 035_SL1/bin/Debug/net48/SL1.exe
 Hobic service 027_Hobic/bin/Debug/net48/Hobic.exe
 PbxPeer mono stubs/PbxPeer/bin/Debug/net48/PbxPeer.exe
+CardTerminalPeer mono stubs/CardTerminalPeer/bin/Debug/net48/CardTerminalPeer.exe
+hBridgePeer mono stubs/hBridgePeer/bin/Debug/net48/hBridgePeer.exe
+ClarionExample mono 006_DLLForClarion/Example/bin/Debug/net48/ClarionExample.exe
 ralroNorConsole mono 040_ralroNor/bin/Debug/net48/ralroNorConsole.exe
 ralroNorWin gui 041_ralroNor/bin/Debug/net48/ralroNorWin.exe
 hNBackup service 032_hNBackup/bin/Debug/net48/hNBackup.exe
 hFileDialog gui 024_hFileDialog/bin/Debug/net48/hFileDialog.exe
+hClearCreditCard gui 017_hClearCreditCard/bin/Debug/net48/hClearCreditCard.exe
+hConvertCreditCard gui 018_hConvertCreditCard/bin/Debug/net48/hConvertCreditCard.exe
+hEmailDesigner gui 023_hEmailDesigner/bin/Debug/net48/hEmailDesigner.exe
+InterfaceConfiguration gui 045_InterfaceConfiguration/bin/Debug/net48/InterfaceConfiguration.exe
+TokenServer mono stubs/TokenServer/bin/Debug/net48/TokenServer.exe
+FtpPeer python stubs/FtpPeer/ftp_peer.py
+calvoLio gui 038_calvoLio/bin/Debug/net48/calvolio.exe
+UpdatePeer python stubs/UpdatePeer/update_peer.py
+backend host stubs/HWebAPIHost/bin/Debug/net48/HWebAPIHost.exe
+hLogViewerHAPI gui 029_LogViewerHAPI/bin/Debug/net48/hLogViewerHAPI.exe
+solraTix gui 030_solraTix/bin/Debug/net48/solraTix.exe
 LIST
 }
 
@@ -32,6 +46,10 @@ export LD_PRELOAD="$ROOT/stubs/fstat-eintr/libfstat_eintr.so"   # made by setup.
 case "$how" in
   mono)    exec mono "$ROOT/$exe" "$@" ;;
   gui)     if [ -n "$DISPLAY" ]; then exec mono "$ROOT/$exe" "$@"; else exec xvfb-run -a mono "$ROOT/$exe" "$@"; fi ;;
+  python)  exec /usr/bin/python3 "$ROOT/$exe" "$@" ;;   # Debian's, with the python3-* packages setup.sh installs
+  host)    LD_PRELOAD="$LD_PRELOAD $ROOT/stubs/fb-sigterm/libfb_sigterm.so"   # SIGTERM stops the host, not its database first
+           exec mono "$ROOT/$exe" "$@" ;;
   service) mkdir -p /tmp/eventlog; export MONO_EVENTLOG_TYPE=local:/tmp/eventlog
+           LD_PRELOAD="$LD_PRELOAD $ROOT/stubs/fb-sigterm/libfb_sigterm.so"   # SIGTERM stops the service, not its database first
            exec mono-service --no-daemon -d:"$(dirname "$ROOT/$exe")" "$ROOT/$exe" "$@" ;;
 esac

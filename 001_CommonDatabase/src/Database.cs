@@ -306,23 +306,70 @@ namespace CommonDatabase
         }
 
         /// <summary>
-        /// The folio's charges, as CallComputeTotalStay computes them.
+        /// The folio's charges, as CallComputeTotalStay computes them, and the room charge (RoomCharge, entry type 'P')
+        /// of each night of the stay from the audit date on: the stay's rate for its room type's group on that night
+        /// (room_rates_detail) for its adults (1 to 4, then each extra adult), teens and children. A night without a
+        /// rate gets no charge.
         /// </summary>
         public ComputeTotalStayAmount FendevanGetCharges(IHotelInfo hotelInfo, ICommonDatabase database, ICommonLogManager logManager, InformationContractLog informationContractLog, MASTER_DETAIL masterDetail)
         {
-            return CallComputeTotalStay(hotelInfo, database, logManager, informationContractLog, masterDetail);
+            var charges = CallComputeTotalStay(hotelInfo, database, logManager, informationContractLog, masterDetail);
+            var roomRate = LoadAllObjects<ROOM_RATE>(item => item.RATE_CODE == masterDetail.RATE_TYPE).FirstOrDefault();
+            var roomType = LoadAllObjects<ROOM_TYPE>(item => item.ROOM_TYPE_CODE == masterDetail.ROOM_TYPE).FirstOrDefault();
+            var auditDate = LoadAllObjects<CONFIGURATION>().First().AUDIT_DATE ?? DateTime.Today;
+            if (roomRate == null || roomType == null || !masterDetail.CHECK_IN_DATE.HasValue || !masterDetail.CHECK_OUT_DATE.HasValue)
+                return charges;
+            int adults = Math.Max(1, (int)(masterDetail.NUMBER_ADULTS ?? 1)), teens = masterDetail.NUMBER_TEENS ?? 0, children = masterDetail.NUMBER_CHILDREN ?? 0;
+            for (var night = masterDetail.CHECK_IN_DATE.Value.Date < auditDate.Date ? auditDate.Date : masterDetail.CHECK_IN_DATE.Value.Date; night < masterDetail.CHECK_OUT_DATE.Value.Date; night = night.AddDays(1))
+            {
+                var rate = LoadAllObjects<ROOM_RATES_DETAIL>(item => item.RR_RECORD_NO == roomRate.RECORD_NO && item.RG_RECORD_NO == roomType.RG_RECORD_NO && item.THIS_DATE == night
+                                                                     && item.GH_RECORD_NO == 0 && item.CNR_RECORD_NO == 0 && item.MRD_RECORD_NO == 0 && item.IS_MAX_RECORD_NO == '1').FirstOrDefault();
+                if (rate == null) continue;
+                var amount = (new[] { rate.ADULTS_1_BASE, rate.ADULTS_2_BASE, rate.ADULTS_3_BASE, rate.ADULTS_4_BASE }[Math.Min(adults, 4) - 1] ?? 0M)
+                             + Math.Max(0, adults - 4) * (rate.EXTRA_ADULT_BASE ?? 0M) + teens * (rate.EXTRA_TEEN_BASE ?? 0M) + children * (rate.EXTRA_CHILD_BASE ?? 0M);
+                charges.RoomCharge.AddChargeAmount(amount);
+                // The charge type travels as one character, its code the rate's CHARGE_TYPE.
+                charges.RoomCharge.ChargeItem.Add(new CTSAChargeItem(rate.RECORD_NO, night, "A", roomRate.INVENTORY_CODE, 1, 0, roomRate.HOTEL_DESCRIPTION_1, false, 0, false, 0, 0,
+                    "P", false, ((char)roomRate.CHARGE_TYPE).ToString(), true, amount, 0M, 0M, 0M, new List<CTSATax>()));
+            }
+            return charges;
         }
 
         /// <summary>
-        /// The nightly rates stored for the stay (master_detail_rates), their total, and no tax.
+        /// The nightly rates stored for the stay (master_detail_rates), their total, and their taxes: each night's charge
+        /// taxed by ComputeTax on that date with the tax class of the stay's rate (room_rates, by the stay's rate code) and
+        /// its guests.
         /// </summary>
         public void GetRates(IHotelInfo hotelInfo, ICommonLogManager mylogManager, InformationContractLog informationContractLog, int MdRecordNo, string roomNumber, out decimal roomRevenue, out decimal roomRevenueTax, out List<Structure.GuestFolioRate> rates, out bool suppressRate)
         {
             var masterDetail = LoadAllObjects<MASTER_DETAIL>(item => item.RECORD_NO == MdRecordNo).Single();
             var masterDetailRates = LoadAllObjects<MASTER_DETAIL_RATE>(item => item.MASTER_CODE == masterDetail.MASTER_CODE && item.ITEM_NUMBER == masterDetail.ITEM_NUMBER, item => item.THIS_DATE);
-            rates = masterDetailRates.Select(item => new Structure.GuestFolioRate(item.THIS_DATE, item.CHARGE, 0M, masterDetail.ROOM_TYPE, roomNumber)).ToList();
+            var roomRate = LoadAllObjects<ROOM_RATE>(item => item.RATE_CODE == masterDetail.RATE_TYPE).FirstOrDefault();
+            var inventory = LoadAllObjects<INVENTORY>(item => roomRate != null && item.INVENTORY_CODE == roomRate.INVENTORY_CODE).FirstOrDefault() ?? new INVENTORY();
+            var tax = new ComputeTax.Tax(hotelInfo.ConnectionString);
+            tax.ReLoadTaxConfig(hotelInfo.DSN);
+            rates = masterDetailRates.Select(item =>
+            {
+                var taxResponse = tax.ComputeTax(new ComputeTax.Contract.ComputeTaxRequest
+                {
+                    dsn = hotelInfo.DSN,
+                    Amount = item.CHARGE,
+                    NumberNights = 1,
+                    NumberNightsChargeable = 1,
+                    NumberAdults = masterDetail.NUMBER_ADULTS ?? 0,
+                    NumberTeens = masterDetail.NUMBER_TEENS ?? 0,
+                    NumberChildren = masterDetail.NUMBER_CHILDREN ?? 0,
+                    ProductTCRecordNo = inventory.TAX_CLASS_RECORD_NO ?? 0,
+                    ContactTCRecordNo = inventory.TAX_CLASS_RECORD_NO ?? 0,
+                    IncludeTaxes = inventory.INCLUDE_TAXES == 1,
+                    BillingDate = item.THIS_DATE
+                });
+                if (taxResponse.ErrorId != 0)
+                    throw new Exception(taxResponse.Message);
+                return new Structure.GuestFolioRate(item.THIS_DATE, item.CHARGE, taxResponse.Taxes.Sum(t => t.TaxAmount), masterDetail.ROOM_TYPE, roomNumber);
+            }).ToList();
             roomRevenue = masterDetailRates.Sum(item => item.CHARGE);
-            roomRevenueTax = 0M;
+            roomRevenueTax = rates.Sum(item => item.Tax);
             suppressRate = false;
         }
 

@@ -1520,6 +1520,10 @@ namespace CommonDatabase
             Verify,
             XMLGroupInvalid,
             XMLMemberInvalid,
+            LogManagerIsEmpty,
+            UnabletoCancelCheckin,
+            UnabletoCancelReservation,
+            UnabletoCloseFolios,
 
             // The same ids, spelled otherwise by some callers.
             unvalid_value = InvalidValue,
@@ -1982,6 +1986,10 @@ namespace CommonDatabase
             TRACELOG20,
             UpdatingCompanyInformation,
             ZC_CODE_TXT,
+            booking_engine_message_address,
+            RequestHandlerBeginCancelCheckin,
+            RequestHandlerBeginCancelReservation,
+            RequestHandlerBeginCloseFolios,
 
             // The same ids, spelled otherwise by some callers.
             MCardContact = M_card_contact,

@@ -652,7 +652,7 @@ where rrdl1.LOG_DATE >= '{sdate}' and rrdl1.LOG_DATE < '{edate}' order by rrdl1.
                                              (decimal?)obj[54],
                                              (decimal?)obj[55],
                                              (DateTime?)obj[56],
-                                             (DateTime?)obj[57],
+                                             obj[57] != null ? DateTime.MinValue + (TimeSpan?)obj[57] : null,
                                              (int?)obj[58],
                                              obj[59] != null ? Convert.ToChar(obj[59].ToString()) : (char?)null,
                                              null);
@@ -721,7 +721,7 @@ where rrdl1.LOG_DATE >= '{sdate}' and rrdl1.LOG_DATE < '{edate}' order by rrdl1.
                                          (decimal?)obj[23],
                                          (decimal?)obj[24],
                                          (DateTime?)obj[25],
-                                         (DateTime?)obj[26],
+                                         obj[26] != null ? DateTime.MinValue + (TimeSpan?)obj[26] : null,
                                          (int?)obj[27],
                                          obj[28] != null ? Convert.ToChar(obj[28].ToString()) : (char?)null,
                                          rrdl));

@@ -192,6 +192,7 @@ namespace ErrorMessages
                 readerWriterLock.EnterWriteLock();
                 
                 dataBase.SetConnectionString(dsn, true); // if autocommit = true iSUD executes are processed automatically (IUD)
+                DictionaryMessages.CommonDatabase = dataBase; // the hotel's own message texts
                 errorMessage = new ErrorMessage(dataBase, language, new WebCustomerDescriptionItem(dataBase), new ErrorMessageItem(dataBase), new ErrorStrategyItem(dataBase));
 
             }

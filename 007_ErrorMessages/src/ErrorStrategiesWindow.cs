@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CommonDatabase;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Belsatra.LoggerService;
 using System.Collections;
 using Infragistics.Win.UltraWinListView;
 using System.Globalization;
@@ -838,7 +837,8 @@ namespace ErrorMessages
         {
             try
             {
-                if (this.operation == WebGroupErrorMessageCommonConstant.CrudeOperation.SELECT || this.isStrategyDefault) return;
+                // A disabled box is not checked (Mono validates every box when the window closes, .NET only the focused one).
+                if (this.operation == WebGroupErrorMessageCommonConstant.CrudeOperation.SELECT || this.isStrategyDefault || !this.textBoxStart.Enabled) return;
                 
                 string error = string.Empty;
                 if (!controller.IsValueValid(this.textBoxStart.Text, out error))
@@ -887,7 +887,8 @@ namespace ErrorMessages
         {
             try
             {
-                if (this.operation == WebGroupErrorMessageCommonConstant.CrudeOperation.SELECT || this.isStrategyDefault) return;
+                // A disabled box is not checked (Mono validates every box when the window closes, .NET only the focused one).
+                if (this.operation == WebGroupErrorMessageCommonConstant.CrudeOperation.SELECT || this.isStrategyDefault || !this.textBoxEnd.Enabled) return;
                 
                 string error = string.Empty;
                 if (!controller.IsValueValid(this.textBoxEnd.Text, out error))
@@ -927,7 +928,8 @@ namespace ErrorMessages
         {
             try
             {
-                if (this.operation == WebGroupErrorMessageCommonConstant.CrudeOperation.SELECT || this.isStrategyDefault) return;
+                // A disabled box is not checked (Mono validates every box when the window closes, .NET only the focused one).
+                if (this.operation == WebGroupErrorMessageCommonConstant.CrudeOperation.SELECT || this.isStrategyDefault || !this.textBoxDescription.Enabled) return;
                 
                 string error = string.Empty;
                 if (!controller.IsValueValid(this.textBoxDescription.Text, out error))

@@ -10,6 +10,7 @@ using System.Xml.Linq;
 using CommonDatabase;
 using Belsatra;
 using HtmlAgilityPack;
+using Microsoft.Win32;
 using LormeRa;
 using Structure;
 using Constant = LormeRa.Constant;
@@ -858,7 +859,7 @@ namespace hAPICRM
                         // The same name therefore always gives the same URL.
                         using (MemoryStream stream = new MemoryStream(Encoding.ASCII.GetBytes(fieldValue.Trim())))
                         {
-                            response = response + "<K key=\"" + fieldName.Trim() + "\">" + EncodeXml(!string.IsNullOrWhiteSpace(fieldValue) ? "http://images.vendor.example/" + Convert.ToString(dataRequest.Hotel.HotelNo, CultureInfo.InvariantCulture) + "/" + CRC32.GetStreamCRC32(stream) + Path.GetExtension(fieldValue.Trim()) : string.Empty) + "</K>";
+                            response = response + "<K key=\"" + fieldName.Trim() + "\">" + EncodeXml(!string.IsNullOrWhiteSpace(fieldValue) ? GetWebAddress("ImagesUrl", "http://images.vendor.example/") + Convert.ToString(dataRequest.Hotel.HotelNo, CultureInfo.InvariantCulture) + "/" + CRC32.GetStreamCRC32(stream) + Path.GetExtension(fieldValue.Trim()) : string.Empty) + "</K>";
                         }
                     }
                     else if (fieldName == "name" & isfound)
@@ -982,7 +983,7 @@ namespace hAPICRM
                 {
                     logManager.LogProblem(informationContractLog, string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.GuestProfileReservationType, Environment.NewLine + "reservation " + masterCode + "-" + itemNumber), Constant.ErrorOrigin.System);
                     response += "<K key=\"error\">reservationType</K>";
-                    return response + "</GuestProfile>";
+                    return response + "</GetGuestProfileResult>";
                 }
                 // The same ownership check as in the save: a contact that does not own the
                 // reservation gets error "contactCode" and no data.
@@ -990,7 +991,7 @@ namespace hAPICRM
                 {
                     logManager.LogProblem(informationContractLog, string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.GuestProfileContactCode, Environment.NewLine + "reservation " + masterCode + "-" + itemNumber), Constant.ErrorOrigin.System);
                     response += "<K key=\"error\">contactCode</K>";
-                    return response + "</GuestProfile>";
+                    return response + "</GetGuestProfileResult>";
                 }
                 response += "<K key=\"error\"></K>";
 
@@ -1026,7 +1027,7 @@ namespace hAPICRM
                     {
                         using (MemoryStream stream = new MemoryStream(Encoding.ASCII.GetBytes(clientProfileConfig.FIELD_VALUE.Trim())))
                         {
-                            response = response + "<K key=\"" + clientProfileConfig.FIELD_NAME.Trim() + "\">" + EncodeXml(!string.IsNullOrWhiteSpace(clientProfileConfig.FIELD_VALUE) ? "http://images.vendor.example/" + Convert.ToString(dataRequest.Hotel.HotelNo, CultureInfo.InvariantCulture) + "/" + CRC32.GetStreamCRC32(stream) + Path.GetExtension(clientProfileConfig.FIELD_VALUE.Trim()) : string.Empty) + "</K>";
+                            response = response + "<K key=\"" + clientProfileConfig.FIELD_NAME.Trim() + "\">" + EncodeXml(!string.IsNullOrWhiteSpace(clientProfileConfig.FIELD_VALUE) ? GetWebAddress("ImagesUrl", "http://images.vendor.example/") + Convert.ToString(dataRequest.Hotel.HotelNo, CultureInfo.InvariantCulture) + "/" + CRC32.GetStreamCRC32(stream) + Path.GetExtension(clientProfileConfig.FIELD_VALUE.Trim()) : string.Empty) + "</K>";
                         }
                     }
                     else if (clientProfileConfig.FIELD_NAME == "address" & isfound)
@@ -1599,7 +1600,7 @@ namespace hAPICRM
                     return url;
                 }
             }
-            return "https://ccwebqa.vendor.example/";
+            return GetWebAddress("CCWebUrl", "https://ccwebqa.vendor.example/");
         }
 
         /// <summary>
@@ -1611,7 +1612,7 @@ namespace hAPICRM
             decimal preAuthAmount = new decimal(0);
             // The stay total is computed under the shared database lock. If the computation
             // throws, the method returns 0 at once and no rule is evaluated.
-            lock (Database.databaseLock)
+            lock (Belsatra.Model.Database.databaseLock)
             {
                 try
                 {
@@ -1972,6 +1973,15 @@ namespace hAPICRM
             }
 
             return profileConfig;
+        }
+
+        /// <summary>
+        /// The image host and the credit-card page are settings beside XMLFilename
+        /// (HKLM\Software\Allerel Software\HWebAPI), the given address when absent.
+        /// </summary>
+        private static string GetWebAddress(string name, string defaultAddress)
+        {
+            return new RegistryManagement().ReadValue<string>("Allerel Software\\HWebAPI", name, defaultAddress, RegistryHive.LocalMachine);
         }
 
         private string FormatPostalCode(string postalCode)

@@ -54,6 +54,8 @@ namespace HWebAPIWCF
             // Depends on the static fields set by the static constructor. If Init threw, some of
             // them are null when they are passed here.
             database = new CommonDatabase.Database(commonFile, commonRegistry, connectionString);
+            // The messages read their translations through the database of the latest call.
+            DictionaryMessages.CommonDatabase = database;
         }
 
         /// <summary>
@@ -875,7 +877,7 @@ namespace HWebAPIWCF
         {
             try
             {
-                return (new hAPIFendevan.FendevanGetRoomAvailability.FendevanGetRoomAvailability(this.database, logManager, commonFile, commonRegistry)).GetRoomAvailability(dataRequestXml, roomNbr);
+                return (int)(new hAPIFendevan.FendevanGetRoomAvailability.FendevanGetRoomAvailability(this.database, logManager, commonFile, commonRegistry)).GetRoomAvailability(dataRequestXml, roomNbr);
             }
             catch (Exception ex)
             {

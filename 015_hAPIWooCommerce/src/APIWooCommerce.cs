@@ -252,22 +252,22 @@ namespace hAPIWooCommerce {
       return giftCertificat.Count > 0;
     }
     /// <summary>
-    /// Returns the first folio whose check-in date equals the order creation time for this
+    /// Returns the first folio whose check-in date is the order's creation day for this
     /// interface, or null when none exists.
     /// </summary>
     public MASTER_DETAIL GetFolio(Order order) {
       
       var result = _database.LoadAllObjects<MASTER_DETAIL>(m => 
-            m.CHECK_IN_DATE == order.CreatedAt 
+            m.CHECK_IN_DATE == order.CreatedAt.Date 
             && m.RESERVATION_TYPE == (int)RESERVATION_TYPE.WOO_COMMERCE_ORDER
             && m.RESERVATION_BY == _interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE  , null);
 
       return result.Count > 0 ? result[0] : null;
     }
     public MASTER_DETAIL GetFolioV2(OrderV2 order) {
-      
+      var createdDay = order.DateCreated?.Date;
       var result = _database.LoadAllObjects<MASTER_DETAIL>(m => 
-        m.CHECK_IN_DATE == order.DateCreated 
+        m.CHECK_IN_DATE == createdDay 
         && m.RESERVATION_TYPE == (int)RESERVATION_TYPE.WOO_COMMERCE_ORDER
         && m.RESERVATION_BY == _interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE  , null);
 

@@ -7,6 +7,7 @@ namespace priviLia
         /// </summary>
         Normal,
         High,
-        Low
+        Low,
+        Urgent = High
     }
 }

@@ -6,6 +6,7 @@ namespace priviLia
         /// Values follow declaration order, so new members belong at the end.
         /// </summary>
         FTP,
-        DiskAddress
+        DiskAddress,
+        Download
     }
 }

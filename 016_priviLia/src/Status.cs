@@ -11,7 +11,8 @@ namespace priviLia
         Inspected,
         Clean,
         Reserved,
-        OutOfOrder
+        OutOfOrder,
+        Cleaned = Clean
     }
 
     public enum WebCheckInWarningType

@@ -705,7 +705,8 @@ namespace hConvertCreditCard {
 
             try {
 
-                LormeRa.PCICreditCardV31   creditCard = new LormeRa.PCICreditCardV31(creditCardNumber, 0, 0, String.Empty);
+                // Only the mask is used; the expiry is a valid one, as in ReadCreditCard (month 0 throws).
+                LormeRa.PCICreditCardV31   creditCard = new LormeRa.PCICreditCardV31(creditCardNumber, 1, DateTime.Now.Year + 1, String.Empty);
 
                 String[]    masked = creditCard.NumberMasked.Split(' ');
 

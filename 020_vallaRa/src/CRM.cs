@@ -318,8 +318,8 @@ namespace vallaRa
 
         private static string ParseUserInput(string text)
         {
-            text = text.Replace("'", "''")
-                .Replace("--", "-")
+            // Quotes are doubled once, where ExpressionToken quotes the value.
+            text = text.Replace("--", "-")
                 .Replace("/*", "*")
                 .Replace(";", ",");
 

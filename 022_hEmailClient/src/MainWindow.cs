@@ -11,6 +11,8 @@ using Microsoft.Win32;
 using Microsoft.WindowsAPICodePack.Dialogs;
 using LormeRa;
 using SpiceLogic.WinHTMLEditor.WinForm;
+using hEmailDesigner;
+using hGuestProfile;
 
 namespace hEmailClient
 {
@@ -399,7 +401,7 @@ namespace hEmailClient
 
                                 myEmail.SetMessageIsHTML(Convert.ToString(true, CultureInfo.InvariantCulture));
                                 myEmail.SetMessageCharset(charset);
-                                string htmlInEmail = HTML.Lib.FormatHtml(formHTMLEditor.BodyHtml);
+                                string htmlInEmail = LormeRa.HTML.Lib.FormatHtml(formHTMLEditor.BodyHtml);
 
                                 myEmail.SetMessageBody(htmlInEmail);
                                 myEmail.SetMessageSubject(TextBoxSubject.Text);

@@ -6,6 +6,8 @@ using System.Data.Odbc;
 using System.Globalization;
 using FirebirdSql.Data.FirebirdClient;
 using LormeRa;
+using hEmailDesigner;
+using hGuestProfile;
 
 namespace hEmailClient
 {
@@ -705,17 +707,20 @@ INSERT INTO configuration_email
         }
 
         private static FbConnection connection;
+        private static FbRemoteEvent connectionRemoteEvent;
 
         /// <summary>
-        /// The event object is not stored anywhere. Only its subscription to CONNECTION_EVENT keeps
-        /// the notifications coming.
+        /// The event object opens its own connection and is kept in a field: FirebirdClient 10 ends
+        /// the subscription when the object is collected. Firebird posts events through the server
+        /// only, so that connection reaches the DSN's database through the local server even where
+        /// the DSN opens the file embedded.
         /// </summary>
         private static void WatchConnectionTable()
         {
-            var connectionRemoteEvent = new FbRemoteEvent(connection);
-            connectionRemoteEvent.AddEvents("CONNECTION_EVENT");
+            connectionRemoteEvent = new FbRemoteEvent(new FbConnectionStringBuilder(connectionStringFromDsn) { ServerType = FbServerType.Default, DataSource = "localhost" }.ToString());
+            connectionRemoteEvent.Open();
             connectionRemoteEvent.RemoteEventCounts += connectionRemoteEvent_RemoteEventCounts;
-            connectionRemoteEvent.QueueEvents();
+            connectionRemoteEvent.QueueEvents(new[] { "CONNECTION_EVENT" });
         }
 
         /// <summary>
@@ -723,7 +728,7 @@ INSERT INTO configuration_email
         /// longer has an open session on this workstation. It receives null for both sender and
         /// arguments.
         /// </summary>
-        private static void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventEventArgs e)
+        private static void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
             if (!IsUserConnected(workstationName, loginContactCode))
             {

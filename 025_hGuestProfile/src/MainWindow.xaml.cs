@@ -12,6 +12,7 @@ using Belsatra.Model;
 using System.Text;
 using System.ComponentModel;
 using Microsoft.Win32;
+using hEmailDesigner;
 
 namespace hGuestProfile
 {
@@ -37,6 +38,7 @@ namespace hGuestProfile
         private string pathLogo;
         private string pathLogoHeader;
         static FirebirdSql.Data.FirebirdClient.FbConnection eventConnection;
+        static FirebirdSql.Data.FirebirdClient.FbRemoteEvent connectionRemoteEvent;
         static EventHandler eventConnectionCallback;
         private static System.Threading.Mutex mutex;
         private readonly string[] _timePikerStrings = { "minCheckInTime", "maxCheckInTime" };
@@ -828,7 +830,7 @@ namespace hGuestProfile
                 AddTrailingSlash(ref imageLinkConfig.uploadDirectory);
                 imageLinkConfig.userName = mRef.BFDecrypt(configurationFTPImage.FTP_USERNAME);
                 imageLinkConfig.password = mRef.BFDecrypt(configurationFTPImage.FTP_PASSWORD);
-                imageLinkConfig.isSSL = configurationFTPImage.FTP_SSL.Equals(1);
+                imageLinkConfig.isSSL = configurationFTPImage.FTP_SSL == 1;
                 imageLinkConfig.downloadUrl = configurationFTPImage.DOWNLOAD_URL;
                 // The download URL must end with a slash, because new Uri(base, relative) replaces
                 // the last segment of a base that lacks one.
@@ -1187,17 +1189,21 @@ namespace hGuestProfile
         }
         private void WatchConnectionTable()
         {
-            FirebirdSql.Data.FirebirdClient.FbRemoteEvent connectionRemoteEvent = new FirebirdSql.Data.FirebirdClient.FbRemoteEvent(eventConnection);
-            connectionRemoteEvent.AddEvents(new string[] { "CONNECTION_EVENT" });
-            connectionRemoteEvent.RemoteEventCounts += new FirebirdSql.Data.FirebirdClient.FbRemoteEventEventHandler(connectionRemoteEvent_RemoteEventCounts);
-            connectionRemoteEvent.QueueEvents();
+            // The event object opens its own connection and is kept in a field: FirebirdClient 10
+            // ends the subscription when the object is collected. Firebird posts events through the
+            // server only, so that connection reaches the DSN's database through the local server
+            // even where the DSN opens the file embedded.
+            connectionRemoteEvent = new FirebirdSql.Data.FirebirdClient.FbRemoteEvent(new FirebirdSql.Data.FirebirdClient.FbConnectionStringBuilder(eventConnection.ConnectionString) { ServerType = FirebirdSql.Data.FirebirdClient.FbServerType.Default, DataSource = "localhost" }.ToString());
+            connectionRemoteEvent.Open();
+            connectionRemoteEvent.RemoteEventCounts += new EventHandler<FirebirdSql.Data.FirebirdClient.FbRemoteEventCountsEventArgs>(connectionRemoteEvent_RemoteEventCounts);
+            connectionRemoteEvent.QueueEvents(new string[] { "CONNECTION_EVENT" });
         }
 
         /// <summary>
         /// Each CONNECTION_EVENT triggers a check; once this user has no open session on this
         /// workstation, the process exits.
         /// </summary>
-        void connectionRemoteEvent_RemoteEventCounts(object sender, FirebirdSql.Data.FirebirdClient.FbRemoteEventEventArgs e)
+        void connectionRemoteEvent_RemoteEventCounts(object sender, FirebirdSql.Data.FirebirdClient.FbRemoteEventCountsEventArgs e)
         {
             if (!IsUserConnected(workstationName, userCode))
                 eventConnectionCallback.Invoke(null, null);

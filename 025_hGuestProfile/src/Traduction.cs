@@ -238,6 +238,8 @@ namespace hGuestProfile
             m_dictionary.Add(new TraductionItem("CONFIGURATION PAGE", "PAGE DE CONFIGURATION", "WebPageParametersConfigTitle"));
             m_dictionary.Add(new TraductionItem("CONFIGURATION PAGE", "PAGE DE CONFIGURATION", "ConfigurationPageTitle"));
             m_dictionary.Add(new TraductionItem("Payment link redirection Url", "Url de redirection de lien de paiement", "PaymentLinkRedirectionUrlText"));
+            m_dictionary.Add(new TraductionItem("Sending e-mail, please wait...", "Envoi du courriel, veuillez patienter...", "SendingEmail"));
+            m_dictionary.Add(new TraductionItem("Disk protected", "Disque protégé", "disk_protected"));
         }
 
         /// <summary>

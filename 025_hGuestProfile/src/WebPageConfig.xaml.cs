@@ -345,7 +345,7 @@ namespace hGuestProfile
             roomNumber.Content = "-" + Traduction.Get("roomNumber");
             creditCardLink.Content = "-" + Traduction.Get("UpdateCreditCardLink");
             // The credit card link stays usable only when either flag is set.
-            if (!MainWindow.isAllerelUser && !MainWindow.creditCardInterfaceActive)
+            if (!MainWindow.isMingusUser && !MainWindow.creditCardInterfaceActive)
                 creditCardLink.IsEnabled = false;
         }
 

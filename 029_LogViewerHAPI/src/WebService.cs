@@ -34,7 +34,7 @@ namespace LogViewerHAPI
                                                                                             logConfig.WebServiceConfig.Password,
                                                                                             logConfig.lastLogLine,
                                                                                             logConfig.Database.HotelNo,
-                                                                                            new Structure.Interface(logConfig.Declaration.Protocol, new Structure.SubHotel(logConfig.Database.SubHotelNo)));
+                                                                                            new Structure.Interface((Constant.Protocol)logConfig.Declaration.Protocol, new Structure.SubHotel(logConfig.Database.SubHotelNo)));
                
                 using (LogViewerHAPI.HWebAPIService.HWebAPIWCFClient client = new HWebAPIService.HWebAPIWCFClient(WebServiceHelper.GetWsHttpBinding(logConfig.WebServiceConfig.Url),
                                                                                                 WebServiceHelper.GetEndpointAddress(logConfig.WebServiceConfig.Url)))

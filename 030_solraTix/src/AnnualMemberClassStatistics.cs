@@ -434,8 +434,8 @@ namespace solraTix
 
                 // This overwrites dt. After LoadCharts, dt holds the last reference year's data,
                 // not the grid's.
-                dt = Sql.AnnualMemberStatisticsData(startDate, endDate, dateType, rentalType, checkedComboBoxMembershipRulesCodes.CheckedItems, 0,
-                                              activeBandForDetail.Description.Replace(Traduction.Get("Membre : "), ""));
+                dt = Sql.AnnualMemberClassStatisticsData(startDate, endDate, dateType, rentalType, checkedComboBoxMembershipRulesCodes.CheckedItems, 0,
+                                              activeBandForDetail.Description.Replace(Traduction.Get("Classe") + " : ", ""));
 
                 foreach (DataRow dr in dt.Rows)
                 {

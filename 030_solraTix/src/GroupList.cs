@@ -714,7 +714,7 @@ namespace solraTix
             // tableLayoutPanelDt
             // 
             this.tableLayoutPanelDt.ColumnCount = 1;
-            this.tableLayoutPanelDt.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            this.tableLayoutPanelDt.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 100F));
             this.tableLayoutPanelDt.Controls.Add(this.dataGridView, 0, 0);
             this.tableLayoutPanelDt.Controls.Add(this.dataGridViewTotal, 0, 1);
             this.tableLayoutPanelDt.Dock = DockStyle.Fill;

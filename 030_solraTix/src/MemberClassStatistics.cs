@@ -79,7 +79,9 @@ namespace solraTix
                     checkedComboBoxMembershipRulesCodes.CheckedItems, 0);
 
                 // Le total sera affiché dans un dataGrid distinct au lieu du band footer
-                CommonFunctionsMembership.ComputeTotalMemberStatisticsData(rentalType, 0, 0, ref dt);
+                // The class rows have no column between Classe and # Réservations, so their figures sit one
+                // column left of the constants (-1), as PopulateTotalDataGridViewForMemberClassStatistics reads them.
+                CommonFunctionsMembership.ComputeTotalMemberStatisticsData(rentalType, 0, -1, ref dt);
                 // Rows are copied by position through ItemArray, so after these removals dt's
                 // columns must match gridDataSource's 18 columns in count and order, or values
                 // land in the wrong columns.
@@ -113,7 +115,7 @@ namespace solraTix
                 // below have cells to fill.
                 CommonFunctionsMembership.PopulateTotalDataGridViewForMemberClassStatistics(dataGridView, dataGridViewTotal, 0);
 
-                CommonFunctionsMembership.RecalculateFilterTotal(dataGridViewTotal, dataGridView, gridDataSource, 0);
+                CommonFunctionsMembership.RecalculateFilterTotal(dataGridViewTotal, dataGridView, gridDataSource, -1);
             }
             catch (Exception exception)
             {
@@ -239,7 +241,7 @@ namespace solraTix
         /// </summary>
         private void DataGridView_AfterRowFilterChanged(object sender, AfterRowFilterChangedEventArgs e)
         {
-            CommonFunctionsMembership.RecalculateFilterTotal(dataGridViewTotal, dataGridView, gridDataSource, 0);
+            CommonFunctionsMembership.RecalculateFilterTotal(dataGridViewTotal, dataGridView, gridDataSource, -1);
         }
     }
 }

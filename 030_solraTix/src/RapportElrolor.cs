@@ -1289,7 +1289,7 @@ namespace solraTix
 				radioButtons[u, ndx, n] = new RadioButton();
 				tableLayoutPanels[u, ndx].Controls.Add(radioButtons[u, ndx, n], n, 0);
 				// Each button column is 25%, so four buttons fill the row.
-				tableLayoutPanels[u, ndx].ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 25));
+				tableLayoutPanels[u, ndx].ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 25));
 				radioButtons[u, ndx, n].AutoEllipsis = true;
 				radioButtons[u, ndx, n].AutoSize = true;
 				radioButtons[u, ndx, n].Dock = DockStyle.Fill;
@@ -1485,15 +1485,15 @@ namespace solraTix
                 // another summary row.
                 if (ultraGrid1.DisplayLayout.Bands[0].Summaries.Count ==0)
                 {
-                    // USER_FIELD_8_POSITION is 15, so the sum and the right alignment below both
-                    // apply to the column at index 15 of band 0.
+                    // Index 16 is "Tarif du jour", the decimal daily rate whose total is shown
+                    // under the grid.
                     var smr=ultraGrid1.DisplayLayout.Bands[0].Summaries.Add(SummaryType.Sum,
-                        ultraGrid1.DisplayLayout.Bands[0].Columns[USER_FIELD_8_POSITION]);
+                        ultraGrid1.DisplayLayout.Bands[0].Columns[16]);
                     smr.DisplayFormat = "{0:N}";
                     ultraGrid1.DisplayLayout.Bands[0].Summaries[0].Appearance.TextHAlign = Infragistics.Win.HAlign.Right;
                 }
                 ultraGrid1.DisplayLayout.Override.FilterUIType = Infragistics.Win.UltraWinGrid.FilterUIType.HeaderIcons;
-                ultraGrid1.DisplayLayout.Bands[0].Columns[USER_FIELD_8_POSITION].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+                ultraGrid1.DisplayLayout.Bands[0].Columns[16].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             }
             catch (Exception ex)
             {

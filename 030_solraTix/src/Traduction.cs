@@ -342,6 +342,7 @@ namespace solraTix
             dictionary.Add(new TraductionItem("Nov", "Nov"));
             dictionary.Add(new TraductionItem("Dec", "Déc"));
             dictionary.Add(new TraductionItem("# nights sold", "# de nuits vendues"));
+            dictionary.Add(new TraductionItem("# nights sold / day", "# de nuits vendues / jour"));
             dictionary.Add(new TraductionItem("Rooms revenues", "Revenus de chambres"));
             dictionary.Add(new TraductionItem("Average Rate / night", "Tarif moyen / nuit"));
             dictionary.Add(new TraductionItem("Packages revenues", "Revenus de forfaits"));

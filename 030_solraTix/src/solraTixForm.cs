@@ -205,6 +205,7 @@ namespace solraTix
 			{
 				MessageBox.Show("Cette application doit être démmarrée par le logiciel Belsatra.\r\nThis application must be started by Belsatra software.", "Erreur / Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				Application.Exit();
+				return;
 			}
 
 			string dsn = args[1];
@@ -1058,10 +1059,9 @@ namespace solraTix
 						UltraGridCell cell = row.Cells[cLoop];
 						dynamic d = null;
 
-						// The band's column collection is indexed by key, so this lookup and the
-						// switch below rely on each visible column's caption being equal to its
-						// key. A translated caption would not reach the numeric cases.
-						if (cell != null && dataGridView.DisplayLayout.Bands[0].Columns[cell.Column.Header.Caption].Hidden == false)
+						// The switch below compares the caption, so a translated caption does not
+						// reach the numeric cases.
+						if (cell != null && cell.Column.Hidden == false)
 						{
 							switch (cell.Column.Header.Caption)
 							{
@@ -1126,7 +1126,7 @@ namespace solraTix
 						// The cell is written before the hidden counter is raised. A hidden cell's
 						// empty value therefore lands on the slot that the next visible column
 						// then overwrites.
-						if (dataGridView.DisplayLayout.Bands[0].Columns[cell.Column.Header.Caption].Hidden == true)
+						if (cell.Column.Hidden == true)
 							not_visible++;
 					}
 					cur_row++;

@@ -11,6 +11,8 @@ namespace hMessagerie
     public class Database
     {
         private FbConnection connection;
+        private FbRemoteEvent connectionRemoteEvent;
+        private FbRemoteEvent messageRemoteEvent;
         private string connectionString = string.Empty;
 
         public Database(string dsn)
@@ -21,8 +23,8 @@ namespace hMessagerie
                 ConnectionString cs = new ConnectionString(rm);
                 connectionString = cs.GetFromDSN(dsn, "BELSATRA", "<password>");
 
-                // The connection must be open before the watchers are registered, because both
-                // event listeners are bound to it.
+                // The connection is opened first; each event listener opens its own, through the
+                // server, to the same database.
                 OpenConnection();
 
                 // Any failure here is only shown to the user. The object is still created, and
@@ -32,7 +34,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
         }
 
@@ -72,7 +74,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -94,7 +96,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -125,7 +127,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -183,7 +185,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return retData;
@@ -205,7 +207,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -227,7 +229,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -250,7 +252,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -270,7 +272,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -291,7 +293,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -313,7 +315,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -333,7 +335,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -354,7 +356,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -374,7 +376,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -394,7 +396,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return name;
@@ -460,7 +462,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
@@ -482,7 +484,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
         }
 
@@ -501,7 +503,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
         }
 
@@ -524,10 +526,19 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
+        }
+
+        /// <summary>
+        /// Shows a database error to the user. The one WPF call of this class stands here alone, so
+        /// that the queries also run where WPF is not at hand (the tests, under Mono).
+        /// </summary>
+        private static void ShowError(Exception ex)
+        {
+            MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
         }
 
         private bool IsUserConnected(string workstation, int loginCode)
@@ -546,15 +557,15 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return ret;
         }
 
         /// <summary>
-        /// One connection is created lazily and reused for every query and for both event
-        /// listeners. It is reopened whenever it is not in the Open state.
+        /// One connection is created lazily and reused for every query. It is reopened whenever it
+        /// is not in the Open state.
         /// </summary>
         private void OpenConnection()
         {
@@ -568,7 +579,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
         }
 
@@ -576,16 +587,19 @@ namespace hMessagerie
         {
             try
             {
-                // The remote event stays bound to this connection. Its handler runs whenever the
-                // database posts CONNECTION_EVENT.
-                FbRemoteEvent remoteEvent = new FbRemoteEvent(connection);
-                remoteEvent.AddEvents("CONNECTION_EVENT");
-                remoteEvent.RemoteEventCounts += connectionRemoteEvent_RemoteEventCounts;
-                remoteEvent.QueueEvents();
+                // The event object opens its own connection and is kept in a field: FirebirdClient 10
+                // ends the subscription when the object is collected. Firebird posts events through the
+                // server only, so that connection reaches the DSN's database through the local server
+                // even where the DSN opens the file embedded. Its handler runs whenever the database
+                // posts CONNECTION_EVENT.
+                connectionRemoteEvent = new FbRemoteEvent(new FbConnectionStringBuilder(connectionString) { ServerType = FbServerType.Default, DataSource = "localhost" }.ToString());
+                connectionRemoteEvent.Open();
+                connectionRemoteEvent.RemoteEventCounts += connectionRemoteEvent_RemoteEventCounts;
+                connectionRemoteEvent.QueueEvents(new[] { "CONNECTION_EVENT" });
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
         }
 
@@ -593,18 +607,18 @@ namespace hMessagerie
         {
             try
             {
-                FbRemoteEvent remoteEvent = new FbRemoteEvent(connection);
-                remoteEvent.AddEvents("BELSATRA_MESSAGE_EVENT");
-                remoteEvent.RemoteEventCounts += messageRemoteEvent_RemoteEventCounts;
-                remoteEvent.QueueEvents();
+                messageRemoteEvent = new FbRemoteEvent(new FbConnectionStringBuilder(connectionString) { ServerType = FbServerType.Default, DataSource = "localhost" }.ToString());
+                messageRemoteEvent.Open();
+                messageRemoteEvent.RemoteEventCounts += messageRemoteEvent_RemoteEventCounts;
+                messageRemoteEvent.QueueEvents(new[] { "BELSATRA_MESSAGE_EVENT" });
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
         }
 
-        private void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventEventArgs e)
+        private void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
             try
             {
@@ -616,11 +630,11 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
         }
 
-        private void messageRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventEventArgs e)
+        private void messageRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
             try
             {
@@ -645,7 +659,7 @@ namespace hMessagerie
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), Traduction.get("Error"), MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
         }
     }

@@ -72,9 +72,10 @@ namespace hMessagerie {
         /// Reply to sender and to all other person in C.C.
         /// </summary>
         public static void ReplyAll() {
-            KeyValuePair<int, string> me = new KeyValuePair<int, string>(MainWindow.loginContactCode, MainWindow.loginName);
-            // The current user is added only when absent, so repeated calls add no duplicate. The
-            // change stays in obj.sendToUsers, and that same dictionary is passed to NewMessage.
+            KeyValuePair<int, string> me = new KeyValuePair<int, string>(obj.sendFrom.Key, obj.sendFrom.Value);
+            // The sender is added only when absent, so repeated calls add no duplicate; on a message
+            // received from someone else, the current user leaves the list. The change stays in
+            // obj.sendToUsers, and that same dictionary is passed to NewMessage.
             if (obj.messageListType==MessageList.MessageListType.MessageReceived) {
                 if (!obj.sendToUsers.ContainsKey(me.Key)) obj.sendToUsers.Add(me.Key, me.Value);
 

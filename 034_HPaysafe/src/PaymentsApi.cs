@@ -18,7 +18,26 @@ namespace HPaysafe {
 		Refund,
 		RefundReversal, // void
 		Verification,
-		None
+		None,
+
+		// The names 009 (hAPIFendevan) uses for the same members: it sends, saves and prints its
+		// receipts with these. Clarion passes the numbers above, so these only join them.
+		Preauth = Authorization,
+		Auth = Authorization,
+		Pay = Authorization, // a pre-authorization taken
+		Sale = AuthorizationReversal, // 009 sends a pre-authorization void as Sale
+		AuthReversal = AuthorizationReversal,
+		Cancel = AuthorizationReversal, // a pre-authorization voided
+		Settlement = AuthorizationSettlement,
+		Complete = AuthorizationSettlement,
+		SettlementPre = AuthorizationSettlement, // a sale after a pre-authorization
+		CreditCard = Purchase,
+		SettlementFinal = Purchase,
+		DebitCardReversal = PurchaseReversal,
+		VoidReturn = Refund, // printed as a return
+		Credit = Refund,
+		DebitCardAuthorization = RefundReversal, // printed as a void return
+		NoTransValid = None
 	}
 
 	/// <summary>

@@ -23,12 +23,12 @@ namespace priroRel
         }
 
         /// <summary>
-        /// Splits on Environment.NewLine, meaning CRLF on .NET Framework. Empty lines are kept so
+        /// Splits on CRLF, the terminal's line end (FormatResponse's too). Empty lines are kept so
         /// the printed layout is preserved.
         /// </summary>
         private List<string> SplitOnCRLF(string receiptCopy)
         {
-            string[] receiptDetails = receiptCopy.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+            string[] receiptDetails = receiptCopy.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             return new List<string>(receiptDetails);
         }
 

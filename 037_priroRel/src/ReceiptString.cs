@@ -1574,7 +1574,7 @@ namespace priroRel
             try
             {
                 // Blank lines are removed, so consecutive line breaks do not create empty entries.
-                string[] receiptStringArray = receiptString.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                string[] receiptStringArray = receiptString.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
 
                 foreach (string val in receiptStringArray)
                 {

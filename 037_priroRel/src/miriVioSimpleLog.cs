@@ -12,7 +12,7 @@ namespace priroRel
     {
         public enum ErrorType
         {
-            Error = 0, Process = 1, Warning = 2
+            Error = 0, Process = 1, Warning = 2, Info = 3
         };
 
         private bool fileIsReady = false;

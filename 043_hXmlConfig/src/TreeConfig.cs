@@ -132,13 +132,13 @@ namespace hXmlConfig
         {
             // OpenFile must run first; until then xmlDoc is null.
             UltraTreeNode node = parent_nodes.Add(null, this.xmlDoc.DocumentElement.Name);
-            this.AddTreeViewChildNodes(node.Nodes, this.xmlDoc.ChildNodes[0]);
+            this.AddTreeViewChildNodes(node.Nodes, this.xmlDoc.DocumentElement);
         }
 
         public void LoadByDsn(TreeNodesCollection parent_nodes, int serialNumber)
         {
             UltraTreeNode node = parent_nodes.Add(null, this.xmlDoc.DocumentElement.Name);
-            this.AddTreeViewChildNodes(node.Nodes, this.xmlDoc.ChildNodes[0]);
+            this.AddTreeViewChildNodes(node.Nodes, this.xmlDoc.DocumentElement);
             this.ConfigHotelsNodes(node.Nodes, serialNumber);
         }
 

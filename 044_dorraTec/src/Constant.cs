@@ -81,13 +81,21 @@ namespace dorraTec
             Unknown,
             Overwrite,
             FlatAmount,
-            Percentage
+            Percentage,
+            /// <summary>
+            /// No relation: the name some callers give Unknown.
+            /// </summary>
+            None = Unknown
         }
 
         public enum AmountType
         {
             Numeric,
-            Percentage
+            Percentage,
+            /// <summary>
+            /// An amount in money: the name some callers give Numeric.
+            /// </summary>
+            Amount = Numeric
         }
 
         public enum ReservationRule
@@ -99,7 +107,12 @@ namespace dorraTec
             RequiredNights,
             CloseArrivalWeb,
             CloseDepartureWeb,
-            MinLosRate
+            MinLosRate,
+            /// <summary>
+            /// A closed rate (a status other than 0): the name the grid gives CloseRate when it
+            /// loads the day's rules, so that its cells show in the rule panes and legends as closed.
+            /// </summary>
+            StopSell = CloseRate
         }
 
         /// <summary>

@@ -63,6 +63,9 @@ namespace dorraTec
             Util.SetMouseWaitCursor(true);
 
             this.InitializeComponent();
+            // The list shows the table of its view model, made anew for this window.
+            new EventsViewModel();
+            DataGrid.DataSource = EventsViewModel.UsersDataTable.DefaultView;
 
             dataManager.ColorScheme = new Office2010ColorScheme()
             {

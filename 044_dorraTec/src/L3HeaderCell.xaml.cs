@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Windows.Media.Imaging;
 using Microsoft.ExceptionMessageBox;
 using static dorraTec.Constant;
+using Traitement;
 
 namespace dorraTec
 {

@@ -68,6 +68,15 @@ namespace dorraTec
             Util.SetMouseWaitCursor(true);
 
             InitializeComponent();
+            // Each tab's grid shows the table of its view model, made anew for this window.
+            new RateLogViewModel();
+            new StatusLogViewModel();
+            new RateStatusLogViewModel();
+            new BelsaTragViewModel();
+            RateDataGrid.DataSource = RateLogViewModel.UsersDataTable.DefaultView;
+            StatusDataGrid.DataSource = StatusLogViewModel.UsersDataTable.DefaultView;
+            RateStatusDataGrid.DataSource = RateStatusLogViewModel.UsersDataTable.DefaultView;
+            HotelDataGrid.DataSource = BelsaTragViewModel.UsersDataTable.DefaultView;
             // WaitWindow is placed over this window's canvas while the window is open.
             // Window_Closing gives it back to MainWindow.canvas.
             WaitWindow.parentControl = mainCanvas;
@@ -322,6 +331,7 @@ namespace dorraTec
             RateLogViewModel.Clear();
             StatusLogViewModel.Clear();
             RateStatusLogViewModel.Clear();
+            BelsaTragViewModel.Clear();
             // The highlight lists are cleared on the UI thread before the worker starts, because
             // the worker rebuilds them with indexes that count from 0 again.
             highlightRateLogs.Clear();

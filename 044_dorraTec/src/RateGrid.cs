@@ -10,6 +10,8 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using Traitement;
+using solraTix.Class;
 
 namespace dorraTec
 {
@@ -2145,9 +2147,9 @@ namespace dorraTec
                             List<LegendItem> legendItems = new List<LegendItem>();
                             if (loadRateRules)
                             {
-                                // A status that is null counts as 0, which shows stop-sell. Null
-                                // close flags count as open.
-                                legendItems.Add(new LegendItem(Constant.ReservationRule.StopSell, (price.ThisStatus ?? 0) == 0));
+                                // A status other than 0 is a closed rate (stop-sell); a null
+                                // status counts as 0, open. Null close flags count as open.
+                                legendItems.Add(new LegendItem(Constant.ReservationRule.StopSell, (price.ThisStatus ?? 0) != 0));
                             }
                             legendItems.Add(new LegendItem(Constant.ReservationRule.CloseArrival, (price.ClosedToArrival ?? 0) == 1));
                             legendItems.Add(new LegendItem(Constant.ReservationRule.CloseDeparture, (price.ClosedToDeparture ?? 0) == 1));

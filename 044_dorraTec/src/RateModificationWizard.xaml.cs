@@ -424,7 +424,7 @@ namespace dorraTec
                                 L3HeaderCell l3Header = l2HRow.GetL3Header() as L3HeaderCell;
 
                                 // get our L2 header
-                                L2HeaderCell l2Header = l3Header.GetL2HeaderCell();
+                                L2HeaderCell l2Header = (L2HeaderCell)l3Header.GetL2HeaderCell();
                                 // A relative rate row is reloaded when its relation points to the
                                 // rate just changed within the same rate group.
                                 if (l2Header.IsRelativeRate() == true)

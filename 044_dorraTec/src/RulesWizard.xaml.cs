@@ -8,6 +8,7 @@ using System.Windows.Media.Imaging;
 using System.ComponentModel;
 using Xceed.Wpf.Toolkit;
 using System.Collections;
+using Traitement;
 
 namespace dorraTec
 {

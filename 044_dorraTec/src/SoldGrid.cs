@@ -23,6 +23,7 @@ using System.IO;
 using System.Text;
 using hFileDialogLib = hFileDialog.HFileDialog;
 using hFileDialog;
+using solraTix.Class;
 
 
 /// <summary>
@@ -838,7 +839,7 @@ namespace dorraTec
 			/// in the case of summary, we need to generate all room Type, instead of all rate code
 			if (l1HeaderCell.IsSummary()) {
 				// The Total row unfolds into one row per room type instead of one row per rate.
-				List<RoomTypeStructure> roomTypesList = RoomType.GetRoomTypes();
+				List<RoomTypeStructure> roomTypesList = RoomType.GetRoomTypes(null);
 				int nbRow = roomTypesList.Count;
 				ShiftCells(indexRow, nbRow);
 				ShiftHeaderCells(indexRow, nbRow);

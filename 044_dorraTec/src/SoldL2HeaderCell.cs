@@ -1,4 +1,4 @@
-using Constant;
+using static dorraTec.Constant;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

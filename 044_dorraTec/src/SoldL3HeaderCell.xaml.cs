@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Infragistics.Windows.DataPresenter;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Traitement;
 
 namespace dorraTec
 {

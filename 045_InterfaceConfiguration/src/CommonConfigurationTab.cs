@@ -1,5 +1,5 @@
 using CommonInterface;
-using CommonInterface.Types;
+using static CommonInterface.Types;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;

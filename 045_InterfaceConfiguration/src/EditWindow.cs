@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using CommonInterface;
+using static CommonInterface.Types;
 using Infragistics.Win.UltraWinGrid;
 using LormeRa;
 

@@ -35,7 +35,6 @@ namespace LormeRa
 			NoneDone,
 			Unknown,
 			Ignore,
-			BookModifyReservation,
 
 			none = None,
 			nothing = None,
@@ -45,9 +44,12 @@ namespace LormeRa
 			get = Select,
 			Insertion = Insert,
 			Add = Insert,
-			Create = Insert,
 			create = Insert,
-			CREATION = Insert,
+			// 013's bookings: a message starts Exact and is processed as a creation (Create, CREATION); a Brisavel
+			// message for a stored reservation is BookModifyReservation, routed by each room stay's status (Undefined).
+			Create = Exact,
+			CREATION = Exact,
+			BookModifyReservation = Unknown,
 			update = Update,
 			UPDATE = Update,
 			UPDATE_ISMODIFIED = Update,
@@ -132,6 +134,10 @@ namespace LormeRa
 			GuestFolio = 30,
 			CRM = 31,
 			WooCommerce = 32,
+			RexCMP = 33,
+			MicroSIp = 34,
+			ExpediaSecureHub = 35,
+			Weskit = 36,
 
 			UNDEFINED = Unknown,
 			BD = Database,
@@ -221,6 +227,7 @@ namespace LormeRa
 			Weskit = 125,
 			CET_WEB_SERVICES_GIATA = 126,
 			BELSATRA_ADMIN_PROTOCOL = 127,
+			Roomchecking = 128,
 
 			Ach = Alcatel,
 			TalmevanTwoWay = Talmevan2Way,
@@ -251,7 +258,12 @@ namespace LormeRa
 			{ Protocol.Brisavel, ErrorOrigin.Brisavel },
 			{ Protocol.CRM, ErrorOrigin.CRM },
 			{ Protocol.Fendevan, ErrorOrigin.Fendevan },
-			{ Protocol.WooCommerce, ErrorOrigin.WooCommerce }
+			{ Protocol.WooCommerce, ErrorOrigin.WooCommerce },
+			// The channels that 013 pushes availability (RexCMP, MicroSIp) and rates (ExpediaSecureHub, Weskit) to.
+			{ Protocol.RexCMP, ErrorOrigin.RexCMP },
+			{ Protocol.MicroSIp, ErrorOrigin.MicroSIp },
+			{ Protocol.ExpediaSecureHub, ErrorOrigin.ExpediaSecureHub },
+			{ Protocol.Weskit, ErrorOrigin.Weskit }
 		};
 
 		/// <summary>
@@ -324,11 +336,12 @@ namespace LormeRa
 		public static class GuestFolioReplication
 		{
 			/// <summary>
-			/// REP_STATUS of the guest folio replication rows: 1 waits to be sent.
+			/// REP_STATUS of the guest folio replication rows: 1 waits to be sent (LOAD_GUEST_FOLIO_RESERVATIONS
+			/// sends these and marks them 2); 2 sent, or answered by the partner, waits for its next change.
 			/// </summary>
 			public enum Status
 			{
-				WAITING = 1
+				WAITING = 2
 			}
 		}
 		#endregion

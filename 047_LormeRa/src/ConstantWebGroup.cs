@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace LormeRa
 {
@@ -59,20 +60,72 @@ namespace LormeRa
 			StyleSheetName,
 			ShowDailyTotal,
 			WebSecureFolder,
-			UseBlockCancellationPolicy
+			UseBlockCancellationPolicy,
+
+			// The settings of the web group configuration tab (050's GeneralProperties), by the name of the
+			// property that shows each and of its WEB_CONFIG field.
+			AllowMultipleReservations,
+			AvailabilityType,
+			BannerImage,
+			BlockHoldTypeRequired,
+			CancelReservation,
+			ConfirmationLetterSalutation,
+			DisplayGroupClass,
+			DisplayGroupCode,
+			DisplayPackage,
+			DisplayPackageDescription,
+			DisplayPackageOptionalItems,
+			DisplayTax,
+			DisplayTaxDetail,
+			EmailHotel,
+			ForceGroupReservationDates,
+			FrontPageImage,
+			HideBillingTab,
+			HotelWebsite,
+			LinkBillingContact,
+			LogoImage,
+			MaxNumberBillingContacts,
+			ModifyReservation,
+			ModuleBitmap,
+			PaymentLinkActive,
+			PaymentLinkPrefix,
+			PaymentLinkProvider,
+			PaymentLinkRedirectionUrl,
+			PaymentLinkTransactionType,
+			PaymentLinkUseBase64,
+			SelectPackageOptionalItems,
+			SurlServiceApiKey,
+			UseCCHoldType,
+			UseCRHoldType,
+			UserCode,
+			WebsiteCancel,
+			WebsiteClose,
+			MaxNumberAdults,
+			MaxNumberTeens,
+			UseTeens,
+			MaxNumberChildren,
+			UseChildren
 		}
 
 		/// <summary>
-		/// Property of the configuration form that shows each general setting.
+		/// Property of the configuration form (050's GeneralProperties) that shows each general setting, whose
+		/// name is also the setting's WEB_CONFIG field. They are loaded in this order: the adults before the
+		/// billing contacts, whose number the adult count limits.
 		/// </summary>
-		public static readonly Dictionary<WebGroupGeneralConstant, string> WebGroupGeneralConstants = new Dictionary<WebGroupGeneralConstant, string>()
+		public static readonly Dictionary<WebGroupGeneralConstant, string> WebGroupGeneralConstants = new[]
 		{
-			{ WebGroupGeneralConstant.Banner, "BannerImage" },
-			{ WebGroupGeneralConstant.EmailSupport, "EmailSupport" },
-			{ WebGroupGeneralConstant.FrontPage, "FrontPageImage" },
-			{ WebGroupGeneralConstant.Logo, "LogoImage" },
-			{ WebGroupGeneralConstant.MaxCommentLength, "MaxCommentLength" }
-		};
+			WebGroupGeneralConstant.EmailSupport, WebGroupGeneralConstant.MaxCommentLength, WebGroupGeneralConstant.UseBlockCancellationPolicy, WebGroupGeneralConstant.AllowMultipleReservations,
+			WebGroupGeneralConstant.AvailabilityType, WebGroupGeneralConstant.BannerImage, WebGroupGeneralConstant.BlockHoldTypeRequired, WebGroupGeneralConstant.CancelReservation,
+			WebGroupGeneralConstant.ConfirmationLetterSalutation, WebGroupGeneralConstant.DisplayGroupClass, WebGroupGeneralConstant.DisplayGroupCode, WebGroupGeneralConstant.DisplayPackage,
+			WebGroupGeneralConstant.DisplayPackageDescription, WebGroupGeneralConstant.DisplayPackageOptionalItems, WebGroupGeneralConstant.DisplayTax, WebGroupGeneralConstant.DisplayTaxDetail,
+			WebGroupGeneralConstant.EmailHotel, WebGroupGeneralConstant.ForceGroupReservationDates, WebGroupGeneralConstant.FrontPageImage, WebGroupGeneralConstant.HideBillingTab,
+			WebGroupGeneralConstant.HotelWebsite, WebGroupGeneralConstant.LinkBillingContact, WebGroupGeneralConstant.LogoImage, WebGroupGeneralConstant.MaxNumberAdults,
+			WebGroupGeneralConstant.MaxNumberTeens, WebGroupGeneralConstant.UseTeens, WebGroupGeneralConstant.MaxNumberChildren, WebGroupGeneralConstant.UseChildren,
+			WebGroupGeneralConstant.MaxNumberBillingContacts, WebGroupGeneralConstant.ModifyReservation, WebGroupGeneralConstant.ModuleBitmap, WebGroupGeneralConstant.PaymentLinkActive,
+			WebGroupGeneralConstant.PaymentLinkPrefix, WebGroupGeneralConstant.PaymentLinkProvider, WebGroupGeneralConstant.PaymentLinkRedirectionUrl, WebGroupGeneralConstant.PaymentLinkTransactionType,
+			WebGroupGeneralConstant.PaymentLinkUseBase64, WebGroupGeneralConstant.SelectPackageOptionalItems, WebGroupGeneralConstant.SurlServiceApiKey, WebGroupGeneralConstant.UseCCHoldType,
+			WebGroupGeneralConstant.UseCRHoldType, WebGroupGeneralConstant.UserCode, WebGroupGeneralConstant.WebsiteCancel, WebGroupGeneralConstant.WebsiteClose
+		}.ToDictionary(setting => setting, setting => setting.ToString());
 
 		/// <summary>
 		/// Texts of the web group site, one per language.

@@ -1,5 +1,6 @@
 // Stands in here for the ExcelLibrary spreadsheet writer's cell and cell format (ExcelLibrary.SpreadSheet.Cell,
-// CellFormat), with the members that vallaRa (020) calls. Values are written as text.
+// CellFormat), with the members that vallaRa (020) and solraTix (030) call. Numbers are written as numbers, other
+// values as text.
 using System;
 using System.Globalization;
 
@@ -19,7 +20,7 @@ namespace ExcelLibrary.SpreadSheet
 
         internal object Value { get; }
 
-        internal string StringValue => Convert.ToString(Value, CultureInfo.InvariantCulture) ?? string.Empty;
+        public string StringValue => Convert.ToString(Value, CultureInfo.InvariantCulture) ?? string.Empty;
     }
 
     public class CellFormat

@@ -3,7 +3,9 @@
 // Two sources are read:
 //  - AttributesMetadataSource.FromContext(contextType) (005_Database): the entity types are the T of the context's
 //    IQueryable<T> properties; each has [Table("NAME")], and each mapped property [Column("NAME", IsPrimaryKey = ..,
-//    IsBackendCalculated = ..)].
+//    IsBackendCalculated = ..)]. A reference: [ForeignKeyAssociation(ForeignKeyColumns (or SharedFields) = "COLUMN",
+//    TargetFields = ..)] on it, the column holding the target's key; a list: [Collection(InverseProperty = "NAME")],
+//    the child's reference back, whose column holds the entity's key.
 //  - XmlMetadataSource.FromAssemblyResource("EntitiesModel.rlinq") (033_Belsatra): an XML resource embedded in the
 //    assembly that calls it (found by the end of its manifest name), in this form:
 //
@@ -18,6 +20,10 @@
 //    class: the entity's full type name; table: its table. Each column: property, the public property that holds
 //    it; name, the column (the property's name when left out); key="true" for the key columns; calculated="true"
 //    for a column the database fills in on insert (left out of the INSERT while it holds 0/null, read back after).
+//    A one-to-many relation: <collection property="ERROR_STRATEGY_INTERFACEs" key="ERROR_STRATEGY_RECORD_NO" />,
+//    the list property and the column of the child's table that holds the entity's (single) key. A many-to-one
+//    relation: <reference property="AMENITy" key="AMENITY_RECORD_NO" />, the property and the column of the
+//    entity's own table that holds the target's (single) key.
 // Names are database names as created unquoted (matched in upper case). Column lengths (MetaColumn.Length) are not
 // part of the mapping: the context reads them from the database's own catalogue (RDB$RELATION_FIELDS).
 using System;
@@ -62,7 +68,18 @@ namespace Telerik.OpenAccess.Metadata
                     var c = p.GetCustomAttribute<ColumnAttribute>();
                     if (c != null) columns.Add(new MappedColumn(p, c.Name, c.IsPrimaryKey, c.IsBackendCalculated));
                 }
-                result.Add(new MappedType(type, table.Name, columns));
+                var relations = new List<MappedRelation>();
+                foreach (var p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    var reference = p.GetCustomAttribute<ForeignKeyAssociationAttribute>();
+                    if (reference != null) relations.Add(new MappedRelation(p, p.PropertyType, reference.ForeignKeyColumns ?? reference.SharedFields));
+                    var collection = p.GetCustomAttribute<CollectionAttribute>();
+                    if (collection == null) continue;
+                    var item = p.PropertyType.GetGenericArguments()[0];
+                    var inverse = item.GetProperty(collection.InverseProperty).GetCustomAttribute<ForeignKeyAssociationAttribute>();
+                    relations.Add(new MappedRelation(p, item, inverse.ForeignKeyColumns ?? inverse.SharedFields));
+                }
+                result.Add(new MappedType(type, table.Name, columns) { Relations = relations });
             }
             return result;
         }
@@ -95,7 +112,14 @@ namespace Telerik.OpenAccess.Metadata
                     return new MappedColumn(property, (string)c.Attribute("name") ?? property.Name,
                         (bool?)c.Attribute("key") ?? false, (bool?)c.Attribute("calculated") ?? false);
                 }).ToList();
-                result.Add(new MappedType(type, (string)e.Attribute("table"), columns));
+                var relations = e.Elements("collection").Concat(e.Elements("reference")).Select(c =>
+                {
+                    var property = type.GetProperty((string)c.Attribute("property"))
+                        ?? throw new InvalidOperationException(type.FullName + " has no property " + (string)c.Attribute("property"));
+                    var target = c.Name == "collection" ? property.PropertyType.GetGenericArguments()[0] : property.PropertyType;
+                    return new MappedRelation(property, target, (string)c.Attribute("key"));
+                }).ToList();
+                result.Add(new MappedType(type, (string)e.Attribute("table"), columns) { Relations = relations });
             }
             return result;
         }
@@ -115,6 +139,21 @@ namespace Telerik.OpenAccess.Metadata
         public IList<MappedColumn> Columns { get; }
         public IList<MappedColumn> Keys { get; }
         public Dictionary<string, MappedColumn> ByName { get; }
+        public IList<MappedRelation> Relations { get; set; } = new List<MappedRelation>();
+    }
+
+    /// <summary>A relation. One-to-many (a list property): the entity's list of the Target rows whose ForeignKey
+    /// column holds its key. Many-to-one: the Target row whose key the entity's ForeignKey column holds.</summary>
+    internal sealed class MappedRelation
+    {
+        public MappedRelation(PropertyInfo property, Type target, string foreignKey)
+        {
+            Property = property; Target = target; ForeignKey = foreignKey.ToUpperInvariant();
+        }
+        public PropertyInfo Property { get; }
+        public Type Target { get; }
+        public string ForeignKey { get; }
+        public bool IsCollection => Property.PropertyType != Target;
     }
 
     internal sealed class MappedColumn
@@ -154,7 +193,7 @@ namespace Telerik.OpenAccess.Metadata.Relational
     }
 
     /// <summary>A column: its name, its length in characters (string columns) and its type code:
-    /// 1001 for CHAR, 1002 for VARCHAR, 0 for the rest.</summary>
+    /// 1001 for CHAR, 1002 for VARCHAR (held in a string property), 0 for the rest (a CHAR(1) held in a char too).</summary>
     public class MetaColumn
     {
         internal MetaColumn(string name, int? length, int adoType) { Name = name; Length = length; AdoType = adoType; }

@@ -11,8 +11,13 @@
 //   position; with output parameters it selects the procedure's rows (object[] each), without it executes it.
 //   ExecuteQuery(name, StoredProcedure, parameters) selects its rows into T by column name and copies the first
 //   row's columns into the output parameters of the same name.
-// Database errors come out as DataStoreException. Not done: relations are not loaded or saved (only the columns),
-// no second-level cache, no concurrency control, no fluent mapping.
+// - Relations the mapping names are loaded on each entity the context reads from a row: a many-to-one property gets
+//   the instance its key column names (the one the context already holds, else read by key, with its own relations);
+//   a one-to-many list is given a list that reads its children (rows whose foreign key holds the entity's key) the
+//   first time it is used. On SaveChanges, a new child (its key unset) found in a list in use is inserted with the
+//   entity's key. Removing a child from the list does not delete it; setting a reference does not set its column.
+// Database errors come out as DataStoreException. Not done: no second-level cache, no concurrency control, no fluent
+// mapping.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -117,7 +122,7 @@ namespace Telerik.OpenAccess
                             + " WHERE " + KeyCondition(map), changed.Select(i => values[i]).Concat(keys).ToArray());
                         saved.Add(new KeyValuePair<object, object[]>(entry.Key, values));
                     }
-                    foreach (var entity in added)
+                    void Insert(object entity)
                     {
                         var map = Map(entity.GetType());
                         var values = Values(map, entity);
@@ -131,6 +136,23 @@ namespace Telerik.OpenAccess
                             if (returned.Count > 0 && reader.Read())
                                 foreach (var c in returned) Set(entity, c, reader[c.Name]);
                         saved.Add(new KeyValuePair<object, object[]>(entity, Values(map, entity)));
+                    }
+                    foreach (var entity in added) Insert(entity);
+                    foreach (var parent in tracked.Keys.Concat(added).ToList())
+                    {
+                        var map = Map(parent.GetType());
+                        foreach (var collection in map.Relations.Where(r => r.IsCollection))
+                        {
+                            var childMap = Map(collection.Target);
+                            var list = (IEnumerable)collection.Property.GetValue(parent);
+                            if (list is IRelationList relationList && !relationList.IsLoaded) continue;
+                            foreach (var child in list.Cast<object>().ToList())
+                                if (!tracked.ContainsKey(child) && !added.Contains(child, ReferenceComparer.Instance) && KeyValues(childMap, child).All(IsUnset))
+                                {
+                                    Set(child, childMap.ByName[collection.ForeignKey], KeyValues(map, parent)[0]);
+                                    Insert(child);
+                                }
+                        }
                     }
                     Commit();
                 }
@@ -324,6 +346,7 @@ namespace Telerik.OpenAccess
         IList Materialize(Type type, DbDataReader reader)
         {
             var result = new ArrayList();
+            var fresh = new List<object>();
             var map = metadataSource.Types.FirstOrDefault(m => m.Type == type);
             var names = Enumerable.Range(0, reader.FieldCount).Select(i => reader.GetName(i).Trim().ToUpperInvariant()).ToList();
             while (reader.Read())
@@ -355,8 +378,43 @@ namespace Telerik.OpenAccess
                     if (row.TryGetValue(c.Name, out var value)) Set(entity, c, value);
                 Remember(entity, Values(map, entity));
                 result.Add(entity);
+                fresh.Add(entity);
             }
+            foreach (var entity in fresh) Relate(map, entity);
             return result;
+        }
+
+        /// <summary>Fills the relations of an entity just read: each reference with the instance its key column names
+        /// (the one the context holds, else read by that key), each list with one read when first used.</summary>
+        void Relate(MappedType map, object entity)
+        {
+            foreach (var relation in map.Relations)
+            {
+                var target = Map(relation.Target);
+                if (relation.IsCollection)
+                {
+                    var key = KeyValues(map, entity)[0];
+                    var sql = "SELECT * FROM " + Quote(target.Table) + " WHERE " + Quote(relation.ForeignKey) + " = ?";
+                    var list = Activator.CreateInstance(typeof(RelationList<>).MakeGenericType(relation.Target), (Func<IList>)(() => Db(() => Read(relation.Target, sql, key))));
+                    ListField(entity, relation.Property).SetValue(entity, list);
+                    continue;
+                }
+                var value = map.ByName[relation.ForeignKey].Property.GetValue(entity);
+                object found = null;
+                if (value != null && !Instances(relation.Target).TryGetValue(KeyString(new[] { value }), out found))
+                    found = Read(relation.Target, "SELECT * FROM " + Quote(target.Table) + " WHERE " + KeyCondition(target), value).Cast<object>().FirstOrDefault();
+                relation.Property.SetValue(entity, found);
+            }
+        }
+
+        /// <summary>The field that holds the list a collection property returns (such properties have no setter).</summary>
+        static System.Reflection.FieldInfo ListField(object entity, System.Reflection.PropertyInfo property)
+        {
+            var list = property.GetValue(entity);
+            for (var type = entity.GetType(); type != null; type = type.BaseType)
+                foreach (var field in type.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))
+                    if (list != null && ReferenceEquals(field.GetValue(entity), list)) return field;
+            throw new InvalidOperationException(property.DeclaringType.FullName + "." + property.Name + " holds no list");
         }
 
         void Remember(object entity, object[] values)
@@ -429,9 +487,36 @@ namespace Telerik.OpenAccess
                 m.Columns.Select(c =>
                 {
                     columns.TryGetValue(m.Table + "." + c.Name, out var info);
-                    int adoType = info == null ? 0 : info.Item1 == 14 ? 1001 : info.Item1 == 37 ? 1002 : 0;
+                    int adoType = info == null || c.Property.PropertyType != typeof(string) ? 0 : info.Item1 == 14 ? 1001 : info.Item1 == 37 ? 1002 : 0;
                     return new MetaColumn(c.Name, adoType == 0 ? null : info.Item2, adoType);
                 }).ToList()))).ToList());
+        }
+
+        interface IRelationList { bool IsLoaded { get; } }
+
+        /// <summary>A one-to-many list of an entity the context read: its rows are read the first time it is used.</summary>
+        sealed class RelationList<T> : IList<T>, IRelationList
+        {
+            readonly Func<IList> read;
+            List<T> items;
+
+            public RelationList(Func<IList> read) { this.read = read; }
+
+            public bool IsLoaded => items != null;
+            List<T> Items => items ?? (items = read().Cast<T>().ToList());
+            public T this[int index] { get => Items[index]; set => Items[index] = value; }
+            public int Count => Items.Count;
+            public bool IsReadOnly => false;
+            public void Add(T item) => Items.Add(item);
+            public void Clear() => Items.Clear();
+            public bool Contains(T item) => Items.Contains(item);
+            public void CopyTo(T[] array, int index) => Items.CopyTo(array, index);
+            public IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+            public int IndexOf(T item) => Items.IndexOf(item);
+            public void Insert(int index, T item) => Items.Insert(index, item);
+            public bool Remove(T item) => Items.Remove(item);
+            public void RemoveAt(int index) => Items.RemoveAt(index);
         }
 
         sealed class ReferenceComparer : IEqualityComparer<object>

@@ -127,6 +127,36 @@ namespace Telerik.OpenAccess
         sealed class TableLoader : ExpressionVisitor
         {
             protected override Expression VisitConstant(ConstantExpression node) => node.Value is ITable table ? table.Load() : node;
+
+            /// <summary>A call on a column that holds null gives null (a test on it false), as in SQL, instead of throwing.</summary>
+            protected override Expression VisitMethodCall(MethodCallExpression node)
+            {
+                var call = (MethodCallExpression)base.VisitMethodCall(node);
+                var equals = NumberEquals(call);
+                if (equals != null) return equals;
+                if (call.Object == null || call.Object.Type.IsValueType || call.Type == typeof(void)) return call;
+                return Expression.Condition(Expression.Equal(call.Object, Expression.Constant(null, call.Object.Type)), Expression.Default(call.Type), call);
+            }
+
+            /// <summary>A column's Equals with a value of another type (an enum, a bool, another number) compares them as
+            /// numbers, as the query's SQL does (PROTOCOL = 46, IS_ACTIVE = 1), where .NET's Equals(object) says false.</summary>
+            static Expression NumberEquals(MethodCallExpression call)
+            {
+                if (call.Method.Name != "Equals" || call.Object == null || call.Arguments.Count != 1) return null;
+                var value = call.Arguments[0] is UnaryExpression convert && convert.NodeType == ExpressionType.Convert ? convert.Operand : call.Arguments[0];
+                Type Plain(Type type) => Nullable.GetUnderlyingType(type) ?? type;
+                bool IsNumber(Type type) => Plain(type).IsEnum || Plain(type) == typeof(bool) || Plain(type) == typeof(decimal) || Plain(type).IsPrimitive && Plain(type) != typeof(char);
+                if (Plain(call.Object.Type) == Plain(value.Type) || !IsNumber(call.Object.Type) || !IsNumber(value.Type)) return null;
+                Expression AsNumber(Expression operand)
+                {
+                    if (Plain(operand.Type) == typeof(bool))
+                        operand = Expression.Condition(Expression.Equal(operand, Expression.Constant(true, operand.Type)), Expression.Constant(1), Expression.Constant(0));
+                    else if (Plain(operand.Type).IsEnum)
+                        operand = Expression.Convert(operand, Enum.GetUnderlyingType(Plain(operand.Type)));
+                    return Expression.Convert(operand, typeof(decimal?));
+                }
+                return Expression.Equal(AsNumber(call.Object), AsNumber(value));
+            }
         }
     }
 }

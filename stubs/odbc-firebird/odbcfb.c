@@ -9,6 +9,7 @@
 #include <stdarg.h>
 #include <limits.h>
 #include <time.h>
+#include <unistd.h>
 #include <ibase.h>
 #include <sql.h>
 #include <sqlext.h>
@@ -260,12 +261,17 @@ API SQLDriverConnectW(SQLHDBC h, SQLHWND w, SQLWCHAR *in, SQLSMALLINT inlen, SQL
 
     /* A plain local path is opened by the embedded engine first (libfbclient's default provider order), as the
        project's own connection strings do; "host:path" goes through the server. */
-    char dpb[512]; int n = 0;
+    char dpb[1024]; int n = 0;
     dpb[n++] = isc_dpb_version1;
 #define DPB(tag, s) do { size_t l = strlen(s); if (l > 250) l = 250; dpb[n++] = tag; dpb[n++] = l; memcpy(dpb + n, s, l); n += l; } while (0)
     if (*c->user) DPB(isc_dpb_user_name, c->user);
     if (*pwd) DPB(isc_dpb_password, pwd);
     if (*cset) DPB(isc_dpb_lc_ctype, cset);
+    /* The process, as Firebird's own client names it to the server, so that MON$ATTACHMENTS shows whose attachment it is. */
+    long pid = getpid(); char exe[PATH_MAX]; ssize_t el = readlink("/proc/self/exe", exe, sizeof exe - 1);
+    dpb[n++] = isc_dpb_process_id; dpb[n++] = 4;
+    for (int i = 0; i < 4; i++) dpb[n++] = (char)(pid >> (8 * i));
+    if (el > 0) { exe[el] = 0; DPB(isc_dpb_process_name, exe); }
     c->db = 0;
     if (isc_attach_database(st, 0, c->dbname, &c->db, n, dpb)) { free(cs); return fberr(&c->d, st); }
     SQLLEN full; SQLRETURN rc = SQL_SUCCESS;

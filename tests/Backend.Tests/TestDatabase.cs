@@ -10,7 +10,7 @@ namespace Backend.Tests
         public static readonly string Root = FindRoot();
         public string Folder { get; } = Path.Combine(Path.GetTempPath(), "bt-" + Guid.NewGuid().ToString("N"));
         public string File => Path.Combine(Folder, "hotel.fdb");
-        public string ConnectionString => "initial catalog=" + File + ";user id=SYSDBA;password=x;server type=Embedded;client library=libfbclient.so.2;character set=ISO8859_1;dialect=3";
+        public string ConnectionString => "database=" + File + ";user id=SYSDBA;password=x;server type=Embedded;client library=libfbclient.so.2;character set=ISO8859_1;dialect=3";
 
         public TestDatabase()
         {

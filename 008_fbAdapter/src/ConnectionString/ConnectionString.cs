@@ -30,7 +30,7 @@ namespace fbAdapter.ConnectionString
 
         public string GetFromDSN(string dsn, string username = "<username>", string password = "<password>")
         {
-            return "initial catalog=" + GetDatabaseFDBFilename(dsn) + ";user id=" + username + ";password=" + password +
+            return "database=" + GetDatabaseFDBFilename(dsn) + ";user id=" + username + ";password=" + password +
                    ";server type=Embedded;client library=libfbclient.so.2;character set=ISO8859_1;dialect=3";
         }
 

@@ -138,7 +138,7 @@ namespace hAPIFendevan.FendevanAllocateRoom
                     ROOM_TYPE roomType = _database.LoadAllObjects<ROOM_TYPE>(rt => rt.ROOM_TYPE_CODE == room.DBRoomItemRecord.ROOM_TYPE).FirstOrDefault() ?? new ROOM_TYPE();
 
                     roomInfo.RoomNumber = room.DBRoomItemRecord.ROOM_NUMBER;
-                    roomInfo.RoomType = new RoomType
+                    roomInfo.RoomType = new priviLia.RoomType
                     {
                         ShortDescription = roomType.CUSTOMER_DESCRIPTION_1,
                         Capacity = Convert.ToInt32(roomType.MAXIMUM_PERSONS?.ToString() ?? "0"),

@@ -9,6 +9,7 @@ using Newtonsoft.Json.Linq;
 using CommonDatabase;
 using static LormeRa.Constant;
 using Belsatra;
+using ReservationType = priviLia.ReservationType;
 
 namespace hAPIFendevan.FendevanCreateReservation
 {
@@ -311,7 +312,7 @@ namespace hAPIFendevan.FendevanCreateReservation
             newMasterCode = 0;
             itemNumber = 0;
             folioCode = 0;
-            _database.AutoIncMasterDetail(masterCode, reservationType, fetchFolioCode, out recordNo, out newMasterCode, out itemNumber, out folioCode);
+            _database.AutoIncMasterDetail(masterCode, (LormeRa.Constant.ReservationType)reservationType, fetchFolioCode, out recordNo, out newMasterCode, out itemNumber, out folioCode);
         }
 
         /// <summary>

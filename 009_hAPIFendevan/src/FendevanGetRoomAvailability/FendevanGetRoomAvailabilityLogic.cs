@@ -35,9 +35,9 @@ namespace hAPIFendevan.FendevanGetRoomAvailability
 					// Same-day records are ignored, and the record being checked is excluded by
 					// mdRecordNo.
 					var mds = _database.LoadAllObjects<MASTER_DETAIL>(x => x.ROOM_NUMBER.Equals(myRooms[0].ROOM_NUMBER)
-																			&& ((x.RESERVATION_TYPE.Value.Equals(LormeRa.Constant.ReservationType.Reserved) || x.RESERVATION_TYPE.Value.Equals(LormeRa.Constant.ReservationType.Walkin))
+																			&& ((x.RESERVATION_TYPE.Value.Equals((short)LormeRa.Constant.ReservationType.Reserved) || x.RESERVATION_TYPE.Value.Equals((short)LormeRa.Constant.ReservationType.Walkin))
 																					&& (x.CHECK_OUT_DATE.Value >= startDate.Date && x.CHECK_IN_DATE.Value < endDate.Date) && (x.CHECK_OUT_DATE != x.CHECK_IN_DATE)
-																					|| (x.RESERVATION_TYPE.Value.Equals(LormeRa.Constant.ReservationType.OutOfOrder) || x.RESERVATION_TYPE.Value.Equals(LormeRa.Constant.ReservationType.OutOfService))
+																					|| (x.RESERVATION_TYPE.Value.Equals((short)LormeRa.Constant.ReservationType.OutOfOrder) || x.RESERVATION_TYPE.Value.Equals((short)LormeRa.Constant.ReservationType.OutOfService))
 																					&& (x.CHECK_OUT_DATE.Value > startDate.Date && x.CHECK_IN_DATE.Value < endDate.Date) && (x.CHECK_OUT_DATE != x.CHECK_IN_DATE))
 																			&& x.RECORD_NO != mdRecordNo);
 

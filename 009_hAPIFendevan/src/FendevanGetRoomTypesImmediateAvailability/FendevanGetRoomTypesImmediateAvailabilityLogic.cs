@@ -151,8 +151,8 @@ namespace hAPIFendevan.FendevanGetRoomTypesImmediateAvailability
                     roomTypeResult.RoomTypeCode = (String)dr["room_type_Code"];
                     // These casts rely on the column types Firebird returns for count(*) and the
                     // expression. A change to the query's types throws an InvalidCastException
-                    // here.
-                    roomTypeResult.CleanNotAssigned = (int)dr["cleanNotAssigned"];
+                    // here. (Firebird 3 counts in BIGINT, hence the conversion.)
+                    roomTypeResult.CleanNotAssigned = Convert.ToInt32(dr["cleanNotAssigned"]);
                     roomTypeResult.Available = (Int64)dr["available"];
 
                     _logManager.AddLogMessage("GetRoomTypesImmediateAvailability - Room type =" + roomTypeResult.RoomTypeCode);

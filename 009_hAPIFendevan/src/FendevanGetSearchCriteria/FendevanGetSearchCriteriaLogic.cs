@@ -19,7 +19,7 @@ namespace hAPIFendevan.FendevanGetSearchCriteria
 			var getSearchCriteria = new GetSearchCriteriaResponse();
 			// Only the first interface record with the Fendevan protocol is read; if there is none,
 			// all three criteria lists stay unset.
-			var interfaceRecord = _database.LoadAllObjects<Belsatra.INTERFACE>(x => x.PROTOCOL == (byte)Belsatra.Constant.InterFaceProtocol.Fendevan).FirstOrDefault();
+			var interfaceRecord = _database.LoadAllObjects<Belsatra.INTERFACE>(x => x.PROTOCOL == (byte)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
 
 			if (interfaceRecord != null)
 			{

@@ -241,17 +241,18 @@ namespace hAPIFendevan.FendevanNotifications
                     RoomNumber = a.a.a.reservItem.DBMasterDetailRecord.ROOM_NUMBER,
                     NativeFirstName = a.a.a.reservItem.DBContactRecord.FIRST_NAME,
                     NativeLastName = a.a.a.reservItem.DBContactRecord.LAST_NAME,
-                    ReservationStatus = FendevanReservationType(a.a.a.reservItem.DBMasterDetailRecord.RESERVATION_TYPE.Value) == "BOOKED" & IsHoldTypeElligible(a.a.a.reservItem.DBMasterDetailRecord.HOLD_TYPE_CODE_A, ((int)Belsatra.FilterInterfaceParentType.ODT_PARENT_TYPE_RESERV), hotelInfo.ConnectionString) ? "BOOKED_" :
-                                            FendevanReservationType(a.a.a.reservItem.DBMasterDetailRecord.RESERVATION_TYPE.Value) == "INHOUSE" & IsHoldTypeElligible(a.a.a.reservItem.DBMasterDetailRecord.HOLD_TYPE_CODE_A, ((int)Belsatra.FilterInterfaceParentType.ODT_PARENT_TYPE_INHOUSE), hotelInfo.ConnectionString) ? "INHOUSE_" :
-                                            FendevanReservationType(a.a.a.reservItem.DBMasterDetailRecord.RESERVATION_TYPE.Value)
+                    ReservationStatus = FendevanReservationType((ReservationType)a.a.a.reservItem.DBMasterDetailRecord.RESERVATION_TYPE.Value) == "BOOKED" & IsHoldTypeElligible(a.a.a.reservItem.DBMasterDetailRecord.HOLD_TYPE_CODE_A, ((int)Belsatra.FilterInterfaceParentType.ODT_PARENT_TYPE_RESERV), hotelInfo.ConnectionString) ? "BOOKED_" :
+                                            FendevanReservationType((ReservationType)a.a.a.reservItem.DBMasterDetailRecord.RESERVATION_TYPE.Value) == "INHOUSE" & IsHoldTypeElligible(a.a.a.reservItem.DBMasterDetailRecord.HOLD_TYPE_CODE_A, ((int)Belsatra.FilterInterfaceParentType.ODT_PARENT_TYPE_INHOUSE), hotelInfo.ConnectionString) ? "INHOUSE_" :
+                                            FendevanReservationType((ReservationType)a.a.a.reservItem.DBMasterDetailRecord.RESERVATION_TYPE.Value)
                 }).ToList();
 
             // elementi nuovi
             foreach (var resItem in notifications.NotificationList)
             {
-                // check if reseraction insert time ro check is new
-                var strSql = "SELECT  a.LOG_DATE, a.LOG_TIME, a.LOG_TYPE, a.RECORD_NO FROM MASTER_DETAIL_LOG a WHERE a.RECORD_NO = " + resItem.ReservationNumber
-                    + " AND a.LOG_TYPE = 'insert'";
+                // check if reseraction insert time ro check is new (the log names the reservation by its number, a
+                // string: unquoted, "100-1" would be a subtraction)
+                var strSql = "SELECT  a.LOG_DATE, a.LOG_TIME, a.LOG_TYPE, a.RECORD_NO FROM MASTER_DETAIL_LOG a WHERE a.RECORD_NO = '" + resItem.ReservationNumber
+                    + "' AND a.LOG_TYPE = 'insert'";
                 // The first insert log entry gives the creation time. Reservations with none keep
                 // MinValue and count as new only when no execute time has been stored.
                 using (var dtUpdate = new DataTable("Results") { Locale = CultureInfo.InvariantCulture })
@@ -268,7 +269,7 @@ namespace hAPIFendevan.FendevanNotifications
                     if ((dtUpdate.Rows != null)  && (dtUpdate.Rows.Count > 0) && dtUpdate.Columns.Contains("LOG_DATE") && dtUpdate.Columns.Contains("LOG_TIME"))
                     {
                         parseDT = (DateTime)dtUpdate.Rows[0].ItemArray[0];
-                        var time = (TimeSpan)dtUpdate.Rows[0].ItemArray[1];
+                        var time = (System.TimeSpan)dtUpdate.Rows[0].ItemArray[1];
                         parseDT = new DateTime(parseDT.Year, parseDT.Month, parseDT.Day, time.Hours, time.Minutes, time.Seconds);
                     }                    
 

@@ -5,7 +5,7 @@ using Belsatra;
 using LormeRa;
 using priviLia;
 using hAPIReservation;
-using hPaysafe;
+using HPaysafe;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

@@ -5,6 +5,7 @@ using System.Linq;
 using CommonDatabase;
 using FirebirdSql.Data.FirebirdClient;
 using Belsatra;
+using LormeRa;
 using hAPIFendevan.Common;
 using priviLia;
 using Newtonsoft.Json;

@@ -10,6 +10,7 @@ using Structure;
 using priviLia;
 using PaymentTransactionType = priviLia.PaymentTransactionType;
 using TransactionType = HPaysafe.TransactionType;
+using PaymentCard = HPaysafe.PaymentCard;
 using ICommonDatabase = CommonDatabase.ICommonDatabase;
 using System.Globalization;
 using Microsoft.Win32;
@@ -513,7 +514,7 @@ namespace hAPIFendevan.FendevanPostPayment
             //Verification of null on the mini card.
             if (mCard == null)
             {
-                _logManager.LogProblem(_informationContractLog, new Error(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.Verify, "Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, M_CARD a retourné null.")), writeToErrorLog: true);
+                _logManager.LogProblem(_informationContractLog, new Error(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.Verify, "Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, M_CARD a retourné null.")), true);
                 _logManager.LogProblem(_informationContractLog, String.Empty, "Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, M_CARD a retourné null.", ErrorOrigin.Belsatra);
             }
             else
@@ -526,7 +527,7 @@ namespace hAPIFendevan.FendevanPostPayment
                 //Verification of null on Interface.
                 if (interfaceItem.DBInterfaceRecord == null)
                 {
-                    _logManager.LogProblem(_informationContractLog, new Error(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ConnectionToTokenRefused, "Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, interface hToken a retourné null.")), writeToErrorLog: true);
+                    _logManager.LogProblem(_informationContractLog, new Error(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ConnectionToTokenRefused, "Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, interface hToken a retourné null.")), true);
                     _logManager.LogProblem(_informationContractLog, String.Empty, "Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, interface hToken a retourné null.", ErrorOrigin.Belsatra);
                 }
 
@@ -537,7 +538,7 @@ namespace hAPIFendevan.FendevanPostPayment
                 //Verification of null on the credit card number.
                 if (string.IsNullOrEmpty(pciCreditCardV31.Number))
                 {
-                    _logManager.LogProblem(_informationContractLog, new Error(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.FailToProcessTransaction,"Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, numéro de carte de crédit non trouvé.")), writeToErrorLog: true);
+                    _logManager.LogProblem(_informationContractLog, new Error(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.FailToProcessTransaction,"Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, numéro de carte de crédit non trouvé.")), true);
                     _logManager.LogProblem(_informationContractLog, string.Empty, "Erreur dans FendevanSendCommand.cs méthode GetCreditCardNumberAndExpiryFromToken, numéro de carte de crédit non trouvé.", ErrorOrigin.Belsatra);
                 }
                 else

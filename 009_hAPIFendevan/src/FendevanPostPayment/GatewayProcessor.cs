@@ -1,7 +1,7 @@
 namespace hAPIFendevan.FendevanPostPayment
 {
     using priroRel;
-    using hPaysafe;
+    using HPaysafe;
     /// <summary>
     /// Payment gateway used when posting a payment.
     /// </summary>

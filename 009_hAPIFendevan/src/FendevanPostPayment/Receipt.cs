@@ -1,6 +1,4 @@
 using CommonDatabase;
-using hAPIFendevan.AppResults;
-using hApirAppConfig;
 using Belsatra;
 using HPaysafe;
 using static LormeRa.Constant;

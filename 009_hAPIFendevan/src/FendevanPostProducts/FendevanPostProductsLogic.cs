@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using CommonDatabase;
 using priviLia;
 using hAPIFendevan.Common;
-using priroRel.ExtensionMethods;
 
 namespace hAPIFendevan.FendevanPostProducts
 {

@@ -8,9 +8,8 @@ using LormeRa.Function;
 using Structure;
 using CommonDatabase;
 using LogManagement;
-using hAPIReservation.Contract;
 using CommonDB = CommonDatabase;
-using hAPIReservation.OTAReservation;
+using OTAReservation;
 using hAPIReservation.Reservation;
 
 namespace hAPIReservation.CommonContract
@@ -182,7 +181,7 @@ namespace hAPIReservation.CommonContract
         {
             // This assumes at least one reservation with a UniqueId, which the callers ensure only
             // for the reservation being processed.
-            return new HotelReservationId("8", oTAHotelResNotifRQ.HotelReservations[0].UniqueId.Id);
+            return new HotelReservationId("8", oTAHotelResNotifRQ.HotelReservations[0].UniqueId.Id, null, (ResStatus?)null);
         }
 
         private ReservationGroupItem GetDBReservationGroupItem(string crsCode)

@@ -9,11 +9,8 @@ using static LormeRa.ConstantOTAv1;
 using Structure;
 using CommonDatabase;
 using LogManagement;
-using hAPIReservation.Contract;
-using hAPIReservation.CommonData;
-using hAPIReservation.OTAReservation;
+using OTAReservation;
 using hAPIReservation.Reservation;
-using hAPIReservation.Brisavel;
 
 namespace hAPIReservation.CommonContract
 {

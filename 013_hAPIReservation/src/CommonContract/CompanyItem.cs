@@ -119,7 +119,7 @@ namespace hAPIReservation.CommonContract
             }
             catch (Exception ex)
             {
-                contractLogManager.LogProblem(informationContractLog, new Warning(string.Empty, ex.ToString()), false);
+                contractLogManager.LogProblem(informationContractLog, new Structure.Warning(string.Empty, ex.ToString()), false);
             }
         }        
     }

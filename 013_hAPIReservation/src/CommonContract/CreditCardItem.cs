@@ -221,7 +221,7 @@ namespace hAPIReservation.CommonContract
             eMailAddress = GetContactEmailAddressFor_hToken();
             // The hToken interface sender is tried first, then the hotel's support address; with
             // neither, no mail is sent.
-            if (string.IsNullOrEmpty(eMailAddress)) eMailAddress = informationContractLog.HotelInfo.DBConfigurationRecord.MINGUS_SUPPORT_EMAIL;
+            if (string.IsNullOrEmpty(eMailAddress)) eMailAddress = informationContractLog.HotelInfo.DBConfigurationRecord.ALLEREL_SUPPORT_EMAIL;
             if (!string.IsNullOrEmpty(eMailAddress))
                 contractLogManager.SendMail(new ConfigurationEmail("Communicating with hToken server", errorMessage,
                                                                         new MailAddress(informationContractLog.HotelInfo.DBConfigurationRecord.HOTEL_EMAIL), new MailAddress(eMailAddress), true

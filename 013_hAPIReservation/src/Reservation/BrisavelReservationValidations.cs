@@ -95,7 +95,7 @@ namespace hAPIReservation.Reservation
 
             var creditCardItem = new CreditCardItem(database, contractLogManager, informationContractLog);
             creditCardItem = commonReservationValidations.ValidateCreditCard(hotelReservation, resaManagement.InterfaceItem);
-            List<ContactItem> contactItemList = commonReservationValidations.ValidateContact(hotelReservation, creditCardItem, resaManagement.InterfaceItem, resaManagement.HotelInfo, resaManagement.InterfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE);
+            List<hAPIReservation.CommonContract.ContactItem> contactItemList = commonReservationValidations.ValidateContact(hotelReservation, creditCardItem, resaManagement.InterfaceItem, resaManagement.HotelInfo, resaManagement.InterfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE);
             commonReservationValidations.GetGlobalComments(hotelReservation, crsGlobalCommentList);
 
             crsID = hotelReservation.UniqueIdSpecified && hotelReservation.UniqueId != null && hotelReservation.UniqueId.IdSpecified ? hotelReservation.UniqueId.Id : null;
@@ -118,7 +118,7 @@ namespace hAPIReservation.Reservation
                     // a cancellation. Cancellations may come without rates.
                     if ((roomStay.RoomRatesSpecified && roomStay.RoomRates != null && roomStay.RoomRates.Count > 0 && roomStay.RoomRates[0] != null) || (roomStay._OnlyForXmlResStatusSpecified && roomStay.ResStatus == ConstantOTAv1.ResStatus.Cancel))
                     {
-                        var newRoomTypeItem = new RoomTypeItem(database, contractLogManager);
+                        var newRoomTypeItem = new hAPIReservation.CommonContract.RoomTypeItem(database, contractLogManager);
                         var newRateItem = new RoomRateItem(database, contractLogManager, informationContractLog);
                         var newHoldType = new HoldTypeItem(database, contractLogManager, informationContractLog);
 

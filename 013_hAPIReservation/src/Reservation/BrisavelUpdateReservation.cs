@@ -1,6 +1,6 @@
 using System;
 using LormeRa;
-using Structure = global::Structure;
+using Structure;
 using OTAReservation;
 using CommonDatabase;
 

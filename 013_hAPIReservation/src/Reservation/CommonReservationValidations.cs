@@ -168,9 +168,9 @@ namespace hAPIReservation.Reservation
         /// Builds one contact per customer profile across all guests, and every contact shares the
         /// same credit card item. Profiles without a customer are skipped silently.
         /// </summary>
-        public List<ContactItem> ValidateContact(HotelReservation hotelReservation, CreditCardItem creditCardItem, IInterfaceItem interfaceItem, HotelInfo hotelInfo, int recordUpdatedBy)
+        public List<hAPIReservation.CommonContract.ContactItem> ValidateContact(HotelReservation hotelReservation, CreditCardItem creditCardItem, IInterfaceItem interfaceItem, HotelInfo hotelInfo, int recordUpdatedBy)
         {
-            var listContactItem = new List<ContactItem>();
+            var listContactItem = new List<hAPIReservation.CommonContract.ContactItem>();
             if (hotelReservation.ResGuestsSpecified && hotelReservation.ResGuests != null)
             {
                 foreach (ResGuest hapiResGuest in hotelReservation.ResGuests)
@@ -227,7 +227,7 @@ namespace hAPIReservation.Reservation
                                 }
                             }
 
-                            ContactItem contactItem = new ContactItem(database, contractLogManager, informationContractLog, hotelInfo, lookupItem, companyItem, postalCodeItem, creditCardItem);
+                            var contactItem = new hAPIReservation.CommonContract.ContactItem(database, contractLogManager, informationContractLog, hotelInfo, lookupItem, companyItem, postalCodeItem, creditCardItem);
                             DateTime dt;
                             contactItem.Get(
                                 profileInfo.UniqueIdSpecified && profileInfo.UniqueId != null && profileInfo.UniqueId.IdSpecified && profileInfo.UniqueId.Id != null ? profileInfo.UniqueId.Id : null,
@@ -386,9 +386,9 @@ namespace hAPIReservation.Reservation
         /// <summary>
         /// Any lookup failure propagates as an exception; the method never returns false.
         /// </summary>
-        public bool ValidateRoomTypeCode(ref RoomTypeItem roomTypeItem, string roomTypeCode, int origin, int subHotelNo)
+        public bool ValidateRoomTypeCode(ref hAPIReservation.CommonContract.RoomTypeItem roomTypeItem, string roomTypeCode, int origin, int subHotelNo)
         {
-            roomTypeItem = new RoomTypeItem(database, contractLogManager);
+            roomTypeItem = new hAPIReservation.CommonContract.RoomTypeItem(database, contractLogManager);
             roomTypeItem.Get(roomTypeCode, origin, subHotelNo);
             return true;
         }

@@ -19,7 +19,7 @@ namespace hAPIReservation.Reservation
 
         void GetRoomStayComments(RoomStay roomStay, List<string> crsGlobalCommentList, List<string> crsReservationComments);
 
-        List<ContactItem> ValidateContact(HotelReservation hotelReservation, CreditCardItem creditCardItem, IInterfaceItem interfaceItem, HotelInfo hotelInfo, int recordUpdatedBy);
+        List<hAPIReservation.CommonContract.ContactItem> ValidateContact(HotelReservation hotelReservation, CreditCardItem creditCardItem, IInterfaceItem interfaceItem, HotelInfo hotelInfo, int recordUpdatedBy);
 
         CreditCardItem ValidateCreditCard(HotelReservation hotelReservation, IInterfaceItem interfaceItem);
 
@@ -36,7 +36,7 @@ namespace hAPIReservation.Reservation
         /// </summary>
         bool ValidateRoomRateCode(ref RoomRateItem roomRateItem, System.DateTime startDate, System.DateTime endDate, RoomRate roomRate, HotelInfo hotelInfo, int origin, int subHotelNo, IInterfaceItem interfaceItem = null);
 
-        bool ValidateRoomTypeCode(ref RoomTypeItem roomTypeItem, string roomTypeCode, int origin, int subHotelNo);
+        bool ValidateRoomTypeCode(ref hAPIReservation.CommonContract.RoomTypeItem roomTypeItem, string roomTypeCode, int origin, int subHotelNo);
 
         /// <summary>
         /// Both dates are passed by ref and may come back adjusted, so read them again after the

@@ -1,5 +1,5 @@
 using System;
-using Structure = global::Structure;
+using Structure;
 using CommonDatabase;
 
 namespace hAPIReservation.Reservation

@@ -119,7 +119,7 @@ namespace hAPIReservation.Reservation
 			CreditCardItem creditCardItem = new CreditCardItem(database, contractLogManager, informationContractLog);
 			creditCardItem = commonReservationValidations.ValidateCreditCard(hotelReservation, resaManagement.InterfaceItem);
 
-			List<ContactItem> contactItemList = commonReservationValidations.ValidateContact(hotelReservation, creditCardItem, resaManagement.InterfaceItem,
+			List<hAPIReservation.CommonContract.ContactItem> contactItemList = commonReservationValidations.ValidateContact(hotelReservation, creditCardItem, resaManagement.InterfaceItem,
 				resaManagement.HotelInfo, resaManagement.InterfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE);
 
 			// Get global comments
@@ -149,7 +149,7 @@ namespace hAPIReservation.Reservation
 
 				if (roomStay.RoomRatesSpecified && roomStay.RoomRates != null && roomStay.RoomRates.Count > 0 && roomStay.RoomRates[0] != null)
 				{
-					RoomTypeItem roomTypeItem = new RoomTypeItem(database, contractLogManager);
+					hAPIReservation.CommonContract.RoomTypeItem roomTypeItem = new hAPIReservation.CommonContract.RoomTypeItem(database, contractLogManager);
 					RoomRateItem roomRateItem = new RoomRateItem(database, contractLogManager, informationContractLog);
 					HoldTypeItem holdTypeItem = new HoldTypeItem(database, contractLogManager, informationContractLog);
 

@@ -38,6 +38,7 @@ namespace hEmailDesigner
         private static int loginContactCode;
         private static Hashtable odbcHashTable = new Hashtable();
         private static string connectionStringFromDsn;
+        private static FbRemoteEvent remoteEvent;
 #pragma warning restore CS0414
 
         #endregion
@@ -929,15 +930,17 @@ INSERT INTO configuration_email
         /// </summary>
         private static void WatchConnectionTable()
         {
-            // The event is registered on the same static connection used for queries; replacing or
-            // closing that connection stops notifications.
-            var remoteEvent = new FbRemoteEvent(connection);
+            // The event object opens its own connection and is kept in a field: FirebirdClient 10 ends
+            // the subscription when the object is collected. Firebird posts events through the server
+            // only, so that connection reaches the DSN's database through the local server even where
+            // the DSN opens the file embedded.
+            remoteEvent = new FbRemoteEvent(new FbConnectionStringBuilder(connectionStringFromDsn) { ServerType = FbServerType.Default, DataSource = "localhost" }.ToString());
+            remoteEvent.Open();
 
-            remoteEvent.AddEvents("CONNECTION_EVENT");
             remoteEvent.RemoteEventCounts += connectionRemoteEvent_RemoteEventCounts;
             // QueueEvents must run after the handler is attached so the first posted event is not
             // missed.
-            remoteEvent.QueueEvents();
+            remoteEvent.QueueEvents(new[] { "CONNECTION_EVENT" });
 
         }
 
@@ -946,7 +949,7 @@ INSERT INTO configuration_email
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">event arg</param>
-        private static void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventEventArgs e)
+        private static void connectionRemoteEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
             // Remote events fire for any change that posts CONNECTION_EVENT, so the session state
             // is queried again rather than trusted from the event; the callback runs only once the

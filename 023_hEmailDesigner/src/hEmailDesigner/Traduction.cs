@@ -185,6 +185,9 @@ namespace hEmailDesigner
             // The lookup key is the third argument, "disk_protected", not the English text.
             // Callers must pass that exact token to get "Disk protected" or "Disque protégé".
             m_dictionary.Add(new TraductionItem("Disk protected", "Disque protégé", "disk_protected"));
+            // The designer's buttons (EmailDesignerForm).
+            m_dictionary.Add(new TraductionItem("Preview", "Aperçu", "Preview"));
+            m_dictionary.Add(new TraductionItem("Close", "Fermer", "Close"));
         }
 
         /// <summary>

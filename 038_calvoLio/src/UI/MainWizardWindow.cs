@@ -176,6 +176,10 @@ namespace calvoLio.UI
                     // DSN supplémentaires
                     if (!Updater.Wizard.Instance.IsLastDNS)
                     {
+                        // As btnNextDSN does: the next source, whose cleanup is still to do.
+                        Updater.Wizard.Instance.GetNextDSN();
+                        Cleaner.IsDone = false;
+
                         // Going back to DSNList makes the recursive call open the connection step
                         // for the next source, which skips the list step. The recursion is one
                         // level deep, because the DSNList case does not recurse.

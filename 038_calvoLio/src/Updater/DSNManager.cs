@@ -71,6 +71,9 @@ namespace calvoLio.Updater
                 settigsKey.SetValue("User", "DBUSER");
                 settigsKey.SetValue("UseSchemaIdentifier", "0");
             }
+
+            // Written now: ralroNorConsole, started a moment later, looks the DSN up in the registry.
+            settigsKey.Flush();
         }
 
         public static void DeleteDSN(String dsnName, String driverName)

@@ -155,6 +155,7 @@ namespace WebGroupConfig.UI
                 // this branch runs only while dataBase is still null.
                 readerWriterLock.EnterWriteLock();
                 dataBase.SetConnectionString(dsn, true);
+                DictionaryMessages.CommonDatabase = dataBase; // the hotel's own message texts
                 webGroup = new Logic.WebGroup(new ContactItem(dataBase),
                                                                new LanguageCodeItem(dataBase),
                                                                new RoomTypeItem(dataBase),

@@ -154,7 +154,7 @@ namespace WebGroupConfig.UI
                 else
                 {
                     labelConfirmationLetterPayNow = value;
-                    OnPropertyChanged("ConfirmationLetterPayNowPrompt");
+                    OnPropertyChanged("LabelConfirmationLetterPayNow");
                 }
             }
             get { return labelConfirmationLetterPayNow ; }

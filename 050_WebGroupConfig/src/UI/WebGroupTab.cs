@@ -114,7 +114,9 @@ namespace WebGroupConfig.UI
             Invoke((MethodInvoker)(() =>
             {
                 this.PropertyGridWebGroup.SelectedObject = this.generalPropertiesWebGroup;
-                this.PropertyGridWebGroup.ExpandAllGridItems();
+                // Mono's PropertyGrid fails expanding the items of a categorized object (it reads the object's
+                // properties on each item's value); the categories then stay as shown.
+                try { this.PropertyGridWebGroup.ExpandAllGridItems(); } catch (System.Reflection.TargetInvocationException) { }
 
                 this.checkBoxUseBlockCancellationPolicy.Checked = generalPropertiesWebGroup.UseBlockCancellationPolicy;
 

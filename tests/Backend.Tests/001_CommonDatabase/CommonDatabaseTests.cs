@@ -321,6 +321,63 @@ namespace Backend.Tests.CommonDatabase
             }
         }
 
+        /// <summary>
+        /// A text saved through ErrorMessageItem under the key GetMessage looks an error up by (its type and id: 70
+        /// characters here) is what a job of the hotel reports, once the program gives DictionaryMessages its database.
+        /// </summary>
+        [Fact]
+        public void AnErrorRewordedInTheHotelsErrorMessagesIsTheTextItsJobsReport()
+        {
+            string dsn = "HOTEL001" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var hotel = new HotelDatabase("INSERT INTO LANGUAGE_CODES (LANGUAGE_CODE) VALUES ('en');"))
+            using (new RegistryValue(@"ODBC\ODBC.INI\" + dsn, "Dbname", hotel.Db.File))
+            {
+                var message = new ErrorMessageItem(hotel.Database);
+                message.LoadLanguages();
+                message.Insert("E1", 1, typeof(ErrorMessageId).FullName + "." + ErrorMessageId.ConfigurationNotFound);
+                message.AddTranslation("en", "This hotel is not set up yet.");
+                message.Save();
+                hotel.Db.Execute("DELETE FROM CONFIGURATION;");
+                DictionaryMessages.CommonDatabase = hotel.Database;
+                try
+                {
+                    var error = Assert.Throws<Exception>(() => new HotelInfo().Get(new Hotel(1, (Interface)null), new Hotel(1, true, dsn, new List<Interface>()), null, hotel.Database));
+                    Assert.Equal("This hotel is not set up yet.", error.Message);
+                }
+                finally { DictionaryMessages.CommonDatabase = null; }
+            }
+        }
+
+        /// <summary>Each night of the stay is taxed on its date by the tax class of the stay's rate (GST 5%, QST 10% on top of it).</summary>
+        [Fact]
+        public void TheRatesOfAStayCarryTheTaxesOfTheirNights()
+        {
+            string dsn = "HOTEL001" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var hotel = new HotelDatabase(
+                "INSERT INTO TAX_CFG (RECORD_NO, RANK_NO, CODE) VALUES (1, 1, 'GST'); INSERT INTO TAX_CFG (RECORD_NO, RANK_NO, CODE) VALUES (2, 2, 'QST');" +
+                "INSERT INTO TAX_CLASS_CFG VALUES (1, 1); INSERT INTO TAX_CLASS_CFG VALUES (1, 2);" +
+                "INSERT INTO TAX_RULES VALUES (10, 1, '2020-01-01', 127, 2, 2, 3, 5); INSERT INTO TAX_RULES VALUES (20, 2, '2020-01-01', 127, 2, 1, 3, 10);" +
+                "INSERT INTO TAX_RULES_CUMULATIVE VALUES (1, 20, 1);" +
+                "INSERT INTO INVENTORY (INVENTORY_CODE, TAX_CLASS_RECORD_NO, INCLUDE_TAXES, PRINT_COUPON, PREPARATION_TIME, REMOVAL_TIME) VALUES ('ROOM', 1, 0, 0, 0, 0);" +
+                "INSERT INTO ROOM_RATES (RECORD_NO, RATE_CODE, INVENTORY_CODE, DAYS_OF_WEEK_ARRIVAL_BITMAP, DAYS_OF_WEEK_REQUIRED_BITMAP, NUMBER_OF_NIGHTS_REQUIRED, CHARGE_TYPE," +
+                " CHARGE_TOTAL_STAY_AT_CHECK_IN, IS_ACTIVE, RATE_TYPE) VALUES (1, 'RACK', 'ROOM', 127, 0, 0, 0, 0, 1, 0);" +
+                "INSERT INTO MASTER_DETAIL (RECORD_NO, MASTER_CODE, ITEM_NUMBER, RATE_TYPE, ROOM_TYPE, NUMBER_ADULTS) VALUES (1, 10, 1, 'RACK', 'DBL', 2);" +
+                "INSERT INTO MASTER_DETAIL_RATES (RECORD_NO, MASTER_CODE, ITEM_NUMBER, CHARGE, THIS_DATE) VALUES (1, 10, 1, 100, '2024-05-06');" +
+                "INSERT INTO MASTER_DETAIL_RATES (RECORD_NO, MASTER_CODE, ITEM_NUMBER, CHARGE, THIS_DATE) VALUES (2, 10, 1, 120, '2024-05-07');"))
+            using (new RegistryValue(@"ODBC\ODBC.INI\" + dsn, "Dbname", hotel.Db.File))
+            {
+                var hotelInfo = new HotelInfo();
+                hotelInfo.Get(new Hotel(1, (Interface)null), new Hotel(1, true, dsn, new List<Interface>()), null, hotel.Database);
+
+                hotel.Database.GetRates(hotelInfo, hotel.LogManager, hotel.Log, 1, "101", out decimal roomRevenue, out decimal roomRevenueTax, out List<GuestFolioRate> rates, out _);
+
+                Assert.Equal(new[] { "2024-05-06 100 15.5 DBL 101", "2024-05-07 120 18.6 DBL 101" },
+                    rates.Select(rate => rate.Date.ToString("yyyy-MM-dd") + " " + rate.Amount.ToString("0.##") + " " + rate.Tax.ToString("0.##") + " " + rate.RoomCode + " " + rate.RoomNumber));
+                Assert.Equal(220m, roomRevenue);
+                Assert.Equal(34.1m, roomRevenueTax);
+            }
+        }
+
         [Fact]
         public void TheLocksAreSharedByKeyAndWithTheHotelModel()
         {

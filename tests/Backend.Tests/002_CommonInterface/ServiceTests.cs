@@ -12,8 +12,9 @@ using Xunit;
 
 namespace Backend.Tests.CommonInterface
 {
-    // The global namespace Database (part 005) would hide the class.
+    // The global namespaces Database (part 005) and Configuration (part 013) would hide the classes.
     using Database = global::CommonInterface.Database;
+    using Configuration = global::CommonInterface.Configuration;
 
     /// <summary>Tests that write interface keys under HKLM\SOFTWARE\Allerel Software\Interface run one at a time: the reads walk every key.</summary>
     [CollectionDefinition("Interface registry")]

@@ -45,9 +45,12 @@ namespace Backend.Tests.fbAdapter
         [InlineData("/var/db/hotel.fdb", "/var/db/hotel.fdb")]
         [InlineData("server:/var/db/hotel.fdb", "/var/db/hotel.fdb")]
         [InlineData(@"C:\db\HOTEL.FDB", @"C:\db\HOTEL.FDB")]
-        public void DsnDatabaseFileDropsTheServer(string dbname, string file)
+        public void DsnDatabaseFileDropsTheServerAndNamesTheDatabase(string dbname, string file)
         {
-            Assert.Equal(file, new ConnectionString(new FakeRegistry { Dbname = dbname }).GetDatabaseFDBFilename("HOTEL"));
+            var connectionString = new ConnectionString(new FakeRegistry { Dbname = dbname });
+            Assert.Equal(file, connectionString.GetDatabaseFDBFilename("HOTEL"));
+            // The hotel model keys its contexts by the file that the connection string names.
+            Assert.Equal(file, global::Belsatra.Model.Database.GetDatabaseName(connectionString.GetFromDSN("HOTEL")));
         }
     }
 }

@@ -85,6 +85,20 @@ namespace Backend.Tests.VallaRa
         }
 
         [Fact]
+        public void AFilterValueWithAnApostropheFindsItsContact()
+        {
+            db.Db.Execute("INSERT INTO CONTACTS (CONTACT_CODE, FIRST_NAME, LAST_NAME, EMAIL_INVOICE_AUTOMATICALLY, MC_RECORD_NO, RECEIVE_MARKETING_EMAIL) VALUES (9, 'Sean', 'O''Neil', 0, 0, 0);");
+            try
+            {
+                var request = CRM.BuildCRMRequest("<DataRequestParam><OutputData><Fields><Field Name='Name' /></Fields></OutputData><Filter><AND><Fields><Field Name='LastName'>O'Neil</Field></Fields></AND></Filter></DataRequestParam>");
+                var results = CRM.ExecuteSQLQuery(db.ConnectionString, request, CRM.BuildSQLQuery(CRM.BuildMappingFromResources(), request, new CRMVariablesMapping()), out var error);
+                Assert.Equal("", error);
+                Assert.Equal("Sean O'Neil", results.Tables[0].Rows.Cast<DataRow>().Single()["Name"]);
+            }
+            finally { db.Db.Execute("DELETE FROM CONTACTS WHERE CONTACT_CODE = 9;"); }
+        }
+
+        [Fact]
         public void QueryThatFailsGivesAnErrorRowAndTheError()
         {
             var results = CRM.ExecuteSQLQuery(db.ConnectionString, CRM.BuildCRMRequest(Request), "select NAME from NO_SUCH_TABLE", out var error);

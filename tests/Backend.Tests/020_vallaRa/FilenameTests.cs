@@ -23,6 +23,13 @@ namespace Backend.Tests.VallaRa
 <Value DataType=""Date"" Operation=""Plus"">1</Value><Value>_</Value><Value Format=""HHmm"">@EXECUTEDATE</Value></Values>"));
         }
 
+        /// <summary>@SYSTEMDATE is the database's clock, read through ib_udf's substr.</summary>
+        [Fact]
+        public void SystemDateNamesTheFileByTheDatabaseClock()
+        {
+            Assert.Equal("EXPORT_" + DateTime.Now.ToString("yyyyMMdd"), Build(db, @"<Values><Value>EXPORT_</Value><Value Format=""yyyyMMdd"">@SYSTEMDATE</Value></Values>"));
+        }
+
         [Theory]
         // A fixed name wins over the values.
         [InlineData("export <Values><Value>@AUDITDATE</Value></Values>", "export")]

@@ -15,11 +15,11 @@ namespace Backend.Tests.Belsatra
     {
         const int Channel = 256;
 
-        /// <summary>Connects the facade the way its callers do: a connection string naming "database=...;".</summary>
+        /// <summary>Connects the facade the way its callers do: a connection string naming "database=...;", as 008's does.</summary>
         static HotelDatabase Connect(TestDatabase db)
         {
             var hotel = new HotelDatabase();
-            hotel.SetConnectionString(db.ConnectionString.Replace("initial catalog=", "database="));
+            hotel.SetConnectionString(db.ConnectionString);
             return hotel;
         }
 

@@ -12,6 +12,9 @@ using SL1;
 
 namespace Backend.Tests.SL1
 {
+    // The global namespace Configuration (part 013) would hide the class.
+    using Configuration = global::CommonInterface.Configuration;
+
     /// <summary>
     /// The hotel database of an SL1 interface (35: the switch link, system type 1, and the voice-mail link, 2) and the
     /// way 035's service starts a link: StartInterface picks the loop from the configuration. The interface object is

@@ -40,6 +40,38 @@ namespace Backend.Tests.OpenAccess
         [Column("FLAG", OpenAccessType = OpenAccessType.Char, IsNullable = true, Length = 1, SqlType = "CHAR")]
         [Storage("_fLAG")]
         public virtual char? FLAG { get { return _fLAG; } set { _fLAG = value; } }
+
+        private IList<OrmLine> _lINES = new List<OrmLine>();
+
+        [Telerik.OpenAccess.Collection(InverseProperty = "ITEM")]
+        [Storage("_lINES")]
+        public virtual IList<OrmLine> LINES { get { return _lINES; } }
+    }
+
+    /// <summary>A child row of OrmItem, with its reference back as 005's relations are declared.</summary>
+    [Table("ORM_LINES")]
+    public class OrmLine : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    {
+        private int _rECORDNO;
+        private int? _iTEMNO;
+        private string _tEXT;
+        private OrmItem _iTEM;
+
+        [Column("RECORD_NO", OpenAccessType = OpenAccessType.Int32, IsPrimaryKey = true, IsBackendCalculated = true, SqlType = "INTEGER")]
+        [Storage("_rECORDNO")]
+        public virtual int RECORD_NO { get { return _rECORDNO; } set { _rECORDNO = value; } }
+
+        [Column("ITEM_NO", OpenAccessType = OpenAccessType.Int32, IsNullable = true, SqlType = "INTEGER")]
+        [Storage("_iTEMNO")]
+        public virtual int? ITEM_NO { get { return _iTEMNO; } set { _iTEMNO = value; } }
+
+        [Column("TEXT", OpenAccessType = OpenAccessType.VarChar, IsNullable = true, Length = 10, SqlType = "VARCHAR")]
+        [Storage("_tEXT")]
+        public virtual string TEXT { get { return _tEXT; } set { _tEXT = value; } }
+
+        [ForeignKeyAssociation(ConstraintName = "ORM_LINES_ITEM", ForeignKeyColumns = "ITEM_NO", TargetFields = "RECORD_NO")]
+        [Storage("_iTEM")]
+        public virtual OrmItem ITEM { get { return _iTEM; } set { _iTEM = value; } }
     }
 
     public class OrmTotal
@@ -53,6 +85,7 @@ namespace Backend.Tests.OpenAccess
         static readonly MetadataSource metadataSource = AttributesMetadataSource.FromContext(typeof(ItemsModel));
         public ItemsModel(string connection) : base(connection, new BackendConfiguration(), metadataSource) { }
         public IQueryable<OrmItem> Items => GetAll<OrmItem>();
+        public IQueryable<OrmLine> Lines => GetAll<OrmLine>();
         public IObjectScope Scope => GetScope();
     }
 
@@ -67,14 +100,17 @@ namespace Backend.Tests.OpenAccess
             db.Execute(@"CREATE TABLE ORM_ITEMS (RECORD_NO INTEGER NOT NULL PRIMARY KEY, CODE VARCHAR(10), AMOUNT DECIMAL(15,2), THIS_TIME TIME, FLAG CHAR(1));
 CREATE GENERATOR ORM_ITEMS_GEN;
 SET GENERATOR ORM_ITEMS_GEN TO 100;
+CREATE TABLE ORM_LINES (RECORD_NO INTEGER NOT NULL PRIMARY KEY, ITEM_NO INTEGER, TEXT VARCHAR(10));
 SET TERM ^ ;
 CREATE TRIGGER ORM_ITEMS_BI FOR ORM_ITEMS BEFORE INSERT AS BEGIN IF (NEW.RECORD_NO IS NULL) THEN NEW.RECORD_NO = GEN_ID(ORM_ITEMS_GEN, 1); END^
+CREATE TRIGGER ORM_LINES_BI FOR ORM_LINES BEFORE INSERT AS BEGIN IF (NEW.RECORD_NO IS NULL) THEN NEW.RECORD_NO = GEN_ID(ORM_ITEMS_GEN, 1); END^
 CREATE PROCEDURE ORM_ADD (INCODE VARCHAR(10), INAMOUNT DECIMAL(15,2)) AS BEGIN INSERT INTO ORM_ITEMS (CODE, AMOUNT) VALUES (:INCODE, :INAMOUNT); END^
 CREATE PROCEDURE ORM_TOTAL (INCODE VARCHAR(10)) RETURNS (OUTCOUNT INTEGER, OUTTOTAL DECIMAL(15,2)) AS
 BEGIN SELECT COUNT(*), SUM(AMOUNT) FROM ORM_ITEMS WHERE CODE = :INCODE INTO :OUTCOUNT, :OUTTOTAL; SUSPEND; END^
 SET TERM ; ^
 INSERT INTO ORM_ITEMS VALUES (1, 'A', 1.00, '08:15:00', 'N');
-INSERT INTO ORM_ITEMS VALUES (2, 'B', 2.00, NULL, NULL);");
+INSERT INTO ORM_ITEMS VALUES (2, 'B', 2.00, NULL, NULL);
+INSERT INTO ORM_LINES VALUES (1, 1, 'first');");
             connectionString = db.ConnectionString + ";pooling=false";
             context = new ItemsModel(connectionString);
         }
@@ -189,10 +225,29 @@ INSERT INTO ORM_ITEMS VALUES (2, 'B', 2.00, NULL, NULL);");
         }
 
         [Fact]
+        public void Relations_AReferenceIsReadByItsKey_AListWhenFirstUsed_AndANewChildTakesTheParentsKey()
+        {
+            var line = context.Lines.Single(l => l.RECORD_NO == 1);
+            var item = line.ITEM;
+            Assert.Equal("A", item.CODE);
+            Assert.Same(item, context.Items.Single(i => i.RECORD_NO == 1));
+
+            Other("INSERT INTO ORM_LINES VALUES (2, 1, 'second')");
+            Assert.Equal(new[] { "first", "second" }, item.LINES.Select(l => l.TEXT).OrderBy(t => t));
+            Assert.Same(line, item.LINES.Single(l => l.RECORD_NO == 1));
+            Assert.Empty(context.Items.Single(i => i.RECORD_NO == 2).LINES);
+
+            item.LINES.Add(new OrmLine { TEXT = "new" });
+            context.SaveChanges();
+            Assert.Equal(1, Other("SELECT ITEM_NO FROM ORM_LINES WHERE TEXT = 'new'")[0]);
+        }
+
+        [Fact]
         public void Metadata_GivesTheStringColumnsTheirDatabaseLengths()
         {
             var columns = context.Metadata.PersistentTypes.Single(t => t.FullName == typeof(OrmItem).FullName).Table.Columns;
-            Assert.Equal(new[] { "CODE:10:1002", "FLAG:1:1001" }, columns.Where(c => c.Length != null).Select(c => c.Name + ":" + c.Length + ":" + c.AdoType));
+            // FLAG, a CHAR(1) held in a char, is no string column: 033's LimitString reads those as strings.
+            Assert.Equal(new[] { "CODE:10:1002" }, columns.Where(c => c.Length != null).Select(c => c.Name + ":" + c.Length + ":" + c.AdoType));
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using calvoLio.Common;
 using calvoLio.Updater;
 using calvoLio.Updater.StepLogic;
+using ButtonState = calvoLio.Updater.ButtonState;
 
 namespace calvoLio.UI.Wizard
 {

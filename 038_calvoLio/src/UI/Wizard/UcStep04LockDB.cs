@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using calvoLio.Common;
 using calvoLio.Updater;
 using calvoLio.Updater.StepLogic;
+using ButtonState = calvoLio.Updater.ButtonState;
 using System.Threading.Tasks;
 
 namespace calvoLio.UI.Wizard
@@ -52,7 +53,7 @@ namespace calvoLio.UI.Wizard
 
                 // The returned name is joined to the original file's folder, e.g. D:\db\a.fdb
                 // renamed to b.fdb gives D:\db\b.fdb.
-                xDBName = System.IO.Path.GetDirectoryName(dsn.Database) + "\\" + xDBName;
+                xDBName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(dsn.Database), xDBName);
                 LockDB.CreateDSN(dsn, xDBName);
                 
                 Helpers.SynchronizedInvoke(this, () =>
@@ -128,7 +129,6 @@ namespace calvoLio.UI.Wizard
             OnChangeButtonStateRetry?.Invoke(ButtonState.Disabled);
             // The rename runs off the UI thread, and Start marshals its own label updates.
             Task.Factory.StartNew(() => Start());
-            OnChangeButtonStateNext?.Invoke(ButtonState.Enabled);
             OnChangeButtonStateExit?.Invoke(ButtonState.Hidden);
             OnChangeButtonStateChangeDSN?.Invoke(ButtonState.Hidden);
         }

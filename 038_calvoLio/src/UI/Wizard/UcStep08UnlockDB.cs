@@ -26,9 +26,7 @@ namespace calvoLio.UI.Wizard
 
         public override void CancelClicked()
         {
-            // Unlike the copy and backup steps, Cancel here ends the whole application instead of
-            // closing the wizard.
-            System.Windows.Forms.Application.Exit();
+            Updater.Wizard.Instance.CloseWizard(true);
         }
 
         public override void NextClicked()

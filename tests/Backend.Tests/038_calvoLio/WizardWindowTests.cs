@@ -1,0 +1,96 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using calvoLio.Common;
+using calvoLio.UI;
+using calvoLio.UI.Wizard;
+using calvoLio.Updater;
+using Xunit;
+using static Backend.Tests.calvoLio.WizardHelp;
+
+namespace Backend.Tests.calvoLio
+{
+    /// <summary>
+    /// The wizard's window as its users drive it: its buttons clicked when the step enables them, on two DSNs of the
+    /// test's own, the first one with another program attached to its database.
+    /// </summary>
+    [Collection("calvoLio")]
+    public sealed class WizardWindowTests
+    {
+        static Control Step(Form window) => window.Controls.Find("currentStepControl", true).Single();
+
+        static Button Button(Form window, string name) => (Button)window.Controls.Find(name, true).Single();
+
+        static void Click(Form window, string button, Type step)
+        {
+            Until(() => step.IsInstanceOfType(Step(window)) && Button(window, button).Visible && Button(window, button).Enabled,
+                  button + " on " + step.Name + " (at " + Step(window).GetType().Name + ": " +
+                  string.Join(" | ", Step(window).Controls.Find("panel1", true).Concat(Step(window).Controls.Cast<Control>()).SelectMany(c => c.Controls.Cast<Control>()).OfType<Label>().Select(l => l.Text)) + ")");
+            Button(window, button).PerformClick();
+        }
+
+        [Fact]
+        public void EachTickedDsn_GoesThroughTheSteps_ThenTheNextProgram()
+        {
+            using (var one = new WizardDatabase("one"))
+            using (var two = new WizardDatabase("two"))
+            {
+                FTP.TempFolder = Path.Combine(one.Folder, "update");
+                Tools(FTP.TempFolder, Script);
+                Cleaner.IsDone = false;
+                Process isql = null;
+
+                using (var window = new MainWizardWindow())
+                // Between the two DSNs and at the end, the copies and backups are kept.
+                using (AnswerCleanup(false, false))
+                {
+                    window.Show();
+                    Click(window, "btnNext", typeof(UcStep01Welcome));
+
+                    var dsns = (ListView)Step(window).Controls.Find("lvDSN", true).Single();
+                    Func<string, ListViewItem> item = name => dsns.Items.Cast<ListViewItem>().FirstOrDefault(i => string.Equals(i.Text, name, StringComparison.OrdinalIgnoreCase));
+                    Until(() => item(one.Dsn) != null && item(two.Dsn) != null, "the DSNs listed");
+                    Assert.Equal("8.03.000", item(one.Dsn).SubItems[2].Text);
+                    item(one.Dsn).Checked = true;
+                    item(two.Dsn).Checked = true;
+                    // Another program on the database updated first.
+                    WizardDatabase first = item(one.Dsn).Index < item(two.Dsn).Index ? one : two;
+                    var psi = new ProcessStartInfo("isql-fb", "-q -user BELSATRA -password AlleRel \"localhost:" + first.File + "\"")
+                        { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+                    isql = Process.Start(psi);
+                    isql.StandardInput.WriteLine("SELECT 1 FROM RDB$DATABASE;");
+                    isql.StandardOutput.ReadLine();
+                    Click(window, "btnNext", typeof(UcStep02DSNList));
+
+                    // The attached program is listed and holds the wizard until it is gone.
+                    var connections = (ListView)Step(window).Controls.Find("lvOpenConnection", true).Single();
+                    Until(() => connections.Items.Count == 1, "the open connection listed");
+                    Assert.Equal(isql.Id.ToString(), connections.Items[0].SubItems[2].Text);
+                    Assert.False(Button(window, "btnNext").Enabled);
+                    isql.StandardInput.Close();
+                    isql.WaitForExit();
+                    Click(window, "btnRetry", typeof(UcStep03OpenedConnection));
+
+                    foreach (Type step in new[] { typeof(UcStep03OpenedConnection), typeof(UcStep04LockDB), typeof(UcStep05CopyDB), typeof(UcStep06BackupDB),
+                                                  typeof(UcStep07UpdateSQL), typeof(UcStep08UnlockDB), typeof(UcStep09UpdateReport),
+                                                  typeof(UcStep03OpenedConnection), typeof(UcStep04LockDB), typeof(UcStep05CopyDB), typeof(UcStep06BackupDB),
+                                                  typeof(UcStep07UpdateSQL), typeof(UcStep08UnlockDB), typeof(UcStep09UpdateReport) })
+                        Click(window, "btnNext", step);
+
+                    Click(window, "btnExit", typeof(UcStep10NextExe));
+                    Until(() => !window.Visible, "the window closed");
+                }
+                isql.Dispose();
+
+                foreach (var (db, name) in new[] { (one, "one"), (two, "two") })
+                {
+                    Assert.Equal("8.4.0", db.Version());
+                    Assert.Equal(new[] { name + ".fdb", name + "_BACKUP.gbk", name + "_COPY.fdb" },
+                                 Directory.GetFiles(db.Folder).Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal));
+                }
+            }
+        }
+    }
+}
