@@ -126,6 +126,9 @@ mkdir -p $L/Bin; ln -sf /usr/bin/fbsvcmgr $L/Bin/fbsvcmgr.exe
 ln -sf /etc/firebird/3.0/databases.conf $L/aliases.conf
 chmod g+s $DATA
 
+# solraTix writes a grid's Excel export first in <LocalApplicationData>\Temp, a folder every Windows profile has.
+mkdir -p "$HOME/.local/share/Temp"
+
 # The Firebird ODBC driver stand-in and the HOTEL DSN, for unixODBC (System.Data.Odbc under Mono).
 make -s -C stubs/odbc-firebird
 # The card terminal peer's test certificates (a CA that Mono trusts, the terminal's, and the client one 037 presents).

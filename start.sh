@@ -5,7 +5,7 @@ ROOT="$(pwd)"
 export MONO_IOMAP=all
 name="$1"; shift
 
-# NAME | how it runs (mono, gui, service or python) | its executable, from the root
+# NAME | how it runs (mono, gui, service, python or host) | its executable, from the root
 programs() {
 cat <<'LIST'
 miraVo gui 019_miraVo/bin/Debug/net48/miraVo.exe

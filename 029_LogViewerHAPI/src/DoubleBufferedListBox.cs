@@ -72,7 +72,8 @@ namespace LogViewerHAPI
         /// </summary>
         public void DoubleBufferedListBox_DrawItem(object sender, DrawItemEventArgs e)
         {
-            if (Items.Count == 0 || e.Index < 0 || e.Index >= Items.Count)
+            // A line filtered out (height 0) is not drawn: Mono asks for it too, and does not clip its text to its bounds.
+            if (Items.Count == 0 || e.Index < 0 || e.Index >= Items.Count || e.Bounds.Height == 0)
             {
                 return;
             }

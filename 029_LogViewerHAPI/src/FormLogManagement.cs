@@ -89,7 +89,11 @@ namespace LogViewerHAPI
         {
             listBoxLog.selectedHotel = GetFilter(textBoxHotel.Text);
             listBoxLog.selectedProtocol = GetFilter(textBoxProtocol.Text);
+            // Mono keeps each item's measured height until Refresh, also through its removal and re-adding.
+            listBoxLog.Refresh();
+            listBoxLog.BeginUpdate();
             listBoxLog.RefreshItemHeight();
+            listBoxLog.EndUpdate();
         }
 
         /// <summary>

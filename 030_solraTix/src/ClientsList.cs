@@ -16,7 +16,7 @@ namespace solraTix
         public ClientsList(solraTixForm parentForm)
             : base(parentForm, "Liste des clients", "Liste de clients : ", "Nom", "last_name", "Show customers wanting to receive the marketing emails only", Sql.RevenueKey.Country)
         {
-            checkBoxMembersOnly = new CheckBox { AutoSize = true, Location = new Point(394, 348), Text = Traduction.Get("Members only ? ") };
+            checkBoxMembersOnly = new CheckBox { AutoSize = true, Location = new Point(checkBoxOnly.Left, checkBoxOnly.Bottom + 6), Text = Traduction.Get("Members only ? ") };
             tabPageDummy.Controls.Add(checkBoxMembersOnly);
             // The guests are listed, not charted.
             splitContainer1.Panel2Collapsed = true;

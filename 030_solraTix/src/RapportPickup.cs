@@ -19,18 +19,16 @@ namespace solraTix
 
         /// <summary>
         /// Band column indexes of the eight user-field columns, four reservation then four contact.
-        /// These indexes count from the first column of the band, so 8 lands on "Folio" in the
-        /// designer layout, not on "user_field_1" at 17. Whatever a constant holds is the column
-        /// that gets shown or hidden.
+        /// These indexes count from the first column of the band: "user_field_1" is at 17.
         /// </summary>
-        const int USER_FIELD_1_POSITION = 8;
-        const int USER_FIELD_2_POSITION = 9;
-        const int USER_FIELD_3_POSITION = 10;
-        const int USER_FIELD_4_POSITION = 11;
-        const int USER_FIELD_5_POSITION = 12;
-        const int USER_FIELD_6_POSITION = 13;
-        const int USER_FIELD_7_POSITION = 14;
-        const int USER_FIELD_8_POSITION = 15;
+        const int USER_FIELD_1_POSITION = 17;
+        const int USER_FIELD_2_POSITION = 18;
+        const int USER_FIELD_3_POSITION = 19;
+        const int USER_FIELD_4_POSITION = 20;
+        const int USER_FIELD_5_POSITION = 21;
+        const int USER_FIELD_6_POSITION = 22;
+        const int USER_FIELD_7_POSITION = 23;
+        const int USER_FIELD_8_POSITION = 24;
 
         private int panelX = 188;
         private int tableLayoutPanelX = 185;

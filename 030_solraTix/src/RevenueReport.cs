@@ -107,7 +107,9 @@ namespace solraTix
         /// </summary>
         protected virtual void CreateColumns(DataGridView grid, string keyHeader)
         {
-            grid.Columns.Add(NewColumn(keyColumnName, keyHeader, "key", null, DataGridViewAutoSizeColumnMode.Fill));
+            DataGridViewTextBoxColumn keyColumn = NewColumn(keyColumnName, keyHeader, "key", null, DataGridViewAutoSizeColumnMode.Fill);
+            keyColumn.MinimumWidth = 120;
+            grid.Columns.Add(keyColumn);
             grid.Columns.Add(NewColumn(solraTixForm.NUMBER_RESERVATIONS + nameSuffix, "Nombre de réservations", "number_reservations", "N0"));
             grid.Columns.Add(NewColumn(solraTixForm.NIGHTS + nameSuffix, "Nuits chambre", "nights", "N0"));
             grid.Columns.Add(NewColumn(solraTixForm.ROOM_REVENUE + nameSuffix, "Revenus chambre", "room_revenue", "C2"));

@@ -397,6 +397,7 @@ namespace solraTix
             dictionary.Add(new TraductionItem("Member class :", "Classe du membre :"));
             dictionary.Add(new TraductionItem("Member class statistics", "Statistiques par classe de membre"));
             dictionary.Add(new TraductionItem("Yearly member summary", "Analyse annuelle par membre"));
+            dictionary.Add(new TraductionItem("Annual member statistics", "Analyse annuelle par membre"));
             dictionary.Add(new TraductionItem("Yearly member class summary", "Analyse annuelle par classe de membre"));
             dictionary.Add(new TraductionItem("Member statistics", "Statistiques par membre"));
             dictionary.Add(new TraductionItem("nights accumulated", "Nuits accumulées"));

@@ -1757,6 +1757,9 @@ namespace solraTix
 						if (isRevPar)
 						{
 							int roomAvailableCount = Sql.GetAvailableRoomCount(dateStart, dateEnd);
+							while (j < totalDgv.Columns.Count - 1 && totalDgv.Columns[++j].Visible == false)
+							{ }
+
 							totalDgv.Rows[1].Cells[j].Value = Traduction.Get("REVPAR:");
 
 							while (j < totalDgv.Columns.Count - 1 && totalDgv.Columns[++j].Visible == false)

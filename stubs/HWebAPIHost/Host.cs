@@ -27,13 +27,13 @@ namespace HWebAPIHost
         }
 
         /// <summary>
-        /// Stops taking calls, waits until the service has sent its queued mails, then closes.
+        /// Stops taking calls (the calls under way end first), then waits until the service has sent its queued mails.
         /// </summary>
         public static void Close(ServiceHost host)
         {
+            host.Close();
             while (!HWebAPIWCF.HWebAPIWCF.Stop())
                 Thread.Sleep(500);
-            host.Close();
         }
     }
 }

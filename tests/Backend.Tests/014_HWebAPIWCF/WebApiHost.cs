@@ -14,31 +14,42 @@ namespace Backend.Tests.HWebAPI
     /// </summary>
     sealed class WebApiHost : IDisposable
     {
-        public readonly string Address = "http://127.0.0.1:" + FreePort() + "/HWebAPI/Service.svc";
-        public readonly IHWebAPIWCF Client;
+        public readonly string Address = FreeAddress();
+        public IHWebAPIWCF Client { get; private set; }
         ServiceHost host;
-        readonly ChannelFactory<IHWebAPIWCF> factory;
+        ChannelFactory<IHWebAPIWCF> factory;
 
         public WebApiHost()
         {
-            // Mono's ServiceHost.Open leaves an ambient transaction on the thread that opens it, in which that thread's next
-            // database connections would enlist: the host is opened on a thread of its own.
-            Exception error = null;
-            var open = new Thread(() => { try { host = global::HWebAPIHost.Host.Open(Address); } catch (Exception e) { error = e; } });
-            open.Start();
-            open.Join();
-            if (error != null) throw error;
-            factory = new ChannelFactory<IHWebAPIWCF>(WebServiceHelper.GetWsHttpBinding(Address), WebServiceHelper.GetEndpointAddress(Address));
-            Client = factory.CreateChannel();
+            OnOwnThread(() =>
+            {
+                host = global::HWebAPIHost.Host.Open(Address);
+                factory = new ChannelFactory<IHWebAPIWCF>(WebServiceHelper.GetWsHttpBinding(Address), WebServiceHelper.GetEndpointAddress(Address));
+                Client = factory.CreateChannel();
+            });
         }
 
-        public static int FreePort()
+        /// <summary>The web API's address on a free port.</summary>
+        public static string FreeAddress()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            return port;
+            return "http://127.0.0.1:" + port + "/HWebAPI/Service.svc";
+        }
+
+        /// <summary>
+        /// Mono's ServiceHost.Open and CreateChannel leave an ambient transaction on their thread, in which that thread's next
+        /// database connections would enlist: they run on a thread of their own.
+        /// </summary>
+        public static void OnOwnThread(Action action)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { action(); } catch (Exception e) { error = e; } });
+            thread.Start();
+            thread.Join();
+            if (error != null) throw error;
         }
 
         /// <summary>
