@@ -87,7 +87,7 @@ namespace Backend.Tests.Reservation
             LogManager.Close();
             registry.Dispose();
             Hotel.Dispose();
-            if (Directory.Exists(Logs)) Directory.Delete(Logs, true);
+            try { if (Directory.Exists(Logs)) Directory.Delete(Logs, true); } catch (IOException) { } // the log writer may still be writing
             if (Directory.Exists(Path.GetDirectoryName(Logs)) && !Directory.EnumerateFileSystemEntries(Path.GetDirectoryName(Logs)).Any()) Directory.Delete(Path.GetDirectoryName(Logs));
         }
     }
