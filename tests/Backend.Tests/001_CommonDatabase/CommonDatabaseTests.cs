@@ -275,7 +275,7 @@ namespace Backend.Tests.CommonDatabase
                 finally
                 {
                     logManager.Close();
-                    if (Directory.Exists(logs)) Directory.Delete(logs, true);
+                    try { if (Directory.Exists(logs)) Directory.Delete(logs, true); } catch (IOException) { } // the log writer may still be writing
                 }
             }
         }

@@ -112,7 +112,7 @@ namespace Backend.Tests.Fendevan
             LogManager.Close();
             registry.Dispose();
             Hotel.Dispose();
-            if (Directory.Exists(Logs)) Directory.Delete(Logs, true);
+            try { if (Directory.Exists(Logs)) Directory.Delete(Logs, true); } catch (IOException) { } // the log writer may still be writing
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Backend.Tests.HAPIGuestFolio
             Database.Close();
             settings.Dispose();
             Db.Dispose();
-            if (Directory.Exists(Logs)) Directory.Delete(Logs, true);
+            try { if (Directory.Exists(Logs)) Directory.Delete(Logs, true); } catch (IOException) { } // the log writer may still be writing
         }
     }
 }

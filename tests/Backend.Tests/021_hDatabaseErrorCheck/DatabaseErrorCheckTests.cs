@@ -98,7 +98,8 @@ namespace Backend.Tests.hDatabaseErrorCheck
                 using (var service = new Service())
                 {
                     service.Start();
-                    Thread.Sleep(1500); // the watcher is armed on the service's own thread
+                    var watcher = (FileSystemWatcher)typeof(ErrorCheckService).GetField("fileWatch", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+                    WaitFor(() => watcher.EnableRaisingEvents); // the watcher is armed on the service's own thread
                     File.AppendAllText(FirebirdLog, Entry(GdsError));
 
                     // The mail goes to the mail component, whose licence check refuses it.

@@ -64,7 +64,7 @@ namespace Backend.Tests.hWatchdog
             service.StartService();
             try
             {
-                Thread.Sleep(500); // the listeners start on their own threads
+                WaitFor(() => Bound("tcpSocket") && Bound("udpSocket")); // the listeners start on their own threads
                 test();
             }
             finally
@@ -72,6 +72,8 @@ namespace Backend.Tests.hWatchdog
                 service.Halt();
             }
         }
+
+        static bool Bound(string socket) => ((Socket)typeof(NetworkServer).GetField(socket, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null))?.IsBound == true;
 
         /// <summary>Sends one message over TCP and reads what comes back until the watchdog closes the connection.</summary>
         static List<string> Tcp(string message)

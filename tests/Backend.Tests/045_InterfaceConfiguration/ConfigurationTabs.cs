@@ -80,10 +80,15 @@ namespace Backend.Tests.InterfaceConfig
         }
     }
 
-    /// <summary>Presses a button of the next message box (Mono's MessageBoxForm) that the tab shows.</summary>
+    /// <summary>
+    /// Presses a button of the next message box (Mono's MessageBoxForm) that the tab shows, once the button can take
+    /// the click (the box is visible before its buttons are).
+    /// </summary>
     public static class MessageBoxAnswer
     {
-        public static void Press(string button) => TabHost.WhenOpen<Form>(box => box.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick(), box => box.GetType().Name == "MessageBoxForm");
+        public static void Press(string button) => TabHost.WhenOpen<Form>(box => Button(box, button).PerformClick(), box => box.GetType().Name == "MessageBoxForm" && Button(box, button)?.CanSelect == true);
+
+        static Button Button(Form box, string text) => box.Controls.OfType<Button>().SingleOrDefault(b => b.Text == text);
     }
 
     /// <summary>Puts a registry key tree (under HKLM) back as it was: its values, and no key it did not have.</summary>
