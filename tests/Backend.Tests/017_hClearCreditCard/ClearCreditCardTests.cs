@@ -60,7 +60,7 @@ INSERT INTO SECWIN_OPERATORS VALUES (5, 'Allerel', 'Software inc.');
                         Assert.Equal(global::LormeRa.CreditCard.WebResponseResult.ActionEnum.PAN, pan.Action);
                         var generated = new PCICreditCardV31(pan.TextList[0], 1, DateTime.Now.Year + 1, "");
                         Assert.Equal((generated.NumberMasked, generated.CompanyNo), ((string)card[1], (int)card[3]));
-                        Assert.True(DateTime.Parse((string)card[2]) > DateTime.Today.AddMonths(3));
+                        Assert.True(DateTime.Parse((string)card[2]) > DateTime.Today); // from November on, its base month is December
                     }
 
                     Assert.Equal("", hotel.Rows("select DESJARDINS_RESPONSE from M_CARD_PRE_AUTO").Single()[0]);
