@@ -22,6 +22,13 @@ namespace Backend.Tests.InterfaceConfig
         public readonly ComboBox ComboBoxDsn = new ComboBox();
         readonly Form form = new Form();
 
+        /// <summary>
+        /// An exception that the message loop meets in a handler (a tab's, or one that another test's window left
+        /// queued) opens Mono's modal ThreadExceptionDialog, which nobody answers here: it is written out instead, and
+        /// the test's own checks fail on what it left undone.
+        /// </summary>
+        static TabHost() => Application.ThreadException += (sender, e) => Console.Error.WriteLine(e.Exception);
+
         public TabHost(string sql = null)
         {
             Db.Execute("UPDATE CONFIGURATION SET SERIAL_NUMBER = 7, HOTEL_NAME = 'Hotel Test', HOTEL_EMAIL = 'desk@hotel.example', EMAIL_SERVER = '127.0.0.1', EMAIL_PORT = 25;"
