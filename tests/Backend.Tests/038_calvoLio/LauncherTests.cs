@@ -55,14 +55,16 @@ namespace Backend.Tests.calvoLio
             return Process.Start(psi);
         }
 
-        static void Xdotool(string commands)
+        static bool TryXdotool(string commands, int seconds = 30)
         {
-            using (var x = Process.Start(new ProcessStartInfo("timeout", "30 xdotool " + commands) { UseShellExecute = false, RedirectStandardOutput = true }))
+            using (var x = Process.Start(new ProcessStartInfo("timeout", seconds + " xdotool " + commands) { UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 x.WaitForExit();
-                Assert.True(x.ExitCode == 0, "xdotool failed: " + commands);
+                return x.ExitCode == 0;
             }
         }
+
+        static void Xdotool(string commands) => Assert.True(TryXdotool(commands), "xdotool failed: " + commands);
 
         [Fact]
         public void AnOlderVersion_TellsTheUsers_DownloadsTheManifestsFiles_AndRunsTheWizard()
@@ -72,6 +74,9 @@ namespace Backend.Tests.calvoLio
                 {
                     // "Update": the message to the users; Return answers its default, Yes.
                     Xdotool("search --sync --onlyvisible --name \"^Update$\" windowfocus --sync %1 sleep 0.5 key Return");
+                    // A Return that the box missed as it took the focus is pressed again while the box is still there.
+                    for (int i = 0; i < 3 && !TryXdotool("search --sync --onlyvisible --name \"^Belsatra Installation$\"", 10); i++)
+                        TryXdotool("search --onlyvisible --name \"^Update$\" windowfocus --sync %1 sleep 0.5 key Return", 10);
                     Xdotool("search --sync --onlyvisible --name \"^Belsatra Installation$\"");
 
                     foreach (string name in new[] { "belsatrainstall.xml", "SQL/ralroNorConsole.exe", "SQL/ralroNor.dll", "SQL/ChangementSQL_8_04_000.upd" })
