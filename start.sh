@@ -43,6 +43,8 @@ fi
 read -r _ how exe <<< "$line"
 [ -f "$ROOT/$exe" ] || dotnet build Backend.sln -nologo -v q -clp:ErrorsOnly || exit 1
 export LD_PRELOAD="$ROOT/stubs/fstat-eintr/libfstat_eintr.so"   # made by setup.sh; see README
+# A peer started in the background (&) at a terminal gets no input, which would stop it there (SIGTTOU/SIGTTIN).
+case "$name" in *Peer|TokenServer) [ -t 0 ] && [[ $(ps -o stat= -p $$) != *+* ]] && exec </dev/null ;; esac
 case "$how" in
   mono)    exec mono "$ROOT/$exe" "$@" ;;
   gui)     if [ -n "$DISPLAY" ]; then exec mono "$ROOT/$exe" "$@"; else exec xvfb-run -a mono "$ROOT/$exe" "$@"; fi ;;

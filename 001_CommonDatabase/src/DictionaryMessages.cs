@@ -547,7 +547,32 @@ namespace CommonDatabase
             { ErrorMessageId.WebCustomerDescriptionNotFoundForRecordNo, "Can't find the error code {0} (record_no)." },
             { ErrorMessageId.StrategyNotFoundForRecordNo, "Can't find the strategy code {0}." },
             { ErrorMessageId.DatabaseConnectionIsInvalid, "The database is in an invalid state." },
-            { ErrorMessageId.ConnectionLost, "Connection lost." }
+            { ErrorMessageId.ConnectionLost, "Connection lost." },
+            { ErrorMessageId.ClassParamIsNull, "A parameter of {0} is null." },
+            { ErrorMessageId.ER00022, "{0}: the error strategy is missing." },
+            { ErrorMessageId.ER00109, "Error: " },
+            { ErrorMessageId.ER00110, "This strategy code already exists; choose another code." },
+            { ErrorMessageId.ErrorMessage109, "Error" },
+            { ErrorMessageId.Error_03, "The operation failed: " },
+            { ErrorMessageId.Error_16, "Invalid image file name: it must end with .jpg, .jpeg, .png or .gif." },
+            { ErrorMessageId.FieldNotNull, "A value is required for" },
+            { ErrorMessageId.InvalidErrorCode, "Invalid error code (it must start with E or W): " },
+            { ErrorMessageId.InvalidParameter, "Invalid parameter:" },
+            { ErrorMessageId.NotInitialized, "{0} is not initialized." },
+            { ErrorMessageId.Somethings_wrong_title, "Something went wrong" },
+            { ErrorMessageId.cannotBeNull, "A parameter of {0} cannot be null." },
+            { ErrorMessageId.caption_Info, "Information" },
+            { ErrorMessageId.errMsgFormatException, "The value is too long or out of range." },
+            { ErrorMessageId.errMsgHoldForGRFCCCanxCR, "To require the group hold type, turn on both hold types (Credit Card and City Ledger Account)." },
+            { ErrorMessageId.errMsgInvalidImage, "Invalid image name: the extension must be jpg, jpeg, png or gif. EX. image.jpg" },
+            { ErrorMessageId.errMsgInvalidMail, "Invalid e-mail address. EX. support@sample.example" },
+            { ErrorMessageId.errMsgInvalidUrl, "Invalid URL: it must start with http:// or https://. EX. http://www.sample.example" },
+            { ErrorMessageId.errMsgNbBillingContactSup, "Two billing contacts can't be chosen when the maximum number of adults is 1." },
+            { ErrorMessageId.rdlmss_ChangeError_text, "This code is invalid or already used by another message; choose another code." },
+            { ErrorMessageId.rdlmss_msgbox_001, "Error messages" },
+            { ErrorMessageId.rdlmss_msgbox_038, "No default error strategy is defined." },
+            { ErrorMessageId.rdlmss_string_005, "An error occurred: " },
+            { ErrorMessageId.titleMsgError, "Error" }
         };
         /// <summary>
         /// The built-in warning texts. The same rules apply as for ErrorMessages: the reference is
@@ -911,7 +936,12 @@ namespace CommonDatabase
             { ProcessMessageId.WarningDefaultValues, "Are you sure you want to replace configurations with default values?" },
             { ProcessMessageId.WritingRegistryRefreshToken , "Writing registry value {0} {1} for OAuth RefreshToken: {2} {3} {4}" },
             { ProcessMessageId.ZipCodeFound, "Zip code {0} found ({1})."},
-            { ProcessMessageId.ZipCodeNotFound, "Zip code {0} not found."}
+            { ProcessMessageId.ZipCodeNotFound, "Zip code {0} not found."},
+            { ProcessMessageId.All_Translations_appear_to_be_defined, "Complete" },
+            { ProcessMessageId.ProcessMessage141, "Do you want to delete this item?{0}{1}" },
+            { ProcessMessageId.Reset_all_variables, "Reset all variables" },
+            { ProcessMessageId.Reset_to_default_values, "Are you sure you want to reset all values to their default values?" },
+            { ProcessMessageId.Some_translations_are_missing, "Incomplete" }
         };
         #endregion
 
@@ -1347,7 +1377,7 @@ namespace CommonDatabase
             DatabaseConnectionIsInvalid,
             ConnectionLost,
 
-            // Ids that callers name: the text of each is its name, which GetMessage falls back to.
+            // Ids that callers name: the text of each without an entry in ErrorMessages is its name, which GetMessage falls back to.
             ActionTypeNotIdentified,
             APICRM_MainError,
             APICRM_PushFailed,
@@ -1842,7 +1872,7 @@ namespace CommonDatabase
             CallRoomcheckingRequest,
             TheRoom,
 
-            // Ids that callers name: the text of each is its name, which GetMessage falls back to.
+            // Ids that callers name: the text of each without an entry in ProcessMessages is its name, which GetMessage falls back to.
             ActionDescription,
             All_Translations_appear_to_be_defined,
             AllocateRoomStarted,

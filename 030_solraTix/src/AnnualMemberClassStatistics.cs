@@ -103,7 +103,7 @@ namespace solraTix
 
                 // The third argument groups by the column. This creates the class group rows that
                 // LoadCharts and InitializeGroupByRow work with.
-                dataGridView.DisplayLayout.Bands[0].SortedColumns.Add(Traduction.Get("Class"), false, true);
+                dataGridView.DisplayLayout.Bands[0].SortedColumns.Add("Classe", false, true);
                 dataGridView.Rows.ExpandAll(true);
                 buttonPrint.Enabled = true;
                 buttonReport.Enabled = true;

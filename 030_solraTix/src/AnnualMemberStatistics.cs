@@ -193,7 +193,7 @@ namespace solraTix
 
                 // Sorts ascending by member and groups by it (third argument), producing the
                 // per-member group-by rows that LoadCharts climbs to.
-                dataGridView.DisplayLayout.Bands[0].SortedColumns.Add(Traduction.Get("Membre"), false, true);
+                dataGridView.DisplayLayout.Bands[0].SortedColumns.Add("Membre", false, true);
                 // Expanding every group makes the member lines visible rows.
                 dataGridView.Rows.ExpandAll(true);
 
@@ -691,15 +691,15 @@ namespace solraTix
             // first row's Selected value is read. With the header synchronized to all rows, that
             // value stands for every row: "N" marks every member number as not selected, anything
             // else empties the dictionary.
-            noneCompanyToShow = (sender as UltraGrid).Rows[e.Column.Index].GetCellValue(Traduction.Get("Selected")).Equals(CompanysNoSelected);
+            noneCompanyToShow = (sender as UltraGrid).Rows[e.Column.Index].GetCellValue("Sélectionnée").Equals(CompanysNoSelected);
 
             if (noneCompanyToShow)
             {
                 foreach (UltraGridRow row in GridSelectedCompanies.Rows)
                 {
-                    if (!companysNoSelected.ContainsKey(row.GetCellValue(Traduction.Get("Number")).ToString()))
+                    if (!companysNoSelected.ContainsKey(row.GetCellValue("Numéro").ToString()))
                     {
-                        companysNoSelected.Add(row.GetCellValue(Traduction.Get("Number")).ToString(), "");
+                        companysNoSelected.Add(row.GetCellValue("Numéro").ToString(), "");
                     }
                 }
             }
@@ -714,18 +714,18 @@ namespace solraTix
             // A changed Selected cell toggles the member's number. When absent, the number is
             // added and the member is left out of the next Show; when present, it is removed. The
             // new check value itself is not read.
-            if (GridSelectedCompanies.ActiveCell.Column.Key == Traduction.Get("Selected")
-                && GridSelectedCompanies.ActiveCell.DataChanged && !companysNoSelected.ContainsKey(GridSelectedCompanies.ActiveCell.Row.GetCellValue(Traduction.Get("Number")).ToString()))
+            if (GridSelectedCompanies.ActiveCell.Column.Key == "Sélectionnée"
+                && GridSelectedCompanies.ActiveCell.DataChanged && !companysNoSelected.ContainsKey(GridSelectedCompanies.ActiveCell.Row.GetCellValue("Numéro").ToString()))
             {
-                companysNoSelected.Add(GridSelectedCompanies.ActiveCell.Row.GetCellValue(Traduction.Get("Number")).ToString(), "");
+                companysNoSelected.Add(GridSelectedCompanies.ActiveCell.Row.GetCellValue("Numéro").ToString(), "");
             }
-            else if (GridSelectedCompanies.ActiveCell.Column.Key == Traduction.Get("Selected")
+            else if (GridSelectedCompanies.ActiveCell.Column.Key == "Sélectionnée"
                      && GridSelectedCompanies.ActiveCell.DataChanged)
             {
                 noneCompanyToShow = false;
 
-                if (companysNoSelected.ContainsKey(GridSelectedCompanies.ActiveCell.Row.GetCellValue(Traduction.Get("Number")).ToString())) 
-                    companysNoSelected.Remove(GridSelectedCompanies.ActiveCell.Row.GetCellValue(Traduction.Get("Number")).ToString());
+                if (companysNoSelected.ContainsKey(GridSelectedCompanies.ActiveCell.Row.GetCellValue("Numéro").ToString())) 
+                    companysNoSelected.Remove(GridSelectedCompanies.ActiveCell.Row.GetCellValue("Numéro").ToString());
             }
         }
 
@@ -734,7 +734,7 @@ namespace solraTix
         /// </summary>
         private void GridSelectedCompanies_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            var selectedHeader = e.Layout.Bands[0].Columns[Traduction.Get("Selected")];
+            var selectedHeader = e.Layout.Bands[0].Columns["Sélectionnée"];
             selectedHeader.Header.Caption = "-";
             selectedHeader.Header.Fixed = true;
             selectedHeader.Width = 67;

@@ -117,7 +117,7 @@ namespace LormeRa
 			{ "@BLANK", "''" },
 			{ "@COUNT", "count(*)" },
 			{ "@DATE", "CURRENT_DATE" },
-			{ "@SYSTEMDATE", "select substr(current_date || 'T' || current_time,1,19) from configuration" }
+			{ "@SYSTEMDATE", "(select cast(substr(current_date || ' ' || current_time,1,19) as timestamp) from configuration)" }
 		};
 
 		public static Dictionary<string, string> FilenameVariableSubstitution = new Dictionary<string, string>()

@@ -106,13 +106,12 @@ namespace Traitement
             else if (isReplace)
             {
                 // Exceptions from the insert are swallowed so that the yield update below still
-                // runs when the status row already exists; the failed insert is dropped from the
-                // context, or the next save would try it again and fail with it.
+                // runs when the status row already exists.
                 try
                 {
                     database.InsertRoomRatesDetailStatus(thisDate, rrRecordNo, rgRecordNo);
                 }
-                catch (Exception) { database.ClearChanges(); }
+                catch (Exception) { }
                 // With no current price, percent changes can only be scaled by 100 in
                 // relative-rate mode; outside that mode they are written as raw fractions.
                 if (isPercentRelativeRate)

@@ -6,7 +6,8 @@ namespace CardTerminalPeer
     /// <summary>
     /// CardTerminalPeer [--port 7001] [--decline] [--card NUMBER]
     /// Listens on 127.0.0.1:port and writes each request and reply to stdout. --decline: every request is declined.
-    /// --card: the card presented at the terminal when the request names none. Stops on "quit", end of input or SIGTERM.
+    /// --card: the card presented at the terminal when the request names none.
+    /// Stops on "quit" or SIGTERM; at the end of its input it serves on.
     /// </summary>
     static class Program
     {

@@ -4,7 +4,9 @@
 //   instance per key, with a copy of its column values. SaveChanges deletes what Delete was given, updates by key
 //   the columns whose values differ from that copy, inserts what Add was given (columns the database computes are
 //   left out while they hold 0/null and read back), then commits. ClearChanges drops the pending adds and deletes,
-//   puts the tracked objects back to their copies and rolls back.
+//   puts the tracked objects back to their copies and rolls back. A SaveChanges that fails undoes only its own writes
+//   (back to a savepoint taken as it starts: procedures and SQL run before it stay in the transaction), drops the
+//   changes it was given as ClearChanges does, so that the next save does not try them again, and throws.
 // - GetAll<T>() is a deferred IQueryable: each enumeration reads the whole table and runs the caller's LINQ over it
 //   in memory.
 // - Procedures: ExecuteStoredProcedure("'NAME' ?,?", parameters, values) sends the Input parameters' values by
@@ -103,6 +105,7 @@ namespace Telerik.OpenAccess
             Db(() =>
             {
                 var saved = new List<KeyValuePair<object, object[]>>();
+                Transaction.Save(SavePoint);
                 try
                 {
                     foreach (var entity in deleted)
@@ -158,7 +161,9 @@ namespace Telerik.OpenAccess
                 }
                 catch
                 {
-                    Rollback();
+                    try { transaction?.Rollback(SavePoint); }
+                    catch (FbException) { Rollback(); }
+                    Drop();
                     throw;
                 }
                 foreach (var entity in deleted) Forget(entity);
@@ -177,14 +182,22 @@ namespace Telerik.OpenAccess
         {
             lock (sync)
             {
-                added.Clear();
-                deleted.Clear();
-                foreach (var entry in tracked)
-                {
-                    var map = Map(entry.Key.GetType());
-                    for (int i = 0; i < map.Columns.Count; i++) Set(entry.Key, map.Columns[i], entry.Value[i]);
-                }
+                Drop();
                 Rollback();
+            }
+        }
+
+        const string SavePoint = "SAVE_CHANGES";
+
+        /// <summary>Drops the pending adds and deletes and puts the tracked objects back to their copies.</summary>
+        void Drop()
+        {
+            added.Clear();
+            deleted.Clear();
+            foreach (var entry in tracked)
+            {
+                var map = Map(entry.Key.GetType());
+                for (int i = 0; i < map.Columns.Count; i++) Set(entry.Key, map.Columns[i], entry.Value[i]);
             }
         }
 

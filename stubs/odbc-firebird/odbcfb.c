@@ -240,6 +240,17 @@ static char *connkey(const char *cs, const char *key, char *out, size_t max)
     return NULL;
 }
 
+/* A Mono program's own .exe (the first argument after mono's options) in place of mono's executable. */
+static void mono_exe(char *exe, size_t size)
+{
+    char cmd[8192]; FILE *f = strstr(exe, "/mono") ? fopen("/proc/self/cmdline", "r") : NULL;
+    if (!f) return;
+    size_t n = fread(cmd, 1, sizeof cmd - 1, f); fclose(f); cmd[n] = 0;
+    char *a = cmd + strlen(cmd) + 1;
+    while (a < cmd + n && *a == '-') a += strlen(a) + 1;
+    if (a < cmd + n && strlen(a) > 4 && !strcmp(a + strlen(a) - 4, ".exe")) snprintf(exe, size, "%s", a);
+}
+
 API SQLDriverConnectW(SQLHDBC h, SQLHWND w, SQLWCHAR *in, SQLSMALLINT inlen, SQLWCHAR *out, SQLSMALLINT outmax, SQLSMALLINT *outlen, SQLUSMALLINT compl)
 {
     Conn *c = h; ISC_STATUS_ARRAY st; char pwd[128] = "", cset[64] = "";
@@ -271,7 +282,7 @@ API SQLDriverConnectW(SQLHDBC h, SQLHWND w, SQLWCHAR *in, SQLSMALLINT inlen, SQL
     long pid = getpid(); char exe[PATH_MAX]; ssize_t el = readlink("/proc/self/exe", exe, sizeof exe - 1);
     dpb[n++] = isc_dpb_process_id; dpb[n++] = 4;
     for (int i = 0; i < 4; i++) dpb[n++] = (char)(pid >> (8 * i));
-    if (el > 0) { exe[el] = 0; DPB(isc_dpb_process_name, exe); }
+    if (el > 0) { exe[el] = 0; mono_exe(exe, sizeof exe); DPB(isc_dpb_process_name, exe); }
     c->db = 0;
     if (isc_attach_database(st, 0, c->dbname, &c->db, n, dpb)) { free(cs); return fberr(&c->d, st); }
     SQLLEN full; SQLRETURN rc = SQL_SUCCESS;

@@ -5,10 +5,13 @@ namespace hAPIFendevan.Models
     /// <summary>
     /// Interface command sent as JSON to hBridge (BelsatraWebServices.WebGroup.HSendInterfaceCommand):
     /// the room's telephone and TV lines, what to send for them and the guest's details.
-    /// Unless set, a command checks the room in with the guest's name, language, level and rate.
+    /// Unless set, a command that does not check the room out checks it in, with the guest's name,
+    /// language, level and rate.
     /// </summary>
     public class SendInterfaceCommand
     {
+        private bool? sendCheckIn;
+
         public string ConnectString { get; set; } = "";
         public string RoomNumber { get; set; } = "";
         public string TelephoneNumber { get; set; } = "";
@@ -20,7 +23,7 @@ namespace hAPIFendevan.Models
         public int TelephoneRate { get; set; }
         public string LastName { get; set; } = "";
         public string FirstName { get; set; } = "";
-        public bool SendCheckIn { get; set; } = true;
+        public bool SendCheckIn { get => sendCheckIn ?? !SendCheckOut; set => sendCheckIn = value; }
         public bool SendCheckOut { get; set; }
         public bool SendGuestName { get; set; } = true;
         public bool SendPreferredLanguage { get; set; } = true;

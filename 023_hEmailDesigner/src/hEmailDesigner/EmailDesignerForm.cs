@@ -162,9 +162,10 @@ namespace hEmailDesigner
 			{
 				SQL.SubscribeToConnectionEvents (this.SessionClosed, this.workstation, this.userCode.GetValueOrDefault (), this.dsn);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
 				// Without the session events the screen stays open until it is closed or its program exits.
+				Console.Error.WriteLine ("CONNECTION_EVENT is not watched: " + ex.Message);
 			}
 
 			try

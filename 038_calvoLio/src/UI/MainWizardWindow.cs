@@ -319,11 +319,11 @@ namespace calvoLio.UI
 
         private void btnExit_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
-
             // Closing still goes through FormClosing, so it is blocked while the wizard reports it
             // cannot close.
             Updater.Wizard.Instance.CloseWizard(false);
+
+            DialogResult = DialogResult.OK;
 
             Close();
         }

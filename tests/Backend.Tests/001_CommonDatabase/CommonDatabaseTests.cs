@@ -305,7 +305,7 @@ namespace Backend.Tests.CommonDatabase
         public void GetMessageFormatsItsArgumentsAndTakesTheTextOfErrorMessages()
         {
             Assert.Equal("Invalid value.", GetMessage(ErrorMessageId.unvalid_value));
-            Assert.Equal("ER00109", GetMessage(ErrorMessageId.ER00109));
+            Assert.Equal("InternalError", GetMessage(ErrorMessageId.InternalError));
             using (var hotel = new HotelDatabase("INSERT INTO ERROR_MESSAGES (RECORD_NO, CODE, EXTERNAL_ID) VALUES (1, 'E7', 'WarningMessageId.NoPrice');" +
                                                  "INSERT INTO WEB_CUSTOMER_DESCRIPTIONS (REP_RECORD_NO, TABLE_LINK, TABLE_NAME, LANGUAGE_CODE, DESCRIPTION) VALUES (1, 'E7', 'error_messages', 'en', 'No rate for {0}');"))
             {
@@ -319,6 +319,21 @@ namespace Backend.Tests.CommonDatabase
                 }
                 finally { DictionaryMessages.CommonDatabase = null; }
             }
+        }
+
+        /// <summary>The ids that the configuration tabs (007, 043, 045, 050) show in their boxes and labels have texts, not their names.</summary>
+        [Fact]
+        public void TheMessagesOfTheConfigurationTabsHaveTexts()
+        {
+            var errors = new[] { ErrorMessageId.ClassParamIsNull, ErrorMessageId.ER00022, ErrorMessageId.ER00109, ErrorMessageId.ER00110, ErrorMessageId.ErrorMessage109, ErrorMessageId.Error_03,
+                ErrorMessageId.Error_16, ErrorMessageId.FieldNotNull, ErrorMessageId.InvalidErrorCode, ErrorMessageId.InvalidParameter, ErrorMessageId.NotInitialized, ErrorMessageId.Somethings_wrong_title,
+                ErrorMessageId.cannotBeNull, ErrorMessageId.caption_Info, ErrorMessageId.errMsgFormatException, ErrorMessageId.errMsgHoldForGRFCCCanxCR, ErrorMessageId.errMsgInvalidImage,
+                ErrorMessageId.errMsgInvalidMail, ErrorMessageId.errMsgInvalidUrl, ErrorMessageId.errMsgNbBillingContactSup, ErrorMessageId.rdlmss_ChangeError_text, ErrorMessageId.rdlmss_msgbox_001,
+                ErrorMessageId.rdlmss_msgbox_038, ErrorMessageId.rdlmss_string_005, ErrorMessageId.titleMsgError, ErrorMessageId.unvalid_value };
+            var processes = new[] { ProcessMessageId.All_Translations_appear_to_be_defined, ProcessMessageId.ProcessMessage141, ProcessMessageId.Reset_all_variables,
+                ProcessMessageId.Reset_to_default_values, ProcessMessageId.Some_translations_are_missing };
+            Assert.Empty(errors.Where(id => GetMessage(id) == id.ToString()));
+            Assert.Empty(processes.Where(id => GetMessage(id) == id.ToString()));
         }
 
         /// <summary>

@@ -96,6 +96,7 @@ namespace Backend.Tests.ErrorMessagesTab
             Assert.Equal(100, Row(grid, "ErrorId", 1).GetCellValue("ErrorCode"));
             Type(grid, "ErrorCode", 100, "ErrorCode", "150");
             Assert.Equal("E150", Rows("SELECT CODE FROM ERROR_MESSAGES WHERE RECORD_NO = 1"));
+            Assert.Equal("Room not found", Row(grid, "ErrorCode", 150).GetCellValue("ErrorMessage"));
 
             // A language without translation gets one; one that has it is changed.
             grid.ActiveRow = Row(grid, "ErrorCode", 101);

@@ -95,7 +95,9 @@ namespace Backend.Tests.Fendevan
                 var cancel = JsonConvert.DeserializeObject<CancelCheckinResponse>(hotel.Facade<FendevanCancelCheckin>().CancelCheckin(KioskHotel.DataRequest, Json(new CancelCheckinRequest { ReservationNumber = "100-1" })));
                 Assert.Equal(0, cancel.ErrorId);
                 Assert.Equal(6, Type(hotel, "100-1"));
-                Assert.True((bool)JObject.Parse(hBridge.Commands[1])["SendCheckOut"]);
+                var checkOut = JObject.Parse(hBridge.Commands[1]);
+                Assert.True((bool)checkOut["SendCheckOut"]);
+                Assert.False((bool)checkOut["SendCheckIn"]);
             }
         }
 

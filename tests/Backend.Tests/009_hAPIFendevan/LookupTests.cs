@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using hAPIFendevan.FendevanGetBusinessDate;
 using hAPIFendevan.FendevanGetHotelParameters;
@@ -95,22 +96,30 @@ namespace Backend.Tests.Fendevan
                 var plannings = JObject.Parse(hotel.Facade<FendevanGetHotelParameters>().GetKioskPlannings(KioskHotel.DataRequest));
                 Assert.True((bool)plannings["Sunday"]["CheckinPlannings"]["ClosedIsEnabled"]);
                 Assert.False((bool)plannings["Monday"]["CheckinPlannings"]["ClosedIsEnabled"]);
+
+                // The kiosk's interface as setup.sh seeds it is closed no day.
+                hotel.Execute("DELETE FROM INTERFACES WHERE INTERFACE_NUMBER = 41;" + File.ReadLines(Path.Combine(TestDatabase.Root, "setup.sh")).Single(l => l.Contains("VALUES (41, 'Kiosk'")).Substring("echo \"".Length));
+                plannings = JObject.Parse(hotel.Facade<FendevanGetHotelParameters>().GetKioskPlannings(KioskHotel.DataRequest));
+                Assert.False((bool)plannings["Sunday"]["CheckinPlannings"]["ClosedIsEnabled"]);
             }
         }
 
         [Fact]
         public void RoomTypesAvailableNowComeWithTheirStaysPrice()
         {
-            // Room 101 is dirty, 102 clean and free; the stay's rate gives 120.00 a night for two adults.
-            using (var hotel = new KioskHotel("UPDATE ROOMS SET ROOM_STATUS = 2 WHERE ROOM_NUMBER = '101';"))
+            // Room 101 is dirty, 102 clean and free; the stay's rate gives 120.00 a night for two adults. KNG, with no
+            // descriptions (as setup.sh seeds its room types), has room 201 clean.
+            using (var hotel = new KioskHotel("UPDATE ROOMS SET ROOM_STATUS = 2 WHERE ROOM_NUMBER = '101';" +
+                "INSERT INTO ROOM_TYPES (RECORD_NO, ROOM_TYPE_CODE, RG_RECORD_NO, MAXIMUM_PERSONS, ALLOW_WAITING_LIST, CFGCC_RECORD_NO, RENTAL_TYPE, IS_VIRTUAL, ROOM_COUNT) VALUES (3, 'KNG', 1, 2, 0, 1, 1, 0, 1);" +
+                "INSERT INTO ROOMS (RECORD_NO, ROOM_NUMBER, ROOM_NUMBER_SORT_ORDER, ROOM_STATUS, ROOM_TYPE, VIRTUAL_ROOM_COUNT, PRIORITY_RANKING, FLOOR_NUMBER) VALUES (3, '201', 3, 1, 'KNG', 0, 3, '2');"))
             {
                 string raw = hotel.Facade<FendevanGetRoomTypesImmediateAvailability>().GetRoomTypesImmediateAvailability(KioskHotel.DataRequest,
                     JsonConvert.SerializeObject(new GetRoomTypesImmediateAvailabilityRequest { StartDate = DateTime.Today, NumberOfNights = 2, NumberOfAdults = 2 }));
                 Assert.True(raw.StartsWith("{"), raw);
                 var response = JsonConvert.DeserializeObject<GetRoomTypesImmediateAvailabilityResponse>(raw);
                 Assert.Equal(0, response.ErrorId);
-                var room = response.CleanRooms.Single();
-                Assert.Equal("DBL", room.RoomType.TypeCode);
+                Assert.Equal(new[] { "DBL", "KNG" }, response.CleanRooms.Select(r => r.RoomType.TypeCode));
+                var room = response.CleanRooms[0];
                 Assert.Equal(1, room.Quantity);
                 Assert.Equal(120m, room.FirstNightPriceIT);
                 Assert.Equal(240m, room.EntireStayPriceIT);

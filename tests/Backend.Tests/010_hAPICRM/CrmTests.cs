@@ -32,6 +32,11 @@ INSERT INTO MASTER_DETAIL (RECORD_NO, MASTER_CODE, ITEM_NUMBER, CONTACT_CODE, CH
                 DataSet results = crm.Pull(hotel.DataRequest(Protocol.CRM), Request);
                 var rows = results.Tables[0].Rows.Cast<DataRow>().ToList();
                 Assert.Equal(new[] { "Ann Roy|Montreal|3" }, rows.Select(r => r["Name"] + "|" + r["City"] + "|" + r["Nights"]));
+                // Filtered on @SYSTEMDATE: the stays that began, not Bob's stay to come.
+                hotel.Db.Execute("INSERT INTO MASTER_DETAIL (RECORD_NO, MASTER_CODE, ITEM_NUMBER, CONTACT_CODE, CHECK_IN_DATE, NUMBER_NIGHTS) VALUES (4, 4, 1, 2, CURRENT_DATE + 7, 5);");
+                rows = crm.Pull(hotel.DataRequest(Protocol.CRM), @"<DataRequestParam><OutputData><Fields><Field Name=""Name"" OrderBy=""1"" /><Field Name=""Nights"" /></Fields></OutputData>
+<Filter><AND><Fields><Field Name=""Arrival"" Operation=""LessOrEqual"">@SYSTEMDATE</Field></Fields></AND></Filter></DataRequestParam>").Tables[0].Rows.Cast<DataRow>().ToList();
+                Assert.Equal(new[] { "Ann Roy|3", "Bob Dumas|2", "Cy Lee|1" }, rows.Select(r => r["Name"] + "|" + r["Nights"]));
                 // A caller the web API does not know gets nothing.
                 Assert.Null(crm.Pull(hotel.DataRequest(Protocol.CRM, "wrong"), Request));
             }

@@ -258,9 +258,17 @@ INSERT INTO CONNECTION (RECORD_NO, W_RECORD_NO, LOGIN_USER) VALUES (1, 1, 7);
             }
 
             // The listener's connection goes through the local server, where this machine's BELSATRA login has another
-            // password: the event is handed to the listener here as the server would.
-            using (var form = Open(1))
+            // password: the refusal is written to the standard error, and the event is handed to the listener here as
+            // the server would.
+            var error = new StringWriter();
+            TextWriter standardError = Console.Error;
+            Console.SetError(error);
+            EmailDesignerForm opened;
+            try { opened = Open(1); }
+            finally { Console.SetError(standardError); }
+            using (var form = opened)
             {
+                Assert.Contains("CONNECTION_EVENT is not watched: ", error.ToString());
                 designer.Hotel.Db.Execute("UPDATE CONNECTION SET LOGOUT_DATE = CURRENT_DATE, LOGOUT_TIME = CURRENT_TIME WHERE RECORD_NO = 1;");
                 typeof(SQL).GetMethod("connectionRemoteEvent_RemoteEventCounts", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
                     .Invoke(null, new object[] { null, null });

@@ -43,7 +43,7 @@ namespace Backend.Tests.hLibDB
         /// <summary>
         /// Before a database is locked (038's wizard), the programs on it are listed: a service (./start.sh SL1, 008's
         /// connection string, as BELSATRA) and a tool (./start.sh miraVo, through the ODBC driver, as its own user), each
-        /// attached from its own process and seen by hLibDB's user.
+        /// attached from its own process, named by its own exe and seen by hLibDB's user.
         /// </summary>
         [Fact]
         public void ListsAServiceAndAToolAttachedAtOnce()
@@ -64,6 +64,7 @@ namespace Backend.Tests.hLibDB
 
                         Assert.Equal(new[] { service.Process.Id, tool.Process.Id }.OrderBy(pid => pid), connections.Select(c => c.RemotePID).OrderBy(pid => pid));
                         Assert.EndsWith("SL1.exe", connections.Single(c => c.RemotePID == service.Process.Id).RemoteProcess);
+                        Assert.EndsWith("/miraVo.exe", connections.Single(c => c.RemotePID == tool.Process.Id).RemoteProcess);
                     }
                     finally
                     {

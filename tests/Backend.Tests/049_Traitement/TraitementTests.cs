@@ -84,6 +84,21 @@ namespace Backend.Tests.Traitement
             Assert.Equal(7, hotel.Scalar(string.Format(price, "UPDATE_BY"), day));
         }
 
+        /// <summary>A replacement over a priced day and a day with only its status row, as RateModificationWizard makes it
+        /// (each day, then one save): the status row's insert fails, and both days take the new price.</summary>
+        [Fact]
+        public void AReplacementPricesEveryDayOfItsRange()
+        {
+            var days = new[] { Day.AddDays(13), Day.AddDays(14) };
+            hotel.Scalar("insert into ROOM_RATES_DETAIL_STATUS (RR_RECORD_NO, RG_RECORD_NO, GH_RECORD_NO, CNR_RECORD_NO, MRD_RECORD_NO, THIS_DATE, THIS_STATUS, MAXIMUM_RESERVATIONS, MIN_LOS, MAX_LOS, CLOSED_TO_ARRIVAL, CLOSED_TO_DEPARTURE) values (3, 2, 0, 0, 0, ?, 0, -1, 1, 0, 0, 0)", days[1]);
+
+            foreach (var day in days)
+                T.RoomRateDetail.UpdateRate(1, new[] { 75m, 0, 0, 0, 0, 0, 0 }, new bool[7], true, day, 3, 2, false, 7);
+            T.Transaction.SaveChanges();
+
+            Assert.Equal(new object[] { 75m, 75m }, days.Select(day => hotel.Scalar("select ADULTS_1_BASE from ROOM_RATES_DETAIL where RR_RECORD_NO = 3 and RG_RECORD_NO = 2 and THIS_DATE = ?", day)));
+        }
+
         [Fact]
         public void RatesCloseAndOpen()
         {
