@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 
 namespace Backend.Tests
 {
@@ -37,8 +39,20 @@ namespace Backend.Tests
         static string FindRoot([System.Runtime.CompilerServices.CallerFilePath] string source = "")
             => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", ".."));
 
+        /// <summary>
+        /// The contexts that Belsatra (033) keeps for the whole process, one per database. Each later open checks every one
+        /// of them, and attaches again those whose connection is closed: a dropped database's attach fails, over the Firebird
+        /// server, which holds back every fourth refused login 8 s, so that a run's first tab after dozens of dropped
+        /// databases waited minutes in that check.
+        /// </summary>
+        static readonly IDictionary BelsatraContexts = (IDictionary)typeof(global::Belsatra.Model.Database).GetField("connectionStringHashTable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+        /// <summary>Belsatra and the message texts (which the web API and the configuration tabs point at their database) forget the dropped database.</summary>
         public void Dispose()
         {
+            BelsatraContexts.Remove(File);
+            if ((global::CommonDatabase.DictionaryMessages.CommonDatabase as global::CommonDatabase.Database)?.BelsatraDatabase.DBConnectionString.Contains(File) == true)
+                global::CommonDatabase.DictionaryMessages.CommonDatabase = null;
             try { Directory.Delete(Folder, true); } catch (IOException) { }
         }
     }
