@@ -74,6 +74,7 @@ namespace Backend.Tests.calvoLio
                 FTP.TempFolder = Path.Combine(one.Folder, "update");
                 Tools(FTP.TempFolder, Script);
                 Cleaner.IsDone = false;
+                Wizard.Instance.CanClose = false; // a step test's end of the wizard leaves it true, and the window would close as it loads
                 Process isql = null;
 
                 // Between the two DSNs and at the end, the copies and backups are kept.
