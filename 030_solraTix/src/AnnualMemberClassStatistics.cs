@@ -122,7 +122,7 @@ namespace solraTix
 
                             // Hiding a column also drops it from both chart bands, so the chart
                             // series follow the visible grid columns.
-                            if (!checkedListBoxShowColumns.GetItemChecked(i) && dataSourceChartNights.Band.Columns.Exists(sourceColumn.Key))
+                            if (!checkedListBoxShowColumns.GetItemChecked(i) && dataSourceChartNights.Band.Columns.Exists(Traduction.Get(sourceColumn.Key)))
                             {
                                 dataSourceChartNights.Band.Columns.Remove(Traduction.Get(sourceColumn.Key));
                                 dataSourceChartAverageRate.Band.Columns.Remove(Traduction.Get(sourceColumn.Key));
@@ -514,7 +514,11 @@ namespace solraTix
                     continue;
                 }
 
-                AddColumnToDataSourceChart(row.GetCellValue(col.Key).ToString(), ref values, ref pos);
+                // The grid keeps its month keys untranslated; Tag + 2 is the month's grid column, as in
+                // GetDataTableRow.
+                UltraDataColumn existColumn = columnsChartInitialSetuplist.Find(delegate (UltraDataColumn column)
+                                            { return column.Key.Equals(col.Key); });
+                AddColumnToDataSourceChart(row.GetCellValue(gridDataSource.Band.Columns[(int)existColumn.Tag + 2].Key).ToString(), ref values, ref pos);
             }
             return values;
         }

@@ -214,7 +214,7 @@ namespace solraTix
                             // A hidden column is also dropped from both chart sources so the
                             // charts plot only what the grid shows. Both sources lose the same
                             // keys, which GetChartRow relies on.
-                            if (!checkedListBoxShowColumns.GetItemChecked(i) && dataSourceChartNights.Band.Columns.Exists(item.Key))
+                            if (!checkedListBoxShowColumns.GetItemChecked(i) && dataSourceChartNights.Band.Columns.Exists(Traduction.Get(item.Key)))
                             {
                                 dataSourceChartNights.Band.Columns.Remove(Traduction.Get(item.Key));
                                 dataSourceChartAverageRate.Band.Columns.Remove(Traduction.Get(item.Key));
@@ -561,8 +561,8 @@ namespace solraTix
         }
 
         /// <summary>
-        /// Builds the report-year chart row straight from a grid row, reading each month cell by
-        /// the chart column's key.
+        /// Builds the report-year chart row straight from a grid row, reading each month cell
+        /// under the grid's key of the chart column's month.
         /// </summary>
         public object[] GetChartRow(UltraGridRow row)
         {
@@ -578,7 +578,10 @@ namespace solraTix
                     position++;
                     continue;
                 }
-                AddColumnToDataSourceChart(row.GetCellValue(column.Key).ToString(), ref obj, ref position);
+                // The grid keeps its month keys untranslated; Tag + 2 is the month's grid column, as in
+                // GetDataTableRow.
+                var col = columnsChartInitialSetuplist.Find(initialColumn => initialColumn.Key.Equals(column.Key));
+                AddColumnToDataSourceChart(row.GetCellValue(gridDataSource.Band.Columns[(int)col.Tag + 2].Key).ToString(), ref obj, ref position);
             }
             return obj;
         }
