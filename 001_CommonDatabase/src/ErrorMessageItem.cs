@@ -151,10 +151,9 @@ namespace CommonDatabase
             if (! ValidateRequestDatabase(DBErrorMessageItemRecord.IsModified, request))
                 return;
             database.SaveObject(DBErrorMessageItemRecord, isCommit);
-            // Translations are always saved with commit true, even when the message itself is
-            // saved with isCommit false.
+            // Translations are saved with the same isCommit value as the message itself.
             foreach (WebCustomerDescriptionItem webCustomerDescriptionItem in WebCustomerDescriptionList)
-                webCustomerDescriptionItem.Save(true);
+                webCustomerDescriptionItem.Save(isCommit);
         }
 
         public void Clear()
