@@ -385,7 +385,7 @@ namespace CommonDatabase
       Database.SaveObject( DBErrorStrategyItemRecord, isCommit );
 
       foreach ( var _webCustomerDescriptionItemInList in WebCustomerDescriptionList )
-        _webCustomerDescriptionItemInList.Save();
+        _webCustomerDescriptionItemInList.Save( isCommit );
 
       // The code change is saved in a second step, after the record, its interfaces and its
       // translations have been saved under the old code. The translations were created with the
@@ -395,7 +395,10 @@ namespace CommonDatabase
         DBErrorStrategyItemRecord.CODE = newCodeErrorStrategy;
         DBErrorStrategyItemRecord.IsModified = true;
         Database.SaveObject( DBErrorStrategyItemRecord, isCommit );
+        newCodeErrorStrategy = string.Empty;
       }
+
+      errorStrategyInterfaceItemListToDelete.Clear();
     }
 
     /// <summary>
