@@ -22,7 +22,7 @@ namespace CommonDatabase
     private object informationContractLog2;
 
     /// <summary>
-    /// An instance built with this constructor, or with the six-argument one, leaves database and
+    /// An instance built with this constructor leaves database and
     /// contractLogManager null, so Save would fail on them.
     /// </summary>
     public GiftCertificateItem()
@@ -48,6 +48,9 @@ namespace CommonDatabase
             this.contractLogManager1 = contractLogManager1;
             this.informationContractLog1 = informationContractLog1;
             this.informationContractLog2 = informationContractLog2;
+            this.database = commonDatabase ?? database1;
+            this.contractLogManager = commonLogManager ?? contractLogManager1 as ICommonLogManager;
+            this.informationContractLog = informationContractLog1 ?? informationContractLog2 as InformationContractLog;
         }
 
         public void Insert ( long barCode, int contactCode, int contactCodeBuyer, int createdBy, DateTime createdDate, DateTime expiryDate, Boolean hideValue, string hotelNote, string identification, string inventoryCode, int mlRecordNoCreated, int mlRecordNoPayment, string note, int updateBy, DateTime updateDate, decimal value )
