@@ -61,7 +61,7 @@ namespace CommonDatabase
             // unmodified.
             database.ClearObjectChange();
             var mCardPreAutoPrintList =
-                database.LoadAllObjects<M_CARD_PRE_AUTO_PRINT>(a => a.MCPA_RECORD_NO == preautoPrintCode);
+                database.LoadAllObjects<M_CARD_PRE_AUTO_PRINT>(a => a.MCPAP_RECORD_NO == preautoPrintCode);
             // Anything but exactly one match fails: zero rows and duplicate rows both throw with
             // the code in the message.
             if (mCardPreAutoPrintList.Count == 1)
