@@ -55,12 +55,15 @@ namespace CommonDatabase
         #region Services
 
         /// <summary>
-        /// Always calls Insert, so the child is saved as a Create even when the rate itself was
-        /// loaded for update.
+        /// Calls Insert for a new rate or a rate without an extra row; otherwise the existing
+        /// extra row of the loaded rate is saved.
         /// </summary>
         private void SaveChildRecord()
         {
-            DBMasterDetailRateExtraItem.Insert(DBMasterDetailRateRecord);
+            if (request == RequestEnum.Create || DBMasterDetailRateRecord.MASTER_DETAIL_RATES_EXTRAs.Count == 0)
+                DBMasterDetailRateExtraItem.Insert(DBMasterDetailRateRecord);
+            else
+                DBMasterDetailRateExtraItem.DBMasterDetailRateExtraRecord = DBMasterDetailRateRecord.MASTER_DETAIL_RATES_EXTRAs[0];
             DBMasterDetailRateExtraItem.Save();
         }
 
