@@ -290,7 +290,7 @@ namespace CommonDatabase
             {WebGroupConstant.EmailOfferingSelection,new KeyValuePair<String,String>("Items subtotal:","Sous-total items :")},
             {WebGroupConstant.EmailListSelection,new KeyValuePair<String,String>("Daily total:","Total journaliers :")},
             {WebGroupConstant.EmailOfferingAndTotal,new KeyValuePair<String,String>("Lodging subtotal:","Sous-total hébergement :")},
-            {WebGroupConstant.LabelKeyDes,new KeyValuePair<String,String>("You have requested a new password via the reservation module of the %","Vous venez de demander un nouveau mot de passe à partir de l'interface de réservation de %s")},
+            {WebGroupConstant.LabelKeyDes,new KeyValuePair<String,String>("You have requested a new password via the reservation module of the %s","Vous venez de demander un nouveau mot de passe à partir de l'interface de réservation de %s")},
             {WebGroupConstant.ConfirmationTraNotificationTTA,new KeyValuePair<String,String>(String.Empty,String.Empty)},
             {WebGroupConstant.PayNowLabel,new KeyValuePair<String,String>("PAY NOW","PAYEZ MAINTENANT")}
         };
