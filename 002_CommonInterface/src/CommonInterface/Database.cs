@@ -114,7 +114,7 @@ namespace CommonInterface
                     if (dataTable.Rows != null && dataTable.Rows.Count > 0)
                     {
                         server = Convert.ToString(dataTable.Rows[0]["EMAIL_SERVER"], CultureInfo.InvariantCulture);
-                        port = Convert.ToInt32(dataTable.Rows[0]["EMAIL_PORT"], CultureInfo.InvariantCulture);
+                        port = (dataTable.Rows[0]["EMAIL_PORT"] != DBNull.Value) ? Convert.ToInt32(dataTable.Rows[0]["EMAIL_PORT"], CultureInfo.InvariantCulture) : 0;
                         username = Convert.ToString(dataTable.Rows[0]["EMAIL_USERNAME"], CultureInfo.InvariantCulture);
                         password = Convert.ToString(dataTable.Rows[0]["EMAIL_PASSWORD"], CultureInfo.InvariantCulture);
                         isSSL = Convert.ToBoolean(dataTable.Rows[0]["EMAIL_SSL_MODE"], CultureInfo.InvariantCulture);
@@ -148,7 +148,7 @@ namespace CommonInterface
                         ConfigurationHotel hotel = new ConfigurationHotel(new MailAddress((dataRow["HOTEL_WEB_SITE_4"] == null || string.IsNullOrWhiteSpace(Convert.ToString(dataRow["HOTEL_WEB_SITE_4"], CultureInfo.InvariantCulture))) ? Convert.ToString(dataRow["HOTEL_EMAIL"], CultureInfo.InvariantCulture) : Convert.ToString(dataRow["HOTEL_WEB_SITE_4"], CultureInfo.InvariantCulture), (dataRow["HOTEL_NAME"] != null) ? Convert.ToString(dataRow["HOTEL_NAME"]) : string.Empty));
                         ConfigurationInterfaceDeclaration declaration = new ConfigurationInterfaceDeclaration(Convert.ToInt32(dataRow["INTERFACE_NUMBER"]), (dataRow["DESCRIPTION"] != null) ? Convert.ToString(dataRow["DESCRIPTION"]) : string.Empty, (Types.Protocol)Convert.ToInt32(dataRow["PROTOCOL"]), (dataRow["REGISTERED_WORKSTATION"] != null) ? Convert.ToString(dataRow["REGISTERED_WORKSTATION"]) : string.Empty, (dataRow["PROTOCOL_VERSION"] != null) ? Convert.ToString(dataRow["PROTOCOL_VERSION"]) : string.Empty);
 
-                        LormeRa.ConfigurationSmtp smtp = new LormeRa.ConfigurationSmtp((dataRow["EMAIL_SERVER"] != null) ? Convert.ToString(dataRow["EMAIL_SERVER"]) : string.Empty, (dataRow["EMAIL_PORT"] != null) ? Convert.ToInt32(dataRow["EMAIL_PORT"]) : 0, (dataRow["EMAIL_SSL_MODE"] != null ? Convert.ToBoolean(dataRow["EMAIL_SSL_MODE"]) : false), (dataRow["EMAIL_TLS_MODE"] != null ? Convert.ToBoolean(dataRow["EMAIL_TLS_MODE"]) : false), (dataRow["EMAIL_USERNAME"] != null) ? Convert.ToString(dataRow["EMAIL_USERNAME"]) : string.Empty, (dataRow["EMAIL_PASSWORD"] != null) ? Convert.ToString(dataRow["EMAIL_PASSWORD"]) : string.Empty);
+                        LormeRa.ConfigurationSmtp smtp = new LormeRa.ConfigurationSmtp((dataRow["EMAIL_SERVER"] != null) ? Convert.ToString(dataRow["EMAIL_SERVER"]) : string.Empty, (dataRow["EMAIL_PORT"] != null && dataRow["EMAIL_PORT"] != DBNull.Value) ? Convert.ToInt32(dataRow["EMAIL_PORT"]) : 0, (dataRow["EMAIL_SSL_MODE"] != null && dataRow["EMAIL_SSL_MODE"] != DBNull.Value ? Convert.ToBoolean(dataRow["EMAIL_SSL_MODE"]) : false), (dataRow["EMAIL_TLS_MODE"] != null && dataRow["EMAIL_TLS_MODE"] != DBNull.Value ? Convert.ToBoolean(dataRow["EMAIL_TLS_MODE"]) : false), (dataRow["EMAIL_USERNAME"] != null) ? Convert.ToString(dataRow["EMAIL_USERNAME"]) : string.Empty, (dataRow["EMAIL_PASSWORD"] != null) ? Convert.ToString(dataRow["EMAIL_PASSWORD"]) : string.Empty);
                         // The same integer PROTOCOL is cast to LormeRa's protocol enum to pick
                         // the default support address.
                         ConfigurationSupport support = new ConfigurationSupport((LormeRa.Constant.Protocol)Convert.ToInt32(dataRow["PROTOCOL"]));
@@ -315,8 +315,10 @@ namespace CommonInterface
             // Counts connections with no logout date or time for this computer name and login
             // user.
             string builder = "select count(*) from CONNECTION c, WORKSTATIONS w where c.LOGOUT_DATE is null and c.LOGOUT_TIME is null and w.RECORD_NO=c.W_RECORD_NO and w.COMPUTER_NAME='" + (workstation ?? string.Empty).Replace("'", "''") + "' and c.LOGIN_USER=" + loginCode.ToString();
-            // FetchData returns null if the query fails, so the Rows access below would throw.
+            // FetchData returns null if the query fails; the user is then treated as still connected.
             DataTable dataTable = FetchData(builder);
+            if (dataTable == null)
+                return true;
 
             flag = dataTable.Rows.Count > 0 && Convert.ToInt32(dataTable.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0; ;
             return flag;
