@@ -38,7 +38,7 @@ namespace CommonInterface
                             DataRow dataRow = dataTable.Rows[0];
                             recordNo = Convert.ToInt32(dataRow["RECORD_NO"]);
                             interfaceNumber = Convert.ToInt32(dataRow["INTERFACE_NUMBER"]);
-                            requestStatus = (dataRow["USER_ASSIGNED"] != null) ? Convert.ToInt32(dataRow["USER_ASSIGNED"]) : 0;
+                            requestStatus = !dataRow.IsNull("USER_ASSIGNED") ? Convert.ToInt32(dataRow["USER_ASSIGNED"]) : 0;
                         }
                     }
                 }
