@@ -127,6 +127,7 @@ namespace CommonInterface
                 // this poll.
                 if (!lastStatus.Equals(LastStatus))
                 {
+                    lastStatus = LastStatus;
                     ThrowInterfaceStatusChangeEvent(status);
                 }
             }
