@@ -45,6 +45,7 @@ namespace CommonInterface
             {tag.ip, "ip"},
             {tag.interfaceNumber, "interfaceNumber"},
             {tag.protocol, "protocol"},
+            {tag.port, "port"},
             {tag.active, "active"},
             {tag.logLine, "logLine"},
             {tag.error, "error"},
