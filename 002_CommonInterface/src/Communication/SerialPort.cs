@@ -186,6 +186,8 @@ namespace Communication
         {
             //Remove uneeded blank spaces and create byte arra
             msg = msg.Replace(" ", "");
+            if (msg.Length % 2 != 0)
+                throw new FormatException("Hex string must contain an even number of digits.");
             byte[] comBuffer = new byte[msg.Length / 2];
             for (int i = 0; i < msg.Length; i += 2)
                 comBuffer[i / 2] = Convert.ToByte(msg.Substring(i, 2), 16);
@@ -215,7 +217,8 @@ namespace Communication
         private void DisplayData(MessageType type, string msg)
         {
             object[] parms = { type, msg };
-            _callback(parms, null);
+            if (_callback != null)
+                _callback(parms, null);
         }
 
         /// <summary>
