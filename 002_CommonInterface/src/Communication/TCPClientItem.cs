@@ -13,7 +13,12 @@ namespace Communication
         public void AddLogLine(string logLine)
         {
             if (initDone)
-                logLines.Enqueue(logLine);
+            {
+                lock (logLines)
+                {
+                    logLines.Enqueue(logLine);
+                }
+            }
         }
     }
 }
