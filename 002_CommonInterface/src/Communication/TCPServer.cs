@@ -41,6 +41,7 @@ namespace Communication
         {
             if (tcpClients != null)
             {
+                lock (tcpClients)
                 foreach (KeyValuePair<Socket, TCPClientItem> tcpClientItem in tcpClients)
                 {
                     if (tcpClientItem.Key != null && tcpClientItem.Key.Connected)
@@ -60,9 +61,11 @@ namespace Communication
                 {
                     Thread.Sleep(10);
                     Socket tmpSocket = tcpServer.Accept();
-                    tcpClients.Add(tmpSocket, new TCPClientItem());
+                    lock (tcpClients)
+                        tcpClients.Add(tmpSocket, new TCPClientItem());
                     (new Thread(StartClientLoop)).Start(tmpSocket);
                     int i = 0;
+                    lock (tcpClients)
                     while (i < tcpClients.Count)
                     {
                         KeyValuePair<Socket, TCPClientItem> client = tcpClients.ElementAt(i);
@@ -83,7 +86,9 @@ namespace Communication
             if (tcpClient == null)
                 return;
 
-            TCPClientItem tcpClientItem = tcpClients[tcpClient];
+            TCPClientItem tcpClientItem;
+            lock (tcpClients)
+                tcpClientItem = tcpClients[tcpClient];
             while (tcpThreadActive && tcpClient != null && tcpClient.Connected)
             {
                 try
@@ -143,7 +148,9 @@ namespace Communication
         {
             while (tcpClientItem.logLines.Count > 0)
             {
-                string logLine = tcpClientItem.logLines.Dequeue();
+                string logLine;
+                lock (tcpClientItem.logLines)
+                    logLine = tcpClientItem.logLines.Dequeue();
                 if (!string.IsNullOrWhiteSpace(logLine))
                     tcpClient.Send(Encoding.UTF8.GetBytes(ComposeLogLineMessage(logLine)));
             }
@@ -165,6 +172,7 @@ namespace Communication
         {
             try
             {
+                lock (tcpClients)
                 for (int i = tcpClients.Count - 1; i >= 0; i--)
                 {
                     Socket tmpSocket = tcpClients.ElementAt(i).Key;
