@@ -24,6 +24,8 @@ namespace Communication
             socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
             socket.LingerState = new LingerOption(true, 2);
             socket.NoDelay = true;
+            socket.ReceiveTimeout = receiveTimeout;
+            socket.SendTimeout = sendTimeout;
             socket.Connect(remoteEP);
         }
 
@@ -35,6 +37,8 @@ namespace Communication
             socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
             socket.LingerState = new LingerOption(true, 2);
             socket.NoDelay = true;
+            socket.ReceiveTimeout = receiveTimeout;
+            socket.SendTimeout = sendTimeout;
             socket.Bind(localEP);
             socket.Listen(100);
         }
@@ -46,10 +50,13 @@ namespace Communication
             try
             {
                 soc.Shutdown(SocketShutdown.Both);
-                soc.Close();
             }
             catch
             {
+            }
+            finally
+            {
+                soc.Close();
             }
             soc = null;
         }
