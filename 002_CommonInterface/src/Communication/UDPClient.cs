@@ -63,14 +63,18 @@ namespace Communication
                     for (int i = 0; i < (1000 * broadcastDelaySeconds) && !stop; i += 100)
                         Thread.Sleep(100);
                 }
-                catch { }
+                catch
+                {
+                    for (int i = 0; i < (1000 * broadcastDelaySeconds) && !stop; i += 100)
+                        Thread.Sleep(100);
+                }
             }
         }
 
         private void OpenConnection()
         {
             if (updClient == null || !updClient.Connected)
-                updClient = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+                updClient = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { EnableBroadcast = true };
             broadcastIpEndPoint = new IPEndPoint(broadcastAddress, Convert.ToInt32(registry.GetLogUdpPort(), CultureInfo.InvariantCulture));
         }
 
