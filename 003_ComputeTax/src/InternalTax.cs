@@ -144,9 +144,9 @@ namespace ComputeTax
                     TaxRule taxRule = GetTaxRule(taxConfig);
                     if (taxRule != null)
                     {
-                        // These tests use "<=" on the enum values, so which fields get the rate
+                        // The amount test uses "<=" on the enum values, so whether it gets the rate
                         // depends on the numeric order of the TaxTypes members.
-                        taxItem.TaxCalcPercentage = taxRule.Type <= TaxTypes.Percentage ? taxRule.Rate : decimal.Zero;
+                        taxItem.TaxCalcPercentage = taxRule.Type == TaxTypes.Percentage ? taxRule.Rate : decimal.Zero;
                         taxItem.TaxCalcAmount = taxRule.Type <= TaxTypes.FlatAmount ? taxRule.Rate : decimal.Zero;
                     }
                 }
