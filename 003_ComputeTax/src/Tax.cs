@@ -48,16 +48,16 @@ namespace ComputeTax
         }
 
         /// <summary>
-        /// Replaces the whole dictionary, so the cache of every other data source is dropped too.
-        /// Returns false when no tax is linked to any class.
+        /// Replaces only the entry of the given data source, so the cache of every other data
+        /// source is kept. Returns false when no tax is linked to any class.
         /// </summary>
         public bool ReLoadTaxConfig(string dsn)
         {
             bool _result = true;
             List<TaxConfig> _cacheTax;
-            MemoryData.dsnList = new ConcurrentDictionary<string, myMemoryObject>();
-            MemoryData.dsnList.AddOrUpdate(dsn, new myMemoryObject(), (key, value) => value = new myMemoryObject());
-            MemoryData.dsnList[dsn].commonTaxes = new List<TaxConfig>();
+            MemoryData.dsnList = MemoryData.dsnList ?? new ConcurrentDictionary<string, myMemoryObject>();
+            MemoryData.dsnList.AddOrUpdate(dsn, new myMemoryObject(), (key, value) => value);
+            MemoryData.dsnList[dsn].commonTaxes = MemoryData.dsnList[dsn].commonTaxes ?? new List<TaxConfig>();
             List<TaxConfig> result = new List<TaxConfig>();
             _cacheTax = new List<TaxConfig>();
             string innerCfg =
@@ -85,9 +85,7 @@ namespace ComputeTax
 
             myMemoryObject memObj = new myMemoryObject {commonTaxes = result};
 
-            MemoryData.dsnList[dsn] = memObj;
-
-            _cacheTax = MemoryData.dsnList[dsn].commonTaxes;
+            _cacheTax = memObj.commonTaxes;
 
             string innerRules =
                 "SELECT a.RECORD_NO, a.START_DATE, a.DAYS_OF_WEEK_BITMAP, a.\"TYPE\", a.METHOD, a.PERIOD_TYPE, a.RATE " +
@@ -133,7 +131,8 @@ namespace ComputeTax
             }
 
             // The cache is ordered by class and then by record number.
-            MemoryData.dsnList[dsn].commonTaxes = _cacheTax.OrderBy(cfg => cfg.TaxClassRecordNo).ThenBy(cfg => cfg.RecordNo).ToList();
+            memObj.commonTaxes = _cacheTax.OrderBy(cfg => cfg.TaxClassRecordNo).ThenBy(cfg => cfg.RecordNo).ToList();
+            MemoryData.dsnList[dsn] = memObj;
 
             if (MemoryData.dsnList[dsn].commonTaxes.Count < 1) _result = false;
 
@@ -177,11 +176,25 @@ namespace ComputeTax
             // Links to taxes outside this list are dropped, so a rule only accumulates on taxes
             // that are computed.
             taxList.ForEach(tax => tax.Rules.ForEach(taxRule => taxRule.TaxRulesCumulatives.RemoveAll(cumulative => !ruleList.Contains(cumulative.TaxCfgRecordNo))));
-            // Taxes with fewer cumulative links come first, so taxes with no links are computed
-            // before the ones that build on them. The sort is stable, so ties keep RecordNo order.
-            taxList = taxList.OrderBy(a => a.Rules.SelectMany(rule => rule.TaxRulesCumulatives).Count()).ToList();
+            // Taxes with fewer cumulative links come first, and each tax is then placed after the
+            // taxes it builds on. The sort is stable, so ties keep RecordNo order.
+            taxList = OrderByCumulativeDependency(taxList.OrderBy(a => a.Rules.SelectMany(rule => rule.TaxRulesCumulatives).Count()).ToList());
 
             return taxList;
+        }
+
+        private static List<TaxConfig> OrderByCumulativeDependency(List<TaxConfig> taxes)
+        {
+            List<TaxConfig> ordered = new List<TaxConfig>();
+            List<TaxConfig> pending = new List<TaxConfig>(taxes);
+            while (pending.Count > 0)
+            {
+                TaxConfig next = pending.FirstOrDefault(tax => tax.Rules.SelectMany(rule => rule.TaxRulesCumulatives)
+                    .All(cumulative => cumulative.TaxCfgRecordNo == tax.RecordNo || ordered.Any(done => done.RecordNo == cumulative.TaxCfgRecordNo))) ?? pending[0];
+                ordered.Add(next);
+                pending.Remove(next);
+            }
+            return ordered;
         }
 
         /// <summary>
