@@ -141,9 +141,10 @@ namespace ErrorMessages
             {
                 // The guard is off so that a value pushed in by the controller does not run
                 // checkBoxApplyAllInterfaces_CheckedChanged and check every combo row.
+                bool previousExecuteEvent = executeEvent;
                 executeEvent = false;
                 this.checkBoxApplyAllInterfaces.Checked = value;
-                executeEvent = true;                 
+                executeEvent = previousExecuteEvent;
             }
         }
         public bool Send_email_hotel
