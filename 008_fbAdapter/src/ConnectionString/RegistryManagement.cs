@@ -91,7 +91,6 @@ namespace fbAdapter.ConnectionString
 
                 if (k == null)
                 {
-                    exception = new Exception($"Can't access the registry for {keyPath}");
                     return new List<string>();
                 }
                 else
