@@ -63,7 +63,7 @@ namespace fbAdapter
         /// <summary>
         /// An empty name takes the first free pooled adapter or adds a new one. A named lookup
         /// ignores InUse, so every call with that name gets the same adapter. Any exception is
-        /// logged and the whole lookup is repeated.
+        /// logged and passed to the caller.
         /// </summary>
         private DBAdapter GetAvailableConnection(string transac = "")
         {
@@ -78,12 +78,13 @@ namespace fbAdapter
                         break;
                     }
                 else
-                    foreach (var ele in _dbAdapters.Where(ele2 => !ele2.Item2.InUse && ele2.Item1 == transac))
-                    {
-                        dbAdapter = ele.Item2;
-                        dbAdapter.InUse = true;
-                        break;
-                    }
+                    lock (_dbAdapters)
+                        foreach (var ele in _dbAdapters.Where(ele2 => !ele2.Item2.InUse && ele2.Item1 == transac))
+                        {
+                            dbAdapter = ele.Item2;
+                            dbAdapter.InUse = true;
+                            break;
+                        }
 
                 if (dbAdapter == null)
                 {
@@ -99,7 +100,7 @@ namespace fbAdapter
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
-                dbAdapter = GetAvailableConnection(transac);
+                throw;
             }
 
             return dbAdapter;
@@ -257,7 +258,7 @@ namespace fbAdapter
                                     null);
                                 break;
                             case "timespan":
-                                var timespan = DateTime.MinValue.AddTicks(((TimeSpan) dr[dc.ColumnName]).Ticks);
+                                var timespan = (TimeSpan) dr[dc.ColumnName];
                                 t.GetType().GetProperty(dc.ColumnName).SetValue(t, timespan, null);
                                 break;
                             case "nullable`1":
