@@ -152,6 +152,7 @@ namespace fbAdapter
                 _transaction.Commit();
                 Close(true);
                 _transaction = null;
+                _command.Transaction = null;
             }
         }
 
@@ -163,6 +164,7 @@ namespace fbAdapter
                 _transaction.Rollback();
                 Close(true);
                 _transaction = null;
+                _command.Transaction = null;
             }
         }
     }
