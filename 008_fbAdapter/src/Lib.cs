@@ -43,16 +43,16 @@ namespace fbAdapter
                             functionReturnValue = (T) (object) (value.ToString() == "True" ? 1 : 0);
                             break;
                         case "GUID":
-                            functionReturnValue = (T) (object) ((Guid) value).ToString("B");
+                            functionReturnValue = (T) (object) (Guid) value;
                             break;
                         case "DATETIME":
                             functionReturnValue = (T) (object) Convert.ToDateTime(value);
                             break;
                         case "TIMESPAN":
-                            functionReturnValue = (T) (object) value.ToString();
+                            functionReturnValue = (T) (object) TimeSpan.Parse(value.ToString());
                             break;
                         default:
-                            functionReturnValue = (T) (object) value.ToString();
+                            functionReturnValue = (T) Convert.ChangeType(value, typeof(T));
                             break;
                     }
                 }
