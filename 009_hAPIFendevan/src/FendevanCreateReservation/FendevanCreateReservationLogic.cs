@@ -167,7 +167,7 @@ namespace hAPIFendevan.FendevanCreateReservation
 
             // Card data is passed on only when both the number and the expiry are present.
             // Otherwise the booking goes on without a card.
-            if (!string.IsNullOrWhiteSpace(createReservationRequest.CreditCard.CardNumber) && !string.IsNullOrWhiteSpace(createReservationRequest.CreditCard.ExpireDate))
+            if (createReservationRequest.CreditCard != null && !string.IsNullOrWhiteSpace(createReservationRequest.CreditCard.CardNumber) && !string.IsNullOrWhiteSpace(createReservationRequest.CreditCard.ExpireDate))
             {
                 UpdateCreditCardInformationRequest updateCreditCardInformationRequest = new UpdateCreditCardInformationRequest
                 {
