@@ -54,9 +54,8 @@ namespace hAPIFendevan.FendevanGetRoomAvailability
 			}
 			catch (Exception)
 			{
-				// Any query failure also returns 0, which reads as available, and nothing is
-				// logged.
-				return 0;
+				// A query failure is passed on to the caller rather than read as available.
+				throw;
 			}
 		}
 
