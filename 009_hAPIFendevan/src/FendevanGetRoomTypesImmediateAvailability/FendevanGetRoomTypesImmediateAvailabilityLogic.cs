@@ -46,8 +46,8 @@ namespace hAPIFendevan.FendevanGetRoomTypesImmediateAvailability
             masterDetail.ROOM_TYPE = roomType;
             masterDetail.ROOM_TYPE_ORIGINAL = roomType;
             // The interface rate type wins when it is set. Otherwise the hotel's default rate code
-            // is used. interfaceInfo must not be null here.
-            masterDetail.RATE_TYPE = !string.IsNullOrWhiteSpace(interfaceInfo.RATE_TYPE) ? interfaceInfo.RATE_TYPE : _hotelInfo.DBConfigurationRecord.DEFAULT_RATE_CODE;
+            // is used. A null interfaceInfo also falls back to the default rate code.
+            masterDetail.RATE_TYPE = !string.IsNullOrWhiteSpace(interfaceInfo?.RATE_TYPE) ? interfaceInfo.RATE_TYPE : _hotelInfo.DBConfigurationRecord.DEFAULT_RATE_CODE;
             masterDetail.NUMBER_NIGHTS = (Int16)request.NumberOfNights;
             masterDetail.PROPORTIONS_1 = occupancyStatusGuaranteed;
             masterDetail.PROPORTIONS_2 = 0;
@@ -110,7 +110,7 @@ namespace hAPIFendevan.FendevanGetRoomTypesImmediateAvailability
             var response = new GetRoomTypesImmediateAvailabilityResponse { ErrorId = 0 };
             response.BusinessDate = _hotelInfo.DBConfigurationRecord.AUDIT_DATE.Value;
             // This may be null when no interface uses protocol 41, and ComputeRoomCharge then
-            // fails on RATE_TYPE.
+            // uses the default rate code.
             INTERFACE interfaceInfo = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
             // A single record is reused for every room type. ComputeRoomCharge overwrites all the
             // stay fields on each call.
