@@ -565,8 +565,8 @@ namespace hAPIFendevan.FendevanPostPayment
             int firstPartOfId = desjardinsResponse.IndexOf(terminalIdResponse) + terminalIdResponse.Length;
             //Once we have found the beginning of the pin pad, we need to get to the end of it.
             int lastPartOfId = desjardinsResponse.IndexOf("\x001Cc");
-            //We start from the first character and stop one character before the last character + 1 (for zero index in c#).
-            string virtualPINPadTerminalId = desjardinsResponse.Substring(firstPartOfId, lastPartOfId - firstPartOfId + 1);
+            //We start from the first character and stop just before the separator character.
+            string virtualPINPadTerminalId = desjardinsResponse.Substring(firstPartOfId, lastPartOfId - firstPartOfId);
             //Search for that Virtual PinPad. Please note that we are removing the WORKSTATION, is active to just test IP. It has no impact as this PinPad will be used only for this transaction.
             PINPad = _database.LoadAllObjects<PINPAD>(item => item.TERMINAL_ID.Equals(virtualPINPadTerminalId)).FirstOrDefault();
         }
