@@ -49,7 +49,7 @@ namespace hAPIFendevan.FendevanPostProducts
                     var endDate = curentDate.AddDays(postProductsRequest.ProductsToUpdate[i].NumberOfNights - 1);
                     // The code is uppercased first, so the "ICTP-" prefix check in
                     // GetInventoryCode and the later lookups see one casing.
-                    postProductsRequest.ProductsToUpdate[i].PMSCode = postProductsRequest.ProductsToUpdate[i].PMSCode.ToUpperInvariant();
+                    postProductsRequest.ProductsToUpdate[i].PMSCode = (postProductsRequest.ProductsToUpdate[i].PMSCode ?? string.Empty).ToUpperInvariant();
                     var inventoryCode = GetInventoryCode(postProductsRequest.ProductsToUpdate[i].PMSCode);
                     if (!string.IsNullOrWhiteSpace(postProductsRequest.ProductsToUpdate[i].PMSCode) &&
                         postProductsRequest.ProductsToUpdate[i].NumberOfNights > 0 &&
