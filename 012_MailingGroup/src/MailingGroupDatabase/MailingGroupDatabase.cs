@@ -35,8 +35,10 @@ namespace MailingGroupDatabase
 
 		public void DeleteRecord(int id, bool isCommit)
 		{
-			// If no row has this id, the previous or blank record is deleted instead.
+			// If no row has this id, nothing is deleted.
 			GetRecord(id);
+			if (DBMailingGroupRecord.ID != id)
+				return;
 			request = RequestEnum.Delete;
 			database.DeleteObject(DBMailingGroupRecord, isCommit);
 		}
