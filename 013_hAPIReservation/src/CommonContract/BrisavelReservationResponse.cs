@@ -91,9 +91,9 @@ namespace hAPIReservation.CommonContract
             else
             {
                 List<HotelReservationId> lHotelReservationId = new List<HotelReservationId>();
-                // The first entry is always the CRS reference of the first reservation, with type
-                // 8, even when the notification holds several reservations.
-                lHotelReservationId.Add(AddDefaultCrsHotelReservationIds());
+                // The first entry is always the CRS reference of the reservation being processed,
+                // with type 8.
+                lHotelReservationId.Add(AddDefaultCrsHotelReservationIds(myHotelReservation));
                 foreach (RoomStay rs in myHotelReservation.RoomStays)
                 {
                     if (!IsResStatusValid(rs))
@@ -177,11 +177,10 @@ namespace hAPIReservation.CommonContract
             return itemOTA != null ? itemOTA : null;
         }
 
-        private HotelReservationId AddDefaultCrsHotelReservationIds()
+        private HotelReservationId AddDefaultCrsHotelReservationIds(HotelReservation myHotelReservation)
         {
-            // This assumes at least one reservation with a UniqueId, which the callers ensure only
-            // for the reservation being processed.
-            return new HotelReservationId("8", oTAHotelResNotifRQ.HotelReservations[0].UniqueId.Id, null, (ResStatus?)null);
+            // The caller has checked that this reservation has a UniqueId.
+            return new HotelReservationId("8", myHotelReservation.UniqueId.Id, null, (ResStatus?)null);
         }
 
         private ReservationGroupItem GetDBReservationGroupItem(string crsCode)
