@@ -45,6 +45,8 @@ namespace hAPIReservation.CommonContract
         {
     
             List<CONTACTS_GUEST> dbContactGuestRecordList = database.LoadAllObjects<CONTACTS_GUEST>(item => item.CONTACT_CODE.Equals(contactCode));
+            if (dbContactGuestRecordList.Count == 0)
+                DBContactGuestRecord.CONTACT_CODE = contactCode;
 
             ValidateInformation(dbContactGuestRecordList);
         }
@@ -58,7 +60,7 @@ namespace hAPIReservation.CommonContract
  
         private void ValidateInformation(List<CONTACTS_GUEST> dbContactGuestRecordList)
         {
-            // With no match, the record built by the caller, which has CONTACT_CODE already set,
+            // With no match, the current record, which has CONTACT_CODE set by Get,
             // stays in place and is inserted.
             if (dbContactGuestRecordList.Count>0)
             {
