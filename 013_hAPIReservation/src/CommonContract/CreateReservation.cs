@@ -238,7 +238,7 @@ namespace hAPIReservation.CommonContract
         /// </summary>
         private void SaveXMLStructure(string xmlHotelString, string xmlRequestString, string xmlCRSRequestString)
         {            
-            string xmlDetailMask = "<!--" + xmlHotelString + Environment.NewLine +
+            string xmlDetailMask = "<!--" + MaskHotelCredentials(xmlHotelString) + Environment.NewLine +
                 this.reservationValidation.MaskCreditCardInformation(xmlRequestString, false) + "-->" + Environment.NewLine +
                 this.reservationValidation.MaskCreditCardInformation(xmlCRSRequestString, true); 
 
@@ -246,6 +246,22 @@ namespace hAPIReservation.CommonContract
                 if (oTAHotelResNotifRQ != null && oTAHotelResNotifRQ.EchoToken != null)
                     targetFileName = oTAHotelResNotifRQ.EchoToken;
                 logManager.AddLogFile(resaManagement.HotelInfo, xmlHotelRequest.Hotel, new XmlLog(xmlDetailMask, XmlLogType.HWAPIOTAHotelResNotif, targetFileName));                         
+        }
+
+        /// <summary>
+        /// Replaces the username and password values of the hotel request in the hotel XML text.
+        /// </summary>
+        private string MaskHotelCredentials(string xmlHotelString)
+        {
+            string masked = xmlHotelString;
+            if (masked != null && xmlHotelRequest != null)
+            {
+                if (!string.IsNullOrEmpty(xmlHotelRequest.Password))
+                    masked = masked.Replace(xmlHotelRequest.Password, "****");
+                if (!string.IsNullOrEmpty(xmlHotelRequest.Username))
+                    masked = masked.Replace(xmlHotelRequest.Username, "****");
+            }
+            return masked;
         }
 
         /// <summary>
