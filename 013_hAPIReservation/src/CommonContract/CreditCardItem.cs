@@ -222,7 +222,7 @@ namespace hAPIReservation.CommonContract
             // The hToken interface sender is tried first, then the hotel's support address; with
             // neither, no mail is sent.
             if (string.IsNullOrEmpty(eMailAddress)) eMailAddress = informationContractLog.HotelInfo.DBConfigurationRecord.ALLEREL_SUPPORT_EMAIL;
-            if (!string.IsNullOrEmpty(eMailAddress))
+            if (!string.IsNullOrEmpty(eMailAddress) && !string.IsNullOrEmpty(informationContractLog.HotelInfo.DBConfigurationRecord.HOTEL_EMAIL))
                 contractLogManager.SendMail(new ConfigurationEmail("Communicating with hToken server", errorMessage,
                                                                         new MailAddress(informationContractLog.HotelInfo.DBConfigurationRecord.HOTEL_EMAIL), new MailAddress(eMailAddress), true
                                                                     ));
