@@ -139,12 +139,14 @@ namespace hAPIReservation.CommonContract
                 }
             }
 
-            foreach (string sLine in interfaceLogResponse.Lines)
+            int lineIndex = 0;
+            foreach (string sLine in new System.Collections.Generic.List<string>(interfaceLogResponse.Lines))
             {
-                // Sanitizing works on a boxed copy of each line, and the serialized Lines come
-                // from interfaceLogResponse.
+                // Sanitizing works on a boxed copy of each line, which is then written back into
+                // the Lines of interfaceLogResponse before serialization.
                 object oRawString = sLine;
                 XMLManager.SanitizeObject(ref oRawString, "?");
+                interfaceLogResponse.Lines[lineIndex++] = (string)oRawString;
             }            
 
             xmlResponse = JsonConvert.SerializeObject(interfaceLogResponse);
