@@ -45,9 +45,9 @@ namespace hAPIReservation.CommonContract
             this.crsCountry = crsCountry;
             this.crsPostalCode = crsPostalCode;
 
-            // This is a substring test on the joined list, not an exact match, so a partial value
-            // such as "A" or "U" also enters the postal-code branch. A null country throws here.
-            if (("US~USA~CA~CAN~UNITED STATES").IndexOf(crsCountry.ToUpper()) != -1)
+            // Only an exact match against the listed US/Canada values enters the postal-code
+            // branch. A null country throws here.
+            if (new List<string> { "US", "USA", "CA", "CAN", "UNITED STATES" }.Contains(crsCountry.ToUpper()))
             {
                 var myZipCodeRecordList = new List<ZIP_CODE>();
                 var myZipCodeRecord = new ZIP_CODE();
