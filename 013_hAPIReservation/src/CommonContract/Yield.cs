@@ -54,7 +54,7 @@ namespace hAPIReservation.CommonContract
                         string.Format("{0},", request.GroupTent) +
                         string.Format("{0},", request.Allotment) +
                         string.Format("{0} ,", request.OutOfService) +
-                        "'" + request.RateCode.Replace("'", "''") + "'" +
+                        "'" + EscapeSql(request.RateCode) + "'" +
                         ")";
 
             var results = _db.LoadAllObject<dynamic>(query, "");
@@ -103,7 +103,7 @@ namespace hAPIReservation.CommonContract
                 Extrateenextra = Convert.ToDouble(result.OUTEXTRATEENEXTRA ?? 0),
                 Extrachildbase = Convert.ToDouble(result.OUTEXTRACHILDBASE ?? 0),
                 Extrachildextra = Convert.ToDouble(result.OUTEXTRACHILDEXTRA ?? 0),
-                Availableprice = (short)result.OUTAVAILABLEPRICE
+                Availableprice = (short)(result.OUTAVAILABLEPRICE ?? 0)
             }).ToList();
         }
 
