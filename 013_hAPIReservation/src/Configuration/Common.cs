@@ -118,7 +118,7 @@ namespace Configuration
                     List<Belsatra.CONFIGURATION> configurationList = new List<Belsatra.CONFIGURATION>();
                     configurationList = database.LoadAllObjects<Belsatra.CONFIGURATION>();
                     // With no configuration row, the name stays empty and the audit date stays
-                    // null, which makes ComposeXMLHotelSetup throw on AuditDate.Value.
+                    // null, so ComposeXMLHotelSetup leaves that hotel out of the response.
                     if (configurationList.Count > 0)
                     {
                         item.SetHotelName(configurationList[0].HOTEL_NAME);
@@ -146,7 +146,8 @@ namespace Configuration
 
             List<Structure.Hotel> hotelList = new List<Structure.Hotel>();
             foreach (DSNItem item in myList)
-                hotelList.Add(new Structure.Hotel(item.HotelNumber, new Structure.HotelSetup(item.HotelName, item.AuditDate.Value), null));
+                if (item.AuditDate.HasValue)
+                    hotelList.Add(new Structure.Hotel(item.HotelNumber, new Structure.HotelSetup(item.HotelName, item.AuditDate.Value), null));
             
             Structure.SetupResponse response = new Structure.SetupResponse(new List<Structure.Hotel>(hotelList));
             string xmlString = XMLManager.WriteXML(response, string.Empty, true);
