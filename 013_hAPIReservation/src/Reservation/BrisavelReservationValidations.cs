@@ -91,7 +91,8 @@ namespace hAPIReservation.Reservation
             string crsIDType = string.Empty;
 
             foreach (HotelReservation hotelReservationID in oTAHotelResNotifRQ.HotelReservations)
-                informationContractLog.ConfirmationNumber += hotelReservationID.UniqueId.Id + " ";
+                if (hotelReservationID.UniqueId != null)
+                    informationContractLog.ConfirmationNumber += hotelReservationID.UniqueId.Id + " ";
 
             var creditCardItem = new CreditCardItem(database, contractLogManager, informationContractLog);
             creditCardItem = commonReservationValidations.ValidateCreditCard(hotelReservation, resaManagement.InterfaceItem);
