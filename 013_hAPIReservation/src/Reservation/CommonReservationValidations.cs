@@ -98,11 +98,12 @@ namespace hAPIReservation.Reservation
         }
 
         /// <summary>
-        /// SpecialRequests is enumerated without a null check, so a room stay without it throws
-        /// here. Global comments are appended last, after the room's own comments.
+        /// SpecialRequests is enumerated only when present, so a room stay without it adds no
+        /// request comments. Global comments are appended last, after the room's own comments.
         /// </summary>
         public void GetRoomStayComments(RoomStay roomStay, List<string> crsGlobalCommentList, List<string> crsReservationComments)
         {
+            if (roomStay.SpecialRequests != null)
             foreach (SpecialRequest specialrequest in roomStay.SpecialRequests)
             {
                 if (specialrequest == null)
