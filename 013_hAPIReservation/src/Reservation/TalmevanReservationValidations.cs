@@ -278,9 +278,9 @@ namespace hAPIReservation.Reservation
 								MaskCreditCardInformation(guaranteesAccepted.PaymentCard);
 						}
 					}
-					else
+					if (hotelReservation.ResGlobalInfo.RequiredPayments != null)
 					{
-						// Required payment cards are masked only when no guarantee is present.
+						// Required payment cards are masked whether or not a guarantee is present.
 						foreach (var requiredPayment in hotelReservation.ResGlobalInfo.RequiredPayments)
 						{
 							foreach (var AcceptedPayment in requiredPayment.AcceptedPayments)
@@ -353,9 +353,9 @@ namespace hAPIReservation.Reservation
 
 				if (xmlNodeList != null && xmlNodeList.Count > 0 && xmlNodeList[0].ChildNodes.Count > 0)
 				{
-					// The body is taken to be the envelope's second child node (index 1), normally
-					// after a header; an envelope with only one child node throws here.
-					xmlNodeList[0].ChildNodes[1].InnerXml = GetXmlNode(System.Xml.Linq.XElement.Parse(xmlNode)).InnerXml;
+					// The body is the envelope's "soap-env:Body" child, or its last child node when
+					// no child carries that name, so a header is not required.
+					(xmlNodeList[0]["soap-env:Body"] ?? xmlNodeList[0].LastChild).InnerXml = GetXmlNode(System.Xml.Linq.XElement.Parse(xmlNode)).InnerXml;
 					soapMessage = xmlNodeList[0].OuterXml;
 				}
 			}
