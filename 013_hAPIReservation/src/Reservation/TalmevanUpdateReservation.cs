@@ -55,8 +55,7 @@ namespace hAPIReservation.Reservation
                     itemNumber++;
                     ReservationItem reservationItem = null;
                     // Any request type other than creation or update leaves reservationItem null.
-                    // A failed save then throws again inside the catch block when it reads the
-                    // confirmation number.
+                    // A failed save is then logged with an empty confirmation number.
                     switch (resaManagement.Request)
                     {
                         case RequestEnum.CREATION:
@@ -76,7 +75,7 @@ namespace hAPIReservation.Reservation
                     }
                     catch (Exception ex)
                     {
-                        string resaNumber = CommonDatabase.CommonContract.GetConfirmationNumber(reservationItem.DBMasterDetailRecord.MASTER_CODE.Value.ToString(), reservationItem.DBMasterDetailRecord.ITEM_NUMBER.Value.ToString());
+                        string resaNumber = reservationItem == null ? string.Empty : CommonDatabase.CommonContract.GetConfirmationNumber(reservationItem.DBMasterDetailRecord.MASTER_CODE.Value.ToString(), reservationItem.DBMasterDetailRecord.ITEM_NUMBER.Value.ToString());
                         
                         logManager.LogProblem(
                             informationContractLog,
