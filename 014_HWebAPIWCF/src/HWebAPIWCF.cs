@@ -230,11 +230,11 @@ namespace HWebAPIWCF
 
                 string xml = new hAPICRM.GuestProfile(database, logManager, commonFile, commonRegistry).GetGuestProfile(dataRequestXml, guestProfileXml);
                 // The sanitizer takes an object by ref, so the result is first assigned to an
-                // object variable. The string that is returned is the original reference held in
-                // xml.
+                // object variable. The string that is returned is the reference the sanitizer
+                // leaves in crmObject.
                 object crmObject = xml;
                 LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return xml;
+                return (string)crmObject;
 
             }
             catch (Exception ex)
@@ -258,7 +258,7 @@ namespace HWebAPIWCF
                 string xml = (new hAPIReservation.CommonContract.InterfaceLogRequest(database, logManager, commonFile, commonRegistry, connectionString)).GetInterfaceLogLine(interfaceLogRequestXml);
                 object crmObject = xml;
                 LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return xml;
+                return (string)crmObject;
             }
             catch (Exception ex)
             {
@@ -276,7 +276,7 @@ namespace HWebAPIWCF
                 string xml = (new hAPIReservation.CommonContract.GetAvailability(database, logManager, commonFile, commonRegistry)).ComputeAvailability(dataRequestXml);
                 object crmObject = xml;
                 LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return xml;
+                return (string)crmObject;
             }
             catch (Exception ex)
             {
@@ -298,7 +298,7 @@ namespace HWebAPIWCF
                 string xml = (new hAPIReservation.CommonContract.GetPrice(database, logManager, commonFile, commonRegistry)).ComputePrice(dataRequestXml);
                 object crmObject = xml;
                 LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return xml;
+                return (string)crmObject;
             }
             catch (Exception ex)
             {
@@ -320,7 +320,7 @@ namespace HWebAPIWCF
                 string xml = (new hAPIReservation.CommonContract.SetupRequest(database, logManager, commonFile, commonRegistry, connectionString)).GetSetupResponse(setupRequestXml);
                 object crmObject = xml;
                 LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return xml;
+                return (string)crmObject;
             }
             catch (Exception ex)
             {
@@ -500,7 +500,7 @@ namespace HWebAPIWCF
                 string xml = new hAPICRM.GuestProfile(database, logManager, commonFile, commonRegistry).SetGuestProfile(dataRequestXml, guestProfileXml);
                 object crmObject = xml;
                 LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return xml;
+                return (string)crmObject;
             }
             catch (Exception ex)
             {
