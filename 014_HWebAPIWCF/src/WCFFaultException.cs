@@ -82,9 +82,7 @@ namespace HWebAPIWCF
             // With no exception, the exception section is left out entirely.
             if (ex != null)
                 mess = "Exception error:" + Environment.NewLine + Environment.NewLine +
-                    "Message: " + ex.Message + Environment.NewLine + Environment.NewLine +
-                    "Source: " + ex.Source + Environment.NewLine + Environment.NewLine +
-                    "Stack: " + ex.StackTrace + Environment.NewLine + Environment.NewLine;
+                    "Message: An internal error occurred on the service." + Environment.NewLine + Environment.NewLine;
             return mess;
         }
 
