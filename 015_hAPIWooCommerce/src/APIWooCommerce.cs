@@ -133,9 +133,9 @@ namespace hAPIWooCommerce {
           foreach (var item in order.LineItems) {
             for (int i = 0; i < item.Quantity; i++) {
               string code = "";
-              // Only codes that are set and not empty are imported; the list must hold one code
-              // per unit of quantity, since index i runs up to Quantity - 1.
-              if ((item.voucherCode != null) && (item.voucherCode[i] != ""))
+              // Only codes that are set and not empty are imported; units of quantity without a
+              // code in the list are skipped.
+              if ((item.voucherCode != null) && (i < item.voucherCode.Count()) && (item.voucherCode[i] != ""))
               {
                 code = item.voucherCode[i];
 
