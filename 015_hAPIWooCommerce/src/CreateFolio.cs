@@ -388,7 +388,7 @@ namespace hAPIWooCommerce
             
             GiftCertificateItem myGiftCertificate = new GiftCertificateItem(database, logManager, informationContractLog);
             myGiftCertificate.Insert(0, contact.CONTACT_CODE, contact.CONTACT_CODE, interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE,
-            myMasterLineAchat.DBMasterLineRecord.POSTED_DATE ?? DateTime.Now, order.DateCreated.Value.AddYears(indexEnd), false,
+            myMasterLineAchat.DBMasterLineRecord.POSTED_DATE ?? DateTime.Now, order.DateCreated?.AddYears(indexEnd) ?? DateTime.Now.AddYears(indexEnd), false,
             lineItem.Name, code, myMasterLineAchat.DBMasterLineRecord.INVENTORY_CODE,
             myMasterLineAchat.DBMasterLineRecord.RECORD_NO, 0, note,
              interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE, database.GetDBServerDateTime(), montantHT);
@@ -451,7 +451,7 @@ namespace hAPIWooCommerce
             myMasterLineAchat.Insert(montantHT, "", datePosted, 0, contact.CONTACT_CODE, interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE, (short)1, ' ', masterDetail.FOLIO_CODE.GetValueOrDefault(),
             myInventoryItem.DBInventoryRecord.GL_ACCOUNT_CODE.GetValueOrDefault(), interfaceItem.DBInterfaceRecord.INVENTORY_CODE_1, false, masterDetail.ITEM_NUMBER.GetValueOrDefault(), masterDetail.MASTER_CODE.GetValueOrDefault(),
             interfaceItem.DBInterfaceRecord.INVENTORY_CODE_1,
-            3, 0, order.DateCreated.Value, 1, masterDetail.ROOM_NUMBER, 0,
+            3, 0, order.DateCreated ?? datePosted, 1, masterDetail.ROOM_NUMBER, 0,
             'A', 0, interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE, 0);
             myMasterLineAchat.Save(true);
 
@@ -497,7 +497,7 @@ namespace hAPIWooCommerce
             myMasterLinePaiement.Insert((order.Total == 0)? 0 : order.Total*-1, myMasterLineAchat.DBMasterLineRecord.APPROVAL_INFORMATION, date_paiement, 0, contact.CONTACT_CODE, interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE, (short)1, ' ', masterDetail.FOLIO_CODE.GetValueOrDefault(),
             ptItem.DBPaymentTypeRecord.GL_ACCOUNT_CODE.GetValueOrDefault(), string.Empty, false, masterDetail.ITEM_NUMBER.GetValueOrDefault(), masterDetail.MASTER_CODE.GetValueOrDefault(),
             interfaceItem.DBInterfaceRecord.TAX1.ToString(), 6,
-            0, order.DateCreated.Value, 0, masterDetail.ROOM_NUMBER, 0,
+            0, order.DateCreated ?? date_paiement, 0, masterDetail.ROOM_NUMBER, 0,
             'A', 0, myMasterLineAchat.DBMasterLineRecord.UPDATE_BY.GetValueOrDefault(), 0);
             myMasterLinePaiement.Save(true);
             return myMasterLinePaiement;
