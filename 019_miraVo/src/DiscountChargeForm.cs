@@ -165,9 +165,9 @@ namespace miraVo
 
         private bool IsDateExist(SQLDiscountCharge sqlDiscount, DateTime startDate, DateTime originalStartDate)
         {
-            // The picked value's time part is dropped before it is compared with the original
-            // start date.
-            if (sqlDiscount.IsPoolDateExists(startDate) && startDate.Date.CompareTo(originalStartDate) != 0)
+            // The time parts of the picked value and of the original start date are dropped
+            // before they are compared.
+            if (sqlDiscount.IsPoolDateExists(startDate) && startDate.Date.CompareTo(originalStartDate.Date) != 0)
             {
                 MessageBox.Show(Traduction.get("La date de déduction ") + startDate.ToLongDateString() + Traduction.get(" est déjà utilisé."), Traduction.get("Erreur"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 textBoxGrid.Focus();
