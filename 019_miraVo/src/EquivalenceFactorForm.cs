@@ -27,6 +27,7 @@ namespace miraVo
         /// </summary>
         private List<String> comboBoxUnitsItems = new List<String>();
         private string decimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+        private int nextFactorIndex = 0;
         private Constant.CrudeOperation crudeOperation;
         private EquivalencePoolData pool;
         private EquivalencePoolData originalPool;
@@ -219,16 +220,17 @@ namespace miraVo
             RoomOwnerData roomOwner = sqlRoomOwner.GetRoomOwner(unitCode.Trim());
             EquivalenceFactorData pliFactor = new EquivalenceFactorData(recordNo, poolRecordNo, unitCode.Trim(), factor, this.pool.startDate);
 
-            // The index, the dictionary key and the "i" suffix in the item name all equal the row
-            // count before this row is added. For example, the fourth row gets 3 for all three.
-            pliFactor.index = this.listViewFactors.Items.Count;
+            // The dictionary key equals the row count before this row is added. The index and the
+            // "i" suffix in the item name share a number no other row has been given. For example,
+            // the fourth row gets key 3.
+            pliFactor.index = this.nextFactorIndex++;
 
             ListViewItem item = new ListViewItem(unitCode.Trim());
             // Sorting reads this number back to find the matching factor, so the name must keep
             // the "i" prefix followed by digits.
-            item.Name = "i" + listViewFactors.Items.Count; 
+            item.Name = "i" + pliFactor.index; 
             item.SubItems.Add(roomOwner.firstName.Trim() + " " + roomOwner.lastName.Trim());
-            item.SubItems.Add(factor.ToString(CultureInfo.InvariantCulture) + "%");
+            item.SubItems.Add(string.Format("{0:0.####}", factor) + "%");
 
             this.factors.Add(this.listViewFactors.Items.Count, pliFactor);
             this.listViewFactors.Items.Add(item);
