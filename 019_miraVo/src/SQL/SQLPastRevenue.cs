@@ -65,8 +65,8 @@ namespace miraVo.SQL
                 query1 += "'" + date.ToString("yyyy-MM-dd") + "'";
 
                 System.Data.Odbc.OdbcConnection odbcConnection1 = SQLConnection.GetODBCConnection();
-                System.Data.Odbc.OdbcCommand odbcCommand1 = SQLUtils.CreateCommand(odbcConnection1, query1);
-                System.Data.Odbc.OdbcDataReader odbcDataReader1 = odbcCommand1.ExecuteReader();
+                using (System.Data.Odbc.OdbcCommand odbcCommand1 = SQLUtils.CreateCommand(odbcConnection1, query1))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader1 = odbcCommand1.ExecuteReader())
                 while (odbcDataReader1.Read())
                 {
                     PastRevenueData data = new PastRevenueData();
