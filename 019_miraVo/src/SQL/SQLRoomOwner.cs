@@ -23,8 +23,8 @@ namespace miraVo.SQL
             {
                 string query = "select ROOMS.ROOM_NUMBER, CONTACTS.CONTACT_CODE, CONTACTS.FIRST_NAME, CONTACTS.LAST_NAME from ROOMS, CONTACTS where ROOMS.OWNER <> 0 and ROOMS.OWNER = CONTACTS.CONTACT_CODE and ROOMS.ROOM_NUMBER='" + unitCode.Replace("'", "''").Trim() + "'";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
-                System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 // Only the first matching row is read. A room has a single OWNER value, so the
                 // join gives at most one contact per room.
                 if (odbcDataReader.Read())
@@ -69,8 +69,8 @@ namespace miraVo.SQL
             {
                 string query = "select ROOMS.ROOM_NUMBER, CONTACTS.CONTACT_CODE, CONTACTS.FIRST_NAME, CONTACTS.LAST_NAME from ROOMS, CONTACTS where ROOMS.OWNER <> 0 and ROOMS.OWNER = CONTACTS.CONTACT_CODE";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
-                System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                 {
                     RoomOwnerData data = new RoomOwnerData();
@@ -132,8 +132,8 @@ namespace miraVo.SQL
                     query += ")";
                 }
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
-                System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                 {
                     data = new RoomOwnerData();
@@ -185,8 +185,8 @@ namespace miraVo.SQL
                 // by room number.
                 string query = "select ROOMS.ROOM_NUMBER, CONTACTS.CONTACT_CODE, CONTACTS.FIRST_NAME, CONTACTS.LAST_NAME from ROOMS, CONTACTS where ROOMS.OWNER <> 0 and ROOMS.OWNER = CONTACTS.CONTACT_CODE and CONTACTS.CONTACT_CODE=" + ownerContactCode + " order by ROOMS.ROOM_NUMBER";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
-                System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                 {
                     RoomOwnerData data = new RoomOwnerData();
@@ -219,8 +219,8 @@ namespace miraVo.SQL
             {
                 string query = "select ROOMS.ROOM_NUMBER from ROOMS where ROOMS.OWNER <> 0 order by ROOMS.ROOM_NUMBER";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
-                System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                     result.Add(new RoomData(Convert.ToString(odbcDataReader.GetValue(0), CultureInfo.InvariantCulture)));
             }
@@ -239,8 +239,8 @@ namespace miraVo.SQL
             {
                 string query = "select ROOMS.ROOM_NUMBER, CONTACTS.CONTACT_CODE, CONTACTS.FIRST_NAME, CONTACTS.LAST_NAME from ROOMS, CONTACTS where ROOMS.OWNER <> 0 and ROOMS.OWNER = CONTACTS.CONTACT_CODE order by ROOMS.ROOM_NUMBER";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
-                System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                 {
                     RoomOwnerData data = new RoomOwnerData();
@@ -281,8 +281,8 @@ namespace miraVo.SQL
                 string query = "select count(*), ROOMS.ROOM_NUMBER from ROOMS, MASTER_DETAIL where '" + date.ToString("yyyy-MM-dd") + "' between MASTER_DETAIL.CHECK_IN_DATE and MASTER_DETAIL.CHECK_OUT_DATE - 1 and ROOMS.OWNER <> 0 and MASTER_DETAIL.ROOM_NUMBER = ROOMS.ROOM_NUMBER and " +
                                "ROOMS.OWNER = MASTER_DETAIL.CONTACT_CODE and MASTER_DETAIL.RESERVATION_TYPE <> " + 3 + " group by ROOMS.ROOM_NUMBER";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
-                System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                 {
                     string roomName = "";
