@@ -22,8 +22,8 @@ namespace miraVo.SQL
 					"where MASTER_DETAIL.MASTER_CODE = TRAVEL_AGENT_COMMISSION.MASTER_CODE and MASTER_DETAIL.ITEM_NUMBER = TRAVEL_AGENT_COMMISSION.ITEM_NUMBER" +
 					" and TRAVEL_AGENT_COMMISSION.COMMISSION_DATE='" + date.ToString("yyyy-MM-dd") + "'";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
-				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();
+				using (OdbcCommand		zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery))
+				using (OdbcDataReader	zOdbcReader		= zOdbcCommand.ExecuteReader())
 				while (zOdbcReader.Read())
 				{
 					TravelAgentCommissionStruct	zTravelAgentCommission = new TravelAgentCommissionStruct();
