@@ -45,6 +45,8 @@ namespace miraVo.SQL
 						}
 						if (zExcluded) result.Add(new RoomData(zRoomNumber.Trim()));
 					}
+					zOdbcReader.Close();
+					zOdbcCommand.Dispose();
 				}
 			}
 			catch (Exception zException)
@@ -116,10 +118,13 @@ namespace miraVo.SQL
 						break;
 					}
 				}
+				zOdbcReader.Close();
+				zOdbcCommand.Dispose();
 			}
 			catch (Exception zException)
 			{
 				MessageBox.Show(Traduction.get("Erreur de base de données 42") + " " + zException.Message, Traduction.get("Erreur vérification du propriétaire"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				result = false;
 			}
 
 			return result;
