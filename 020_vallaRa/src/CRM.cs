@@ -203,7 +203,7 @@ namespace vallaRa
                 if (crmField.ValuesField != null)
                     crmField.ValuesField.ForEach(
                         a =>
-                            fieldToken.ValuesField.Add(new FieldToken(a, crmField)));
+                            fieldToken.ValuesField.Add(new FieldToken(a, new CRMField(a.Alias, a.DataType) { Values = new List<CRMValue>() })));
 
                 conditions.Add(new ConditionToken(fieldToken));
             }
