@@ -40,8 +40,8 @@ namespace vallaRa
                     using (var command = new FbCommand(commandSql, connection))
                     {
                         command.Parameters.AddWithValue("@requestCode", requestCode);
-                        // A new row is inserted on every call. The read-back query takes whichever
-                        // row comes first, with no ordering applied.
+                        // A new row is inserted on every call. The read-back query takes the
+                        // latest row by date and time.
                         command.ExecuteNonQuery();
                     }
                 }
@@ -191,7 +191,8 @@ namespace vallaRa
             // The query to get the last execute time of the given data request.
             var sql = @"select rd.LAST_UPDATE_DATE, rd.LAST_UPDATE_TIME from rep_details rd
                                     where rd.ORIGIN = " + Convert.ToString(3, CultureInfo.InvariantCulture) +
-                      " and rd.TABLE_NAME = @requestCode";
+                      " and rd.TABLE_NAME = @requestCode" +
+                      " order by rd.LAST_UPDATE_DATE desc, rd.LAST_UPDATE_TIME desc";
 
             using (var dataTable = new DataTable("Results"))
             {
