@@ -56,7 +56,8 @@ namespace vallaRa
 
                     // An operation applies to the previous operand and replaces the last output
                     // piece. An operation that appears before any operand has nothing to replace.
-                    lastOperand = Convert.ChangeType(lastOperand, dataType);
+                    lastOperand = Convert.ChangeType(lastOperand,
+                        dataType == typeof (TimeSpan) ? typeof (DateTime) : dataType);
 
                     PerformArithmeticOperation(operands, ref lastOperand, operand, dataType, lastFormat, operatorOperation);
                 }
@@ -93,7 +94,7 @@ namespace vallaRa
             if (operation == ConstantCRM.ExpressionOperator.CONCAT)
             {
                 // CONCAT appends to the last output piece rather than adding a new one.
-                operands[operands.Count - 1] = lastOperand + operand;
+                operands[operands.Count - 1] = operands[operands.Count - 1] + operand;
                 lastOperand = lastOperand + operand;
             }
             else if (operation == ConstantCRM.ExpressionOperator.PLUS)
