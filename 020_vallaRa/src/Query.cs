@@ -172,8 +172,9 @@ namespace vallaRa
 
             // Grouping is emitted only when aggregated and plain fields are mixed. It lists the
             // 1-based positions of the fields that are neither COUNT nor SUM.
-            if (Fields.Where(a => a.IsCount).Count() > 0 && Fields.Where(a => !a.IsCount).Count() > 0 ||
-                Fields.Where(a => a.IsSum).Count() > 0 && Fields.Where(a => !a.IsSum).Count() > 0)
+            if ((Fields.Where(a => a.IsCount).Count() > 0 && Fields.Where(a => !a.IsCount).Count() > 0 ||
+                 Fields.Where(a => a.IsSum).Count() > 0 && Fields.Where(a => !a.IsSum).Count() > 0) &&
+                Fields.Any(a => !a.IsCount && !a.IsSum))
             {
                 groupBy += "group by ";
 
