@@ -29,7 +29,7 @@ namespace hDatabaseErrorCheck
 
             try
             {
-                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", true);
+                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", false);
                 obj = regKey.GetValue("DSN");
                 if (obj != null)
                     dsn = obj.ToString();
@@ -49,7 +49,7 @@ namespace hDatabaseErrorCheck
 
             try
             {
-                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", true);
+                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", false);
                 obj = regKey.GetValue("EmailTo");
                 if (obj != null)
                     url = obj.ToString();
@@ -72,7 +72,7 @@ namespace hDatabaseErrorCheck
 
             try
             {
-                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", true);
+                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", false);
                 obj = regKey.GetValue("ProgramPath");
                 if (obj != null)
                     text = obj.ToString();
@@ -91,7 +91,7 @@ namespace hDatabaseErrorCheck
 
             try
             {
-                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", true);
+                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", false);
                 obj = regKey.GetValue("Subject");
                 if (obj != null)
                     subject = obj.ToString();
