@@ -24,6 +24,7 @@ namespace hEmailClient
             System.Timers.Timer timer = new System.Timers.Timer(1000);
             timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
             timer.Start();
+            Closed += (s, e) => timer.Dispose();
         }
 
         private int timerCount;
