@@ -751,7 +751,7 @@ INSERT INTO configuration_email
 
             DataTable dataTableLoginWorkstation = FetchData(query, new FbParameter("@workstation", workstation ?? string.Empty));
             // Connected means count(*) is greater than 0. An empty result counts as not connected.
-            returnValue = dataTableLoginWorkstation.Rows.Count > 0 && Convert.ToInt32(dataTableLoginWorkstation.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0;
+            returnValue = dataTableLoginWorkstation != null && dataTableLoginWorkstation.Rows.Count > 0 && Convert.ToInt32(dataTableLoginWorkstation.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0;
 
             return returnValue;
         }

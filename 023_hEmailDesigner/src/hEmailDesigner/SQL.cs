@@ -973,7 +973,7 @@ INSERT INTO configuration_email
             // count(*) always returns exactly one row, so the Rows.Count check only matters when
             // FetchData built an empty table; a count of zero means no open session (both logout
             // columns null) for this user on this workstation.
-            boolres = dataTableConnected.Rows.Count > 0 && Convert.ToInt32(dataTableConnected.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0;
+            boolres = dataTableConnected != null && dataTableConnected.Rows.Count > 0 && Convert.ToInt32(dataTableConnected.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0;
             return boolres;
         }
         #endregion
