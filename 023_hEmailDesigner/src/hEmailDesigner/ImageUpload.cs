@@ -172,9 +172,9 @@ namespace hEmailDesigner
 				}
 				catch (Exception)
 				{
-					// This is rethrown on the worker thread after the finally block has cleaned
-					// up.
-					throw;
+					// The image is skipped and its link removed from the body HTML; the finally
+					// block cleans up.
+					imagesLink.Remove ("file:///" + file.FullName.Replace('\\', '/').Replace(" ", "%20"));
 				}
 				finally
 				{
