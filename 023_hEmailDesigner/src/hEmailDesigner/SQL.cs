@@ -117,7 +117,7 @@ AND    LOWER(rrf.rdb$relation_name) = 'configuration_email'
             var odbcDataReader = this.ExecuteReader();
             while (odbcDataReader.Read())
             {
-                MessageBox.Show("1 = " + Convert.ToString(odbcDataReader.GetName(0), CultureInfo.InvariantCulture).ToLowerInvariant()
+                System.Diagnostics.Debug.WriteLine("1 = " + Convert.ToString(odbcDataReader.GetName(0), CultureInfo.InvariantCulture).ToLowerInvariant()
                                 + Environment.NewLine
                                 + "2 = " + Convert.ToString(odbcDataReader.GetName(1), CultureInfo.InvariantCulture).ToLowerInvariant()
                                 + Environment.NewLine
@@ -127,26 +127,26 @@ AND    LOWER(rrf.rdb$relation_name) = 'configuration_email'
                                 + Environment.NewLine
                                 + "4 = " + Convert.ToInt32(odbcDataReader.GetValue(1)).ToString() +
                                 Environment.NewLine,"JDOE");
-                fieldName = Convert.ToString(odbcDataReader.GetValue(0), CultureInfo.InvariantCulture);
+                fieldName = Convert.ToString(odbcDataReader.GetValue(0), CultureInfo.InvariantCulture).Trim();
                 if (fieldName.ToLower().Equals("filename_language_1"))
                 {
-                    MessageBox.Show("1","JDOE");
+                    System.Diagnostics.Debug.WriteLine("1","JDOE");
                     myMaxLengthString[0] = Convert.ToInt32(odbcDataReader.GetValue(1));
                 }
 
                 if (fieldName.ToLower().Equals("object_language_1"))
                 {
-                    MessageBox.Show("2", "JDOE");
+                    System.Diagnostics.Debug.WriteLine("2", "JDOE");
                     myMaxLengthString[1] = Convert.ToInt32(odbcDataReader.GetValue(1));
                 }
 
                 if (fieldName.ToLower().Equals("body_language_html_1"))
                 {
-                    MessageBox.Show("3", "JDOE");
+                    System.Diagnostics.Debug.WriteLine("3", "JDOE");
                     myMaxLengthString[2] = Convert.ToInt32(odbcDataReader.GetValue(1));
                 }
             }
-            MessageBox.Show(	"myMaxLengthString[0] = " + myMaxLengthString[0].ToString() + Environment.NewLine +
+            System.Diagnostics.Debug.WriteLine(	"myMaxLengthString[0] = " + myMaxLengthString[0].ToString() + Environment.NewLine +
                                 "myMaxLengthString[1] = " + myMaxLengthString[1].ToString() + Environment.NewLine +
                                 "myMaxLengthString[2] = " + myMaxLengthString[2].ToString() + Environment.NewLine, "JDOE");
             return myMaxLengthString;
