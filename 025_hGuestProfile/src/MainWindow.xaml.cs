@@ -178,9 +178,9 @@ namespace hGuestProfile
             bool postalCode = !String.IsNullOrWhiteSpace(configuration.HOTEL_POSTAL_CODE);
             bool country = !String.IsNullOrWhiteSpace(configuration.HOTEL_COUNTRY);
 
-            // Address line 1 is trimmed even when blank, so a null HOTEL_ADDRESS_1 throws here and
-            // aborts the whole Window_Loaded sequence.
-            string address = configuration.HOTEL_ADDRESS_1.Trim();
+            // Address line 1 is trimmed only when present; a blank or null line starts the address
+            // empty.
+            string address = adress1 ? configuration.HOTEL_ADDRESS_1.Trim() : string.Empty;
             // Example: address "12 Main", city "Quebec", province "QC", no postal code, country
             // "CA" gives three lines: "12 Main", "Quebec, QC" and the translated country name.
             if ((adress1) && (city || province || postalCode || country)) address += Environment.NewLine;
