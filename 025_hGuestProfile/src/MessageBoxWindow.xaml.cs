@@ -57,6 +57,7 @@ namespace hGuestProfile
                 // CloseWindow marshal through the Dispatcher.
                 System.Timers.Timer timer = new System.Timers.Timer(oneSecond);
                 timer.Elapsed += timer_Elapsed;
+                Closed += (s, e) => timer.Dispose();
                 timer.Start();
             }
         }
