@@ -76,16 +76,16 @@ namespace hGuestProfile
                     logo.Text = Path.GetFileName(openFileDialog.FileName);
                     logoPath = openFileDialog.FileName;
 
-                    // Unlike SetLogoPath, this is not wrapped in a try, so an image that fails to
-                    // decode throws here.
-                    LogoPreview.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(logoPath));
+                    // Goes through SetLogoPath, so an image that fails to decode leaves the
+                    // previous preview.
+                    SetLogoPath(logoPath);
                 }
                 else if (sender == ModifyHeaderLogo)
                 {
                     logoHeader.Text = Path.GetFileName(openFileDialog.FileName);
                     logoHeaderPath = openFileDialog.FileName;
 
-                    LogoHeaderPreview.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(logoHeaderPath));
+                    SetLogoHeaderPath(logoHeaderPath);
                 }
             }
         }
