@@ -104,8 +104,8 @@ namespace hGuestProfile
             m_dictionary.Add(new TraductionItem("A list with this name already exists.\r\nYou must choose another name.", "Une liste avec ce nom existe déjà.\r\nVous devez choisir un autre nom.", "ListNameWarning"));
             m_dictionary.Add(new TraductionItem("CANCEL", "ANNULER", "Cancel"));
             m_dictionary.Add(new TraductionItem("SAVE", "SAUVEGARDER", "SAVE"));
-            m_dictionary.Add(new TraductionItem("Veuillez conatcter le support pour l'activation de cette option", "Please contact support for activation of this option", "MessagePaymentLinkActive"));
-            m_dictionary.Add(new TraductionItem("Veuillez conatcter le support pour l'activation de cette option", "Please contact support for activation of this option", "useLegalConditionInterface"));
+            m_dictionary.Add(new TraductionItem("Please contact support for activation of this option", "Veuillez conatcter le support pour l'activation de cette option", "MessagePaymentLinkActive"));
+            m_dictionary.Add(new TraductionItem("Please contact support for activation of this option", "Veuillez conatcter le support pour l'activation de cette option", "useLegalConditionInterface"));
 
             //Mingus Access
             m_dictionary.Add(new TraductionItem("Paysafe", "Paysafe", "Paysafe"));
