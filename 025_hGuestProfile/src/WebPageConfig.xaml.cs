@@ -25,6 +25,7 @@ namespace hGuestProfile
         private const string charset = "iso-8859-1";
         private const int htmlEditorMaxLength = 1000000;
         private List<string> bodyHtml = new List<string>();
+        private bool[] bodyHtmlPending = new bool[4];
 
         public WebPageConfig()
         {
@@ -62,6 +63,7 @@ namespace hGuestProfile
         /// </summary>
         public void WebPageConfig_Loaded(object sender, RoutedEventArgs e)
         {
+            bool firstLoad = htmlEditors == null;
             htmlEditors = new List<WinFormHtmlEditor>();
             int index = 0;
             foreach (WindowsFormsHost host in new WindowsFormsHost[] { WinFormsControlHost1, WinFormsControlHost2, WinFormsControlHost3, WinFormsControlHost4 })
@@ -71,9 +73,11 @@ namespace hGuestProfile
                 editor.DefaultFontFamily = "Segoe UI";
                 editor.DefaultFontSizeInPt = "12pt";
                 editor.CmbFontSize.SelectedItem = "12pt";
-                // Takes any text SetFieldValue stored before load; slot order follows the host
-                // order 1 to 4.
-                editor.DocumentHtml = bodyHtml[index++];
+                // Takes text SetFieldValue stored before the first load or while unloaded, and
+                // otherwise keeps the editor's own text; slot order follows the host order 1 to 4.
+                if (firstLoad || bodyHtmlPending[index])
+                    editor.DocumentHtml = bodyHtml[index];
+                bodyHtmlPending[index++] = false;
                 editor.BtnBold.Checked = true;
                 editor.DefaultForeColor = System.Drawing.Color.FromArgb(63, 62, 61);
                 ((System.Windows.Forms.ToolStripControlHost)editor.ToolbarItemOverrider.ToolbarItems.FontName).Focus();
@@ -285,6 +289,8 @@ namespace hGuestProfile
                 WindowsFormsHost[] hosts = new WindowsFormsHost[] { WinFormsControlHost1, WinFormsControlHost2, WinFormsControlHost3, WinFormsControlHost4 };
                 (hosts[index].Child as WinFormHtmlEditor).DocumentHtml = fieldValue;
             }
+            else
+                bodyHtmlPending[index] = true;
         }
 
         /// <summary>
