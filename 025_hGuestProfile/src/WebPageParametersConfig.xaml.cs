@@ -84,9 +84,11 @@ namespace hGuestProfile
                 hemes.DefaultFontFamily = "Segoe UI";
                 hemes.DefaultFontSizeInPt = "12pt";
                 hemes.CmbFontSize.SelectedItem = "12pt";
-                // This applies any value that SetFieldValue stored before the control was loaded.
-                // An unset slot leaves the editor empty.
-                hemes.DocumentHtml = bodyHtml[i++];
+                // This applies any value that SetFieldValue stored while the control was not loaded.
+                // An applied slot is cleared, so a later Loaded keeps the editor's current content.
+                if (bodyHtml[i] != null)
+                    hemes.DocumentHtml = bodyHtml[i];
+                bodyHtml[i++] = null;
                 hemes.BtnBold.Checked = true;
                 hemes.DefaultForeColor = System.Drawing.Color.FromArgb(63, 62, 61);  // grey
 
@@ -305,15 +307,18 @@ namespace hGuestProfile
             else
             {
                 // Field names "bodyHtml1" to "bodyHtml4" map to slots 0 to 3; for example
-                // "bodyHtml3" gives 3 - 1 = 2. The value is always kept here, with line breaks
+                // "bodyHtml3" gives 3 - 1 = 2. The value is kept here, with line breaks
                 // stripped, so it can be applied when the editors are set up in
                 // WebPageConfig_Loaded.
                 bodyHtml[Convert.ToInt32(fieldName.Substring("bodyHtml".Length), CultureInfo.InvariantCulture) - 1] = fieldValue.Replace(Environment.NewLine, string.Empty);
                 // Before Loaded the editor list is not built yet, so the value only goes to
-                // bodyHtml. After Loaded it is pushed straight into the matching hosted editor,
-                // since Loaded has already read bodyHtml.
+                // bodyHtml. After Loaded it is pushed straight into the matching hosted editor
+                // and the slot is cleared, so a later Loaded does not apply it again.
                 if (this.IsLoaded)
+                {
                     ((new System.Windows.Forms.Integration.WindowsFormsHost[] { this.WinFormsControlHost1, this.WinFormsControlHost2, this.WinFormsControlHost3, this.WinFormsControlHost4 })[Convert.ToInt32(fieldName.Substring("bodyHtml".Length), CultureInfo.InvariantCulture) - 1].Child as WinFormHtmlEditor).DocumentHtml = fieldValue;
+                    bodyHtml[Convert.ToInt32(fieldName.Substring("bodyHtml".Length), CultureInfo.InvariantCulture) - 1] = null;
+                }
             }
         }
 
