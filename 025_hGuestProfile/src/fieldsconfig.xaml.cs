@@ -155,8 +155,8 @@ namespace hGuestProfile
         public void SetFieldValue(string fieldName, string fieldValue)
         {
             // Suppresses CheckBox_CheckedChange while loading so the highlight does not jump and
-            // the refusal message does not pop up. The time-window visibility is not refreshed
-            // while the flag is off either.
+            // the refusal message does not pop up. The time-window visibility is refreshed here
+            // directly instead.
             ExecuteEvent = false;
             foreach (UIElement child in MainGrid.Children)
             {
@@ -171,6 +171,9 @@ namespace hGuestProfile
                             // Convert.ToBoolean throws on text other than "True" or "False" in any
                             // casing; a null value gives false.
                             checkBox.IsChecked = Convert.ToBoolean(fieldValue,CultureInfo.InvariantCulture);
+                            if (checkBox.Name == "checkInTime")
+                                minCheckInTime.Visibility = maxCheckInTime.Visibility = maxCheckInTimeLabel.Visibility = minCheckInTimeLabel.Visibility = StackPanelTimePiker.Visibility =
+                                    checkBox.IsChecked == true ? Visibility.Visible : Visibility.Hidden;
                             break;
                         }
                     }
