@@ -106,10 +106,9 @@ namespace hGuestProfile
             }
             else if (fieldName == "PaymentLinkTransactionType")
             {
-                // Throws if no transaction type is selected, since the cast result is used without
-                // a null check.
+                // With no transaction type selected, an empty string is returned.
                 ComboBoxItem itemSelected = (ComboBoxItem)PaymentLinkTransactionType.SelectedItem;
-                return itemSelected.Name;
+                return itemSelected != null ? itemSelected.Name : string.Empty;
             }
 
             else if (fieldName == "PaymentLinkUseBase64")
