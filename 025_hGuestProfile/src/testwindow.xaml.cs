@@ -117,7 +117,7 @@ namespace hGuestProfile
                 hse.SetMessageBody(BuildBody(isHTML));
                 hse.SetMessageSubject(BuildSubject());
                 // An empty or whitespace result counts as success; any other result leaves the
-                // window open with no message.
+                // window open and shows the returned error text.
                 string test = hse.Send(false);
                 if (String.IsNullOrWhiteSpace(test))
                 {
@@ -127,6 +127,11 @@ namespace hGuestProfile
                     Visibility = System.Windows.Visibility.Hidden;
                     MessageBoxWindow.Show(Traduction.Get("Email sent"), this);
                     Close();
+                }
+                else
+                {
+                    Mouse.OverrideCursor = null;
+                    MessageBoxWindow.Show(Traduction.Get("Error email") + Environment.NewLine + test, this);
                 }
             }
             catch (Exception ex)
