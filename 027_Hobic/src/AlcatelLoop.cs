@@ -48,7 +48,7 @@ namespace Hobic
                 object[] args = sender as object[];
                 Communication.SerialPort.MessageType? messageType = args[0] as Communication.SerialPort.MessageType?;
                 string data = args[1] as string;
-                if (string.IsNullOrWhiteSpace(data))
+                if (string.IsNullOrEmpty(data))
                     return;
 
                 if (messageType == Communication.SerialPort.MessageType.Info
@@ -70,7 +70,7 @@ namespace Hobic
                 {
                     // Chunks arrive in arbitrary pieces and collect here until a record ends with
                     // the configured terminator.
-                    if (string.IsNullOrWhiteSpace(buffer))
+                    if (string.IsNullOrEmpty(buffer))
                         buffer = data;
                     else
                         buffer += data;
