@@ -181,12 +181,12 @@ namespace Hobic
         }
 
         /// <summary>
-        /// Zero-based inclusive columns; a start of 0 or one past the line gives an empty string,
+        /// Zero-based inclusive columns; a negative start or one past the line gives an empty string,
         /// and an end past the line reads to the end.
         /// </summary>
         private static string GetString(string str, int startIndex, int endIndex)
         {
-            if (startIndex > 0 && startIndex < str.Length && endIndex > 0)
+            if (startIndex >= 0 && startIndex < str.Length && endIndex >= 0)
             {
                 if (endIndex < str.Length)
                     return str.Substring(startIndex, endIndex - startIndex + 1);
