@@ -84,22 +84,22 @@ namespace Hobic
                         ConfigurationHobic.readFilename = dataRow["READ_FILENAME"] != null ? Convert.ToString(dataRow["READ_FILENAME"]) : string.Empty;
                         // This uses the same 1-based to 0-based shift as the index fields:
                         // DATE_POSITION_START 1 becomes 0 and DATE_POSITION_END 8 becomes 7.
-                        ConfigurationHobic.datePositionStart = (dataRow["DATE_POSITION_START"] != null ? Convert.ToInt32(dataRow["DATE_POSITION_START"]) : 0) - 1;
-                        ConfigurationHobic.datePositionEnd = (dataRow["DATE_POSITION_END"] != null ? Convert.ToInt32(dataRow["DATE_POSITION_END"]) : 0) - 1;
+                        ConfigurationHobic.datePositionStart = (dataRow["DATE_POSITION_START"] != DBNull.Value ? Convert.ToInt32(dataRow["DATE_POSITION_START"]) : 0) - 1;
+                        ConfigurationHobic.datePositionEnd = (dataRow["DATE_POSITION_END"] != DBNull.Value ? Convert.ToInt32(dataRow["DATE_POSITION_END"]) : 0) - 1;
                         ConfigurationHobic.dateFormat = dataRow["DATE_FORMAT"] != null ? Convert.ToString(dataRow["DATE_FORMAT"]) : string.Empty;
-                        ConfigurationHobic.roomNumberPositionStart = (dataRow["ROOM_NUMBER_POSITION_START"] != null ? Convert.ToInt32(dataRow["ROOM_NUMBER_POSITION_START"]) : 0) - 1;
-                        ConfigurationHobic.roomNumberPositionEnd = (dataRow["ROOM_NUMBER_POSITION_END"] != null ? Convert.ToInt32(dataRow["ROOM_NUMBER_POSITION_END"]) : 0) - 1;
-                        ConfigurationHobic.durationPositionStart = (dataRow["DURATION_POSITION_START"] != null ? Convert.ToInt32(dataRow["DURATION_POSITION_START"]) : 0) - 1;
-                        ConfigurationHobic.durationPositionEnd = (dataRow["DURATION_POSITION_END"] != null ? Convert.ToInt32(dataRow["DURATION_POSITION_END"]) : 0) - 1;
-                        ConfigurationHobic.chargePositionStart = (dataRow["CHARGE_POSITION_START"] != null ? Convert.ToInt32(dataRow["CHARGE_POSITION_START"]) : 0) - 1;
-                        ConfigurationHobic.chargePositionEnd = (dataRow["CHARGE_POSITION_END"] != null ? Convert.ToInt32(dataRow["CHARGE_POSITION_END"]) : 0) - 1;
-                        ConfigurationHobic.timePositionStart = (dataRow["TIME_POSITION_START"] != null ? Convert.ToInt32(dataRow["TIME_POSITION_START"]) : 0) - 1;
-                        ConfigurationHobic.timePositionEnd = (dataRow["TIME_POSITION_END"] != null ? Convert.ToInt32(dataRow["TIME_POSITION_END"]) : 0) - 1;
+                        ConfigurationHobic.roomNumberPositionStart = (dataRow["ROOM_NUMBER_POSITION_START"] != DBNull.Value ? Convert.ToInt32(dataRow["ROOM_NUMBER_POSITION_START"]) : 0) - 1;
+                        ConfigurationHobic.roomNumberPositionEnd = (dataRow["ROOM_NUMBER_POSITION_END"] != DBNull.Value ? Convert.ToInt32(dataRow["ROOM_NUMBER_POSITION_END"]) : 0) - 1;
+                        ConfigurationHobic.durationPositionStart = (dataRow["DURATION_POSITION_START"] != DBNull.Value ? Convert.ToInt32(dataRow["DURATION_POSITION_START"]) : 0) - 1;
+                        ConfigurationHobic.durationPositionEnd = (dataRow["DURATION_POSITION_END"] != DBNull.Value ? Convert.ToInt32(dataRow["DURATION_POSITION_END"]) : 0) - 1;
+                        ConfigurationHobic.chargePositionStart = (dataRow["CHARGE_POSITION_START"] != DBNull.Value ? Convert.ToInt32(dataRow["CHARGE_POSITION_START"]) : 0) - 1;
+                        ConfigurationHobic.chargePositionEnd = (dataRow["CHARGE_POSITION_END"] != DBNull.Value ? Convert.ToInt32(dataRow["CHARGE_POSITION_END"]) : 0) - 1;
+                        ConfigurationHobic.timePositionStart = (dataRow["TIME_POSITION_START"] != DBNull.Value ? Convert.ToInt32(dataRow["TIME_POSITION_START"]) : 0) - 1;
+                        ConfigurationHobic.timePositionEnd = (dataRow["TIME_POSITION_END"] != DBNull.Value ? Convert.ToInt32(dataRow["TIME_POSITION_END"]) : 0) - 1;
                         ConfigurationHobic.timeFormat = dataRow["TIME_FORMAT"] != null ? Convert.ToString(dataRow["TIME_FORMAT"]) : string.Empty;
-                        ConfigurationHobic.telephoneNumberPositionStart = (dataRow["TELEPHONE_NUMBER_POSITION_START"] != null ? Convert.ToInt32(dataRow["TELEPHONE_NUMBER_POSITION_START"]) : 0) - 1;
-                        ConfigurationHobic.telephoneNumberPositionEnd = (dataRow["TELEPHONE_NUMBER_POSITION_END"] != null ? Convert.ToInt32(dataRow["TELEPHONE_NUMBER_POSITION_END"]) : 0) - 1;
-                        ConfigurationHobic.callTypePositionStart = (dataRow["CALL_TYPE_POSITION_START"] != null ? Convert.ToInt32(dataRow["CALL_TYPE_POSITION_START"]) : 0) - 1;
-                        ConfigurationHobic.callTypePositionEnd = (dataRow["CALL_TYPE_POSITION_END"] != null ? Convert.ToInt32(dataRow["CALL_TYPE_POSITION_END"]) : 0) - 1;
+                        ConfigurationHobic.telephoneNumberPositionStart = (dataRow["TELEPHONE_NUMBER_POSITION_START"] != DBNull.Value ? Convert.ToInt32(dataRow["TELEPHONE_NUMBER_POSITION_START"]) : 0) - 1;
+                        ConfigurationHobic.telephoneNumberPositionEnd = (dataRow["TELEPHONE_NUMBER_POSITION_END"] != DBNull.Value ? Convert.ToInt32(dataRow["TELEPHONE_NUMBER_POSITION_END"]) : 0) - 1;
+                        ConfigurationHobic.callTypePositionStart = (dataRow["CALL_TYPE_POSITION_START"] != DBNull.Value ? Convert.ToInt32(dataRow["CALL_TYPE_POSITION_START"]) : 0) - 1;
+                        ConfigurationHobic.callTypePositionEnd = (dataRow["CALL_TYPE_POSITION_END"] != DBNull.Value ? Convert.ToInt32(dataRow["CALL_TYPE_POSITION_END"]) : 0) - 1;
 
                         // This takes the first TCP log port and the first Run flag. Both lists
                         // must hold at least one entry, or indexing them throws.
