@@ -16,6 +16,7 @@ namespace Hobic
         InterfaceHobic hobic;
         ConfigurationHobic info;
         bool threadActive = false;
+        int linesSent = 0;
 
         public HobicFileLoop(Interface hobic, ConfigurationHobic info)
         {
@@ -66,6 +67,7 @@ namespace Hobic
                         FileStream file = new FileStream(info.readFilename, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
                         using (StreamReader sr = new StreamReader(file))
                         {
+                            int lineIndex = 0;
                             while (true)
                             {
                                 line = sr.ReadLine();
@@ -79,16 +81,20 @@ namespace Hobic
 
                                 // A line that fails to decode is logged and skipped, and reading
                                 // goes on with the next line.
+                                if (lineIndex++ < linesSent)
+                                    continue;
                                 if (DecodeHobicLine(line, ref chargeDateTime, ref roomNumber, ref duration, ref amount, ref telephoneNumber, ref callType))
                                     this.SendCharge(info.InterfaceConfig, chargeDateTime, roomNumber, duration, amount, telephoneNumber, callType);
+                                linesSent++;
                             }
                             // The handle must be closed before the delete, because the file was
                             // opened without sharing.
                             sr.Dispose();
 
                             // If anything above throws, the file stays in place and is read again
-                            // from the start on the next pass.
+                            // on the next pass, skipping the lines already processed.
                             File.Delete(info.readFilename);
+                            linesSent = 0;
                         }
                     }
                     catch (Exception ex)
@@ -143,6 +149,7 @@ namespace Hobic
             {
                 this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.ExceptionSendingCharge) +
                     Environment.NewLine + e.ToString(), "", LormeRa.Constant.ErrorType.ERROR);
+                throw;
             }
 
             if (statusOk)
