@@ -107,7 +107,7 @@ namespace hLibDB{
                         using (FbDataReader reader = cmd.ExecuteReader()) {
                             if (reader.HasRows) {
                                 while (reader.Read()) {
-                                    int remotePID = reader.GetInt32(8);
+                                    int remotePID = reader.IsDBNull(8) ? 0 : reader.GetInt32(8);
                                     // Skips rows whose remote process id equals this process's id,
                                     // so the caller's own attachment is left out.
                                     if (remotePID != Process.GetCurrentProcess().Id)
@@ -120,13 +120,13 @@ namespace hLibDB{
                                             AttachmentName = reader.GetString(3),
                                             User = reader.GetString(4),
                                             Role = reader.GetString(5),
-                                            RemoteProtocol = reader.GetString(6),
-                                            RemoteAddress = reader.GetString(7),
+                                            RemoteProtocol = reader.IsDBNull(6) ? string.Empty : reader.GetString(6),
+                                            RemoteAddress = reader.IsDBNull(7) ? string.Empty : reader.GetString(7),
                                             RemotePID = remotePID,
                                             CharacterSetID = reader.GetInt32(9),
                                             TimeStamp = reader.GetString(10),
                                             GarbageCollection = reader.GetInt32(11),
-                                            RemoteProcess = reader.GetString(12),
+                                            RemoteProcess = reader.IsDBNull(12) ? string.Empty : reader.GetString(12),
                                             StatID = reader.GetInt32(13)
                                         });
                                     }
