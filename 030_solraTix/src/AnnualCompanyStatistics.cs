@@ -98,17 +98,16 @@ namespace solraTix
             dateTimeStart.Checked = true;
             dateTimeStart.MaxDate = DateTime.Now.AddYears(100);
             parentForm.SetDateTimeStart(dateTimeStart);
-            // Runs after SetDateTimeStart, so any end date set by a ValueChanged it raised is
-            // overwritten here. The end becomes start plus one year only on the picker's next
-            // change.
-            dateTimeEnd = dateTimeStart.MaxDate;
+            // Runs after SetDateTimeStart, so the end is start plus one year from the value it
+            // set. Later changes to the picker update the end in DateTimeStart_ValueChanged.
+            dateTimeEnd = dateTimeStart.Value.AddYears(1);
             companysNoSelected = new Dictionary<string, string>();
             ultraChartCompany.EmptyChartText = Traduction.Get(solraTixForm.EMPTY_CHART_MESSAGE);
             foreach (string str in Sql.GroupingCodes)
                 checkedComboBoxGroupingCodes.Items.Add(str, true);
-            // This requires at least one grouping code; with an empty list, index 0 is out of
-            // range.
-            checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+            // With an empty list of grouping codes there is nothing to check.
+            if (checkedComboBoxGroupingCodes.Items.Count > 0)
+                checkedComboBoxGroupingCodes.SetItemChecked(0, true);
             InitShowColumns();
             toolTip1.SetToolTip(radioButtonStayDate, Traduction.Get("The results reflect only the period of stay"));
             InitColumnsChartDataSource();
@@ -140,7 +139,7 @@ namespace solraTix
                 // The empty last argument is used here, whereas LoadChart passes one company's
                 // name.
                 dt = Sql.AnnualCompanyStatisticsData(dateTimeStart.Value, dateTimeEnd, dateType, rentalType, checkedComboBoxGroupingCodes.CheckedItems, 0, companyType, "");
-                bool showAll = GridSelectedCompanies.Rows[0].GetCellValue("Sélectionnée").Equals(CompanysSelected);
+                bool showAll = companysNoSelected.Count == 0;
                 foreach (DataRow row in dt.Rows)
                 {
                     if (showAll || IsCompanyValidToShow(row))
@@ -266,7 +265,7 @@ namespace solraTix
                     {
                         // A name missing from the grid band makes the indexer throw, and the empty
                         // catch below moves on to the next name.
-                        if (e.Index == gridDataSource.Band.Columns[columnName].Index && e.NewValue == CheckState.Checked)
+                        if (Equals(checkedListBoxShowColumns.Items[e.Index], gridDataSource.Band.Columns[columnName].Key) && e.NewValue == CheckState.Checked)
                         {
                             MessageBox.Show(Traduction.Get("This column is not available for meeting rooms rental type."), Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             // Restoring the current value cancels the check.
@@ -447,7 +446,7 @@ namespace solraTix
             
             chartDataSource.Rows.Clear();
 
-            UltraGridRow tmpRow = dataGridView.ActiveRow != null ? dataGridView.ActiveRow : dataGridView.Rows.FirstVisibleCardRow;
+            UltraGridRow tmpRow = dataGridView.ActiveRow != null ? dataGridView.ActiveRow : dataGridView.Rows.GetAllNonGroupByRows()[0];
             UltraGridRow parentRow = tmpRow.HasParent() ? tmpRow.ParentRow : tmpRow;
                             
             var ultraGridChildBand = parentRow.HasParent() ? parentRow.ParentRow.ChildBands[0] : parentRow.ChildBands[0];
@@ -590,7 +589,7 @@ namespace solraTix
 
         private void BackgroundWorkerChart_DoWork(object sender, DoWorkEventArgs e)
         {
-            LoadChart();
+            Invoke(new MethodInvoker(LoadChart));
         }
 
         private void GridSelectedCompanies_AfterHeaderCheckStateChanged(object sender, AfterHeaderCheckStateChangedEventArgs e)
