@@ -68,8 +68,9 @@ namespace solraTix
                 // shown.
                 checkedComboBoxMembershipRulesCodes.Items.Add(dr[1], true);
             }
-            // At least one member class row is needed, since index 0 must exist.
-            checkedComboBoxMembershipRulesCodes.SetItemChecked(0, true);
+            // With no member class row there is nothing to check.
+            if (checkedComboBoxMembershipRulesCodes.Items.Count > 0)
+                checkedComboBoxMembershipRulesCodes.SetItemChecked(0, true);
 
             InitShowColumns();
         }
@@ -251,7 +252,7 @@ namespace solraTix
                     {
                         // Columns[key] throws when the key is not in this band. The empty catch
                         // lets the loop go on to the next key.
-                        if ((e.Index == gridDataSource.Band.Columns[columnKey].Index) && (e.NewValue == CheckState.Checked))
+                        if (Equals(checkedListBoxShowColumns.Items[e.Index], gridDataSource.Band.Columns[columnKey].Key) && (e.NewValue == CheckState.Checked))
                         {
                             MessageBox.Show(Traduction.Get("This column is not available for meeting rooms rental type."), Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                             // Restoring the current value cancels the check.
@@ -390,8 +391,8 @@ namespace solraTix
             // With no grid rows, the chart sources stay empty and the charts are not rebound.
             if (dataGridView.Rows.Count <= 0) return;
             // This climbs at most two levels, so the rows read are those under the selected class
-            // group. With no active row, the grid's FirstVisibleCardRow is the starting point.
-            var activeBand = dataGridView.ActiveRow == null ? dataGridView.Rows.FirstVisibleCardRow : dataGridView.ActiveRow;
+            // group. With no active row, the grid's first row is the starting point.
+            var activeBand = dataGridView.ActiveRow == null ? dataGridView.Rows[0] : dataGridView.ActiveRow;
             var activeBandForDetail = activeBand.HasParent() ? activeBand.ParentRow : activeBand;
             var activeRow = activeBandForDetail.HasParent() ? activeBandForDetail.ParentRow.ChildBands[0] : activeBandForDetail.ChildBands[0];
 
@@ -556,7 +557,7 @@ namespace solraTix
 
         private void BackgroundWorkerChart_DoWork(object sender, DoWorkEventArgs e)
         {
-            LoadCharts();
+            Invoke((MethodInvoker)LoadCharts);
         }
 
         /// <summary>
