@@ -328,7 +328,7 @@ namespace solraTix
                         // For meeting rooms, checking one of the listed columns is refused by
                         // restoring the current value. Any exception from the column lookup is
                         // swallowed so the remaining keys are still tested.
-                        if (e.Index == gridDataSource.Band.Columns[colKey].Index && e.NewValue == CheckState.Checked)
+                        if (Equals(checkedListBoxShowColumns.Items[e.Index], gridDataSource.Band.Columns[colKey].Key) && e.NewValue == CheckState.Checked)
                         {
                             MessageBox.Show(Traduction.Get("This column is not available for meeting rooms rental type."), Traduction.Get("Error"), 
                                 MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -455,7 +455,7 @@ namespace solraTix
             if (!(dataGridView.Rows.Count > 0)) return;
             // The chart follows the member of the active row, or of the first visible row when
             // none is active.
-            var activeRow = dataGridView.ActiveRow != null ? dataGridView.ActiveRow : dataGridView.Rows.FirstVisibleCardRow;
+            var activeRow = dataGridView.ActiveRow != null ? dataGridView.ActiveRow : dataGridView.Rows.GetAllNonGroupByRows()[0];
             // Data rows sit under one group-by row per member, set up in ButtonShow_Click.
             // Climbing to that row gives the caption used for the chart title and the query
             // filter.
@@ -616,7 +616,7 @@ namespace solraTix
 
         private void BackgroundWorkerChart_DoWork(object sender, DoWorkEventArgs e)
         {
-            LoadCharts();
+            Invoke(new MethodInvoker(LoadCharts));
         }
 
         #region Chart AverageRate
