@@ -156,12 +156,12 @@ namespace solraTix
 
                 int documentCount = 0;
                 int clientCount = 0;
-                for (int x = 0; x < dgvSource.Rows.Count; x++)
+                foreach (UltraGridRow oRow in dgvSource.Rows.GetAllNonGroupByRows())
                 {
                     // Only the two count columns, 11 and 12, are totalled. The other cells of the
                     // total row stay empty.
-                    documentCount += Convert.ToInt32(dgvSource.Rows[x].Cells[11].Value);
-                    clientCount += Convert.ToInt32(dgvSource.Rows[x].Cells[12].Value);
+                    documentCount += Convert.ToInt32(oRow.Cells[11].Value);
+                    clientCount += Convert.ToInt32(oRow.Cells[12].Value);
                 }
 
                 dgvTotal.Rows.Add();
@@ -198,20 +198,20 @@ namespace solraTix
                 decimal totalAvgDailyRevenue = 0.00m;
                 decimal totalAvgDailyTurnover = 0.00m;
                 decimal totalAvgDailyFrequency = 0.00m;
-                for (int x = 0; x < dgvSource.Rows.Count; x++)
+                foreach (UltraGridRow oRow in dgvSource.Rows.GetAllNonGroupByRows())
                 {
                     // The caller's incrIndexColumn moves the whole block of 11 figure columns. The
                     // source and the total grid use the same offset.
-                    customerCount += Convert.ToInt32(dgvSource.Rows[x].Cells[1 + incrIndexColumn].Value);
-                    productCount += Convert.ToInt32(dgvSource.Rows[x].Cells[2 + incrIndexColumn].Value);
-                    frequency += Convert.ToInt32(dgvSource.Rows[x].Cells[3 + incrIndexColumn].Value);
-                    totalRevenue += Convert.ToDecimal(dgvSource.Rows[x].Cells[4 + incrIndexColumn].Value);
+                    customerCount += Convert.ToInt32(oRow.Cells[1 + incrIndexColumn].Value);
+                    productCount += Convert.ToInt32(oRow.Cells[2 + incrIndexColumn].Value);
+                    frequency += Convert.ToInt32(oRow.Cells[3 + incrIndexColumn].Value);
+                    totalRevenue += Convert.ToDecimal(oRow.Cells[4 + incrIndexColumn].Value);
                     // The average columns are summed as they are, row by row, with nothing
                     // weighted or divided.
-                    totalAvgCustomerRevenue += Convert.ToDecimal(dgvSource.Rows[x].Cells[5 + incrIndexColumn].Value);
-                    totalAvgUnitRevenue += Convert.ToDecimal(dgvSource.Rows[x].Cells[6 + incrIndexColumn].Value);
-                    totalAvgUnitFrequency += Convert.ToDecimal(dgvSource.Rows[x].Cells[7 + incrIndexColumn].Value);
-                    totalAvgCustomerFrequency += Convert.ToDecimal(dgvSource.Rows[x].Cells[8 + incrIndexColumn].Value);
+                    totalAvgCustomerRevenue += Convert.ToDecimal(oRow.Cells[5 + incrIndexColumn].Value);
+                    totalAvgUnitRevenue += Convert.ToDecimal(oRow.Cells[6 + incrIndexColumn].Value);
+                    totalAvgUnitFrequency += Convert.ToDecimal(oRow.Cells[7 + incrIndexColumn].Value);
+                    totalAvgCustomerFrequency += Convert.ToDecimal(oRow.Cells[8 + incrIndexColumn].Value);
                 }
 
                 if (customerCount > 0)
