@@ -339,7 +339,7 @@ namespace solraTix
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                if (!dt.Rows[i][0].ToString().Equals(newMembershipClassTotalHeaderValue))
+                if (!dt.Rows[i][groupColumn].ToString().Equals(newMembershipClassTotalHeaderValue))
                 {
                     newMembershipClassTotalHeaderValue = Convert.ToString(dt.Rows[i][groupColumn]);
                     positionTotals++;
@@ -535,7 +535,7 @@ namespace solraTix
             for (int i = RESERVATIONS + incrIndexColumn; i <= PERCENTAGE_REVENUE + incrIndexColumn; i++)
                 CommonFunctionsGroup.RecalculateFilterTotal(dataGridViewTotal, dataGridView, gridDataSource, i);
 
-            for (int i = MEMBERSHIP_NIGHTS_ACCUMULATED + incrIndexColumn; i < POINTS_USED + incrIndexColumn; i++)
+            for (int i = MEMBERSHIP_NIGHTS_ACCUMULATED + incrIndexColumn; i <= POINTS_USED + incrIndexColumn; i++)
                 CommonFunctionsGroup.RecalculateFilterTotal(dataGridViewTotal, dataGridView, gridDataSource, i);
 
             // Averages cannot be re-summed after filtering, so they are rebuilt from the
