@@ -69,7 +69,8 @@ namespace solraTix
             foreach (var item in Sql.GroupingCodes)
                 checkedComboBoxGroupingCodes.Items.Add(item, true);
 
-            checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+            if (checkedComboBoxGroupingCodes.Items.Count > 0)
+                checkedComboBoxGroupingCodes.SetItemChecked(0, true);
             InitShowColumns();
 
             toolTip1.SetToolTip(radioButtonStayDate, Traduction.Get("The results reflect only the period of stay"));
@@ -241,9 +242,9 @@ namespace solraTix
                 {
                     try
                     {
-                        // The data-source column index is used as the list position. This holds
-                        // only while InitShowColumns listed every column in band order.
-                        if (e.Index == gridDataSource.Band.Columns[item].Index && e.NewValue == CheckState.Checked)
+                        // The list item is compared with the column's key, since the list omits
+                        // the columns hidden in the layout.
+                        if (Equals(checkedListBoxShowColumns.Items[e.Index], gridDataSource.Band.Columns[item].Key) && e.NewValue == CheckState.Checked)
                         {
                             MessageBox.Show(Traduction.Get("This column is not available for meeting rooms rental type."),
                                 Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -270,6 +271,8 @@ namespace solraTix
 
             // Rebuilds the totals row so its cells follow the columns now shown.
             CommonFunctionsGroup.PopulateTotalDataGridViewForStatistics(dataGridView, dataGridViewTotal, 0);
+            if (dt != null)
+                RecalculateFilterTotal();
 
         }
         public void TranslateForm()
