@@ -96,7 +96,8 @@ namespace solraTix
                 // code alphabetically.
                 this.checkedComboBoxGroupingCodes.Items.Add(groupingCode, true);
             }
-            this.checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+            if (this.checkedComboBoxGroupingCodes.Items.Count > 0)
+                this.checkedComboBoxGroupingCodes.SetItemChecked(0, true);
             // This must run after InitializeComponent because it reads the grid's design-time
             // columns.
             this.InitShowColumns();
@@ -230,7 +231,7 @@ namespace solraTix
                     {
                         // Columns[key] throws for a key the band lacks; the empty catch skips such
                         // keys.
-                        if (e.Index == this.gridDataSource.Band.Columns[key].Index
+                        if (Equals(this.checkedListBoxShowColumns.Items[e.Index], this.gridDataSource.Band.Columns[key].Key)
                             && e.NewValue == CheckState.Checked)
                         {
                             MessageBox.Show(Traduction.Get("This column is not available for meeting rooms rental type."), Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -249,6 +250,8 @@ namespace solraTix
                 if (c.Key == keyHeader)
                     this.dataGridView.DisplayLayout.Bands[0].Columns[c.Key].Hidden = !(e.NewValue == CheckState.Checked);
             CommonFunctionsGroup.PopulateTotalDataGridViewForGroupList(this.dataGridView, this.dataGridViewTotal);
+            if (this.dt != null)
+                this.RecalculateFilterTotal();
         }
         #endregion
 
