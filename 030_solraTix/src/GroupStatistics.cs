@@ -45,7 +45,8 @@ namespace solraTix
             {
                 checkedComboBoxGroupingCodes.Items.Add(code, true);
             }
-            checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+            if (checkedComboBoxGroupingCodes.Items.Count > 0)
+                checkedComboBoxGroupingCodes.SetItemChecked(0, true);
 
             InitShowColumns();
             
@@ -203,7 +204,7 @@ namespace solraTix
                 {
                     try
                     {
-                        if(e.Index == gridDataSource.Band.Columns[columnNameToHide].Index && e.NewValue == CheckState.Checked)
+                        if(Equals(checkedListBoxShowColumns.Items[e.Index], gridDataSource.Band.Columns[columnNameToHide].Key) && e.NewValue == CheckState.Checked)
                         {
                             MessageBox.Show(Traduction.Get("This column is not available for meeting rooms rental type."), Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                             // Restoring the current value cancels the check. The return skips the
@@ -228,6 +229,8 @@ namespace solraTix
                 }
             }
             CommonFunctionsGroup.PopulateTotalDataGridViewForStatistics(dataGridView, dataGridViewTotal, 3);
+            if (dt != null)
+                RecalculateFilterTotal();
         }
 
         public void TranslateForm()
@@ -288,11 +291,11 @@ namespace solraTix
             // 1,500.00 in room fees over 10 bookings gives 150.00. A zero count skips the
             // division.
             decimal total4 = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[4].Value, System.Globalization.CultureInfo.InvariantCulture);
-            dataGridViewTotal.Rows[0].Cells[12].Value = total4 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total4 : 0.1M;
+            dataGridViewTotal.Rows[0].Cells[12].Value = total4 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total4 : 0M;
             decimal total5 = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[5].Value, System.Globalization.CultureInfo.InvariantCulture);
-            dataGridViewTotal.Rows[0].Cells[13].Value = total5 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total5 : 0.1M;
+            dataGridViewTotal.Rows[0].Cells[13].Value = total5 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total5 : 0M;
             decimal total6 = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[6].Value, System.Globalization.CultureInfo.InvariantCulture);
-            dataGridViewTotal.Rows[0].Cells[14].Value = total6 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total6 : 0.1M;
+            dataGridViewTotal.Rows[0].Cells[14].Value = total6 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total6 : 0M;
         }
 
         private void dateTimeEnd_ValueChanged(object sender, EventArgs e)
