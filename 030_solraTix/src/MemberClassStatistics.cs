@@ -55,9 +55,10 @@ namespace solraTix
             foreach (DataRow dr in dt.Rows)
                 checkedComboBoxMembershipRulesCodes.Items.Add(dr[1], true);
 
-            // Index 0 requires at least one member class to be present, or this throws. The combo
-            // is sorted, so index 0 is the first class alphabetically.
-            checkedComboBoxMembershipRulesCodes.SetItemChecked(0, true);
+            // With no member class there is nothing to check. The combo is sorted, so index 0
+            // is the first class alphabetically.
+            if (checkedComboBoxMembershipRulesCodes.Items.Count > 0)
+                checkedComboBoxMembershipRulesCodes.SetItemChecked(0, true);
 
             InitShowColumns();
         }
@@ -194,6 +195,8 @@ namespace solraTix
                     dataGridView.DisplayLayout.Bands[0].Columns[column.Key].Hidden = !(e.NewValue == CheckState.Checked);
 
             CommonFunctionsMembership.PopulateTotalDataGridViewForMemberClassStatistics(dataGridView, dataGridViewTotal, 0);
+
+            CommonFunctionsMembership.RecalculateFilterTotal(dataGridViewTotal, dataGridView, gridDataSource, -1);
         }
 
         public void TranslateForm()
