@@ -62,8 +62,9 @@ namespace solraTix
             }
 
             // The combo is sorted, so index 0 is the first class alphabetically. If no classes are
-            // returned, this call throws.
-            checkedComboBoxMembershipRulesCodes.SetItemChecked(0, true);
+            // returned, there is nothing to check.
+            if (checkedComboBoxMembershipRulesCodes.Items.Count > 0)
+                checkedComboBoxMembershipRulesCodes.SetItemChecked(0, true);
 
             // Must run after InitializeComponent because it reads the designer band. Only columns
             // visible at design time are listed, and the list order follows the band order.
@@ -215,6 +216,8 @@ namespace solraTix
             }
             // Populate Datagridview in Total tableLayoutPanel
             CommonFunctionsMembership.PopulateTotalDataGridViewForMemberStatistics(dataGridView, dataGridViewTotal, MEMBER_ID);
+            if (dt != null)
+                CommonFunctionsMembership.RecalculateFilterTotalMember(dataGridViewTotal, dataGridView, gridDataSource, RULE_MEMBERSHIP);
         }
 
         /// <summary>
