@@ -1144,12 +1144,13 @@ namespace solraTix
 		private void InitializeUserFields()
 		{
 			userFields = new UserFields();
-			// When the configuration cannot be read, Close is called from inside the constructor,
-			// and the rest of this method still runs against the empty configuration.
+			// When the configuration cannot be read, the form closes as soon as it loads, and the
+			// rest of this method is skipped.
 			if (!userFields.IsInitialized())
 			{
 				MessageBox.Show(Traduction.Get("Could not read user field configuration from the database!"), Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				Close();
+				this.Load += (sender, e) => Close();
+				return;
 			}
 
 			labels = new Label[2, 4];
