@@ -135,6 +135,18 @@ namespace solraTix.Subclass
         }
 
         /// <summary>
+        /// Keeps a disabled item from being checked
+        /// </summary>
+        /// <param name="ice">Data attached to the item check action</param>
+        protected override void OnItemCheck(ItemCheckEventArgs ice)
+        {
+            String tempItem = Items[ice.Index].ToString();
+            if ((disabledItems.Contains(tempItem) || disabledIndexes.Contains(ice.Index)) && ice.NewValue != CheckState.Unchecked)
+                ice.NewValue = ice.CurrentValue;
+            base.OnItemCheck(ice);
+        }
+
+        /// <summary>
         /// Clear all disabled items in the control
         /// </summary>
         public void ClearDisabledItems()
