@@ -422,19 +422,19 @@ namespace hMessagerie
                     + ",'" + dt.Hour.ToString(CultureInfo.InvariantCulture).PadLeft(2, '0') + ":" + dt.Minute.ToString(CultureInfo.InvariantCulture).PadLeft(2, '0') + ":" + dt.Second.ToString(CultureInfo.InvariantCulture).PadLeft(2, '0') + "'"
                     + ",'" + Convert.ToString(data[3], CultureInfo.InvariantCulture).Replace("'", "''").Replace("’", "''") + "'"
                     + ",'" + Convert.ToString(data[4], CultureInfo.InvariantCulture).Replace("'", "''").Replace("’", "''") + "'"
-                    + "," + Convert.ToInt32(data[5], CultureInfo.InvariantCulture).ToString() + ")";
+                    + "," + Convert.ToInt32(data[5], CultureInfo.InvariantCulture).ToString() + ") returning RECORD_NO";
+                object newRecordNo;
                 using (FbCommand command = new FbCommand(query, connection))
                 {
-                    command.ExecuteNonQuery();
+                    newRecordNo = command.ExecuteScalar();
                 }
 
-                // The highest RECORD_NO is taken as the new message's number, and every detail row
+                // The RECORD_NO returned by the insert is the new message's number, and every detail row
                 // below is attached to it. If nothing comes back, no detail rows are written and
                 // false is returned.
-                DataTable recordNoTable = FetchData("select first 1 RECORD_NO from BELSATRA_MESSAGE_MASTER order by RECORD_NO desc");
-                if (recordNoTable.Rows.Count > 0)
+                if (newRecordNo != null && newRecordNo != DBNull.Value)
                 {
-                    int recordNo = Convert.ToInt32(recordNoTable.Rows[0].ItemArray[0], CultureInfo.InvariantCulture);
+                    int recordNo = Convert.ToInt32(newRecordNo, CultureInfo.InvariantCulture);
                     foreach (KeyValuePair<int, string> recipient in recipients)
                     {
                         // Each recipient gets a detail row with SEND_FROM null and SEND_TO set,
