@@ -397,6 +397,7 @@ namespace hMessagerie
             CheckBox checkBox = sender as CheckBox;
             userSelected.Clear();
 
+            selectedListKey = -1;
             if (checkBox != null)
             {
                 foreach (DataRecord record in DataGridDistribution.Records)
@@ -423,9 +424,9 @@ namespace hMessagerie
             foreach (KeyValuePair<int, string> k in userSelected)
                 UserListViewModel.AddUser(k.Key, new CheckBox() { Content = k.Value, IsChecked = true, IsHitTestVisible = false }, BuildUserGroupComboBox(k.Key));
 
-            // Delete is enabled even after the last list is unchecked; the key then still points
-            // at the list last seen checked.
-            DeleteListButton.IsEnabled = true;
+            // Delete is enabled only while a list is checked; the key then points at the last
+            // checked list.
+            DeleteListButton.IsEnabled = (selectedListKey >= 0);
             SelectUserButton.IsEnabled = (userSelected.Count > 0);
         }
         #endregion
