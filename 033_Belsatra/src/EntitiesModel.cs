@@ -1654,12 +1654,12 @@ namespace Belsatra
 			var cursorReturned = this.ExecuteStoredProcedure<object>("'COMPUTE_YIELD_AVAILABILITY_LOG' ?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?", sqlParameters, out outputParameters, iNAUDITDATE,iNSTARTDATE,iNNUMBERDAYS,iNRRRECORDNOLISTSTRING,iNINDIVIDUALRESERVATION,iNGROUPRESERVATION,iNALLOTMENTRESERVATION,iNGROUPDEF,iNGROUPTENT,iNALLOTMENT,iNOUTOFSERVICE,oUTOCCUPANCYRATE,oUTADR,oUTREVPAR,oUTREVPAC,oUTDATE);				
 			var returnValues = cursorReturned[0] as object[];
 			// If a cast of a returned value fails, for example on a database null, the decimal
-			// outputs fall back to 0 and the date to the local current time.
+			// outputs fall back to 0 and the date to DateTime.MinValue, which marks an unset date.
 			try { oUTOCCUPANCYRATE = (decimal)returnValues[0]; } catch(Exception e) { oUTOCCUPANCYRATE = default(decimal); }
 			try { oUTADR = (decimal)returnValues[1]; } catch(Exception e) { oUTADR = default(decimal); }
 			try { oUTREVPAR = (decimal)returnValues[2]; } catch(Exception e) { oUTREVPAR = default(decimal); }
 			try { oUTREVPAC = (decimal)returnValues[3]; } catch(Exception e) { oUTREVPAC = default(decimal); }
-			try { oUTDATE = (DateTime)returnValues[4]; } catch(Exception e) { oUTDATE = DateTime.Now; }
+			try { oUTDATE = (DateTime)returnValues[4]; } catch(Exception e) { oUTDATE = default(DateTime); }
 			return cursorReturned;
 		}
 		#endregion
