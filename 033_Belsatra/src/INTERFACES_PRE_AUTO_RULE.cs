@@ -131,11 +131,11 @@ namespace Belsatra
         /// </summary>
         public bool ValidateInsert()
         {
-            // An insert is accepted only while INTERFACE_NUMBER is 0. Any other value returns
+            // An insert is accepted only while RECORD_NO is 0. Any other value returns
             // false without validating, and a failed validation throws instead of returning false.
-            // Since Validate only rejects negative numbers, the throw cannot be reached while
-            // INTERFACE_NUMBER is 0.
-            if (this.INTERFACE_NUMBER == 0)
+            // Since Validate only rejects negative numbers, the throw is reached only when
+            // INTERFACE_NUMBER is negative.
+            if (this.RECORD_NO == 0)
             {
                 if (this.Validate())
                 {
