@@ -161,7 +161,7 @@ public class INVENTORY : IExtend, Telerik.OpenAccess.SPI.dataobjects.Persistence
 
     public bool ValidateInsert()
     {
-        if (!string.IsNullOrEmpty(this.INVENTORY_CODE))
+        if (string.IsNullOrEmpty(this.INVENTORY_CODE))
             return false;
 
         if (!Validate())
