@@ -43,8 +43,8 @@ namespace Belsatra
         public M_CARD_PRINT()
 		{
             // IsModified starts as false and the setters shown never change it. Whatever code
-            // edits the object is responsible for raising it, and it decides whether the update
-            // stamps are refreshed.
+            // edits the object is responsible for raising it, and ValidateUpdate refuses the
+            // object without it.
             this.IsModified = false;
         }
 
@@ -96,7 +96,7 @@ namespace Belsatra
             
             // Stored records whose IsModified flag is false keep their stamps.
             if (MCP_RECORD_NO > 0) {
-                if(IsModified) {
+                if(IsModified && CREATED_DATE == null) {
                     try {
                         DateTime serverNow = Database.GetDBServerDateTime();
                         CREATED_DATE = serverNow;
