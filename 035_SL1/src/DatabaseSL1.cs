@@ -51,12 +51,12 @@ namespace SL1
                         newInterfaceInfo.protocolVersion = row["PROTOCOL_VERSION"] != null ? Convert.ToString(row["PROTOCOL_VERSION"]) : string.Empty;
                         newInterfaceInfo.InterfaceConfig.Declaration.SystemType = (CommonInterface.Types.System)Convert.ToInt32(row["SYSTEM_TYPE"]);
                         newInterfaceInfo.InterfaceConfig.Declaration.SystemName = row["DESCRIPTION"] != null ? Convert.ToString(row["DESCRIPTION"]) : string.Empty;
-                        newInterfaceInfo.timerSeconds = row["TIMER_SECONDS"] != null ? Convert.ToInt32(row["TIMER_SECONDS"]) : 0;
+                        newInterfaceInfo.timerSeconds = row["TIMER_SECONDS"] != DBNull.Value ? Convert.ToInt32(row["TIMER_SECONDS"]) : 0;
                         newInterfaceInfo.ipAddress = Convert.ToString(row["IP_ADDRESS"]);
                         newInterfaceInfo.port = Convert.ToInt32(row["PORT"]);
-                        newInterfaceInfo.ackReceptionTimeout = row["ACK_RECEPTION_TIMEOUT"] != null ? Convert.ToInt32(row["ACK_RECEPTION_TIMEOUT"]) : 0;
-                        newInterfaceInfo.messageResponseTimeout = row["MESSAGE_RESPONSE_TIMEOUT"] != null ? Convert.ToInt32(row["MESSAGE_RESPONSE_TIMEOUT"]) : 0;
-                        newInterfaceInfo.messageSendWithoutEnqTimeout = row["MESSAGE_SEND_ENQ_TIMEOUT"] != null ? Convert.ToInt32(row["MESSAGE_SEND_ENQ_TIMEOUT"]) : 0;
+                        newInterfaceInfo.ackReceptionTimeout = row["ACK_RECEPTION_TIMEOUT"] != DBNull.Value ? Convert.ToInt32(row["ACK_RECEPTION_TIMEOUT"]) : 0;
+                        newInterfaceInfo.messageResponseTimeout = row["MESSAGE_RESPONSE_TIMEOUT"] != DBNull.Value ? Convert.ToInt32(row["MESSAGE_RESPONSE_TIMEOUT"]) : 0;
+                        newInterfaceInfo.messageSendWithoutEnqTimeout = row["MESSAGE_SEND_ENQ_TIMEOUT"] != DBNull.Value ? Convert.ToInt32(row["MESSAGE_SEND_ENQ_TIMEOUT"]) : 0;
                         newInterfaceInfo.useEnq = Convert.ToInt32(row["USE_ENQ"]) > 0;
                         newInterfaceInfo.usePassword = Convert.ToInt32(row["USE_PASSWORD"]) > 0;
                         newInterfaceInfo.passwordLength = Convert.ToInt32(row["PASSWORD_LENGTH"]);
@@ -136,11 +136,11 @@ order by sd.record_no, sdr.record_no", configInterface.Declaration.InterfaceNumb
                         command.lastName = (nameArray.Length >= 1) ? nameArray[0] : string.Empty;
                         command.firstName = (nameArray.Length == 2) ? nameArray[1] : string.Empty;
                     }
-                    command.expectedNameLength = Command["EXPECTED_NAME_LENGTH"] != null ? Convert.ToInt32(Command["EXPECTED_NAME_LENGTH"]) : 0;
+                    command.expectedNameLength = Command["EXPECTED_NAME_LENGTH"] != DBNull.Value ? Convert.ToInt32(Command["EXPECTED_NAME_LENGTH"]) : 0;
                     command.language = Command["LANGUAGE"] != null ? Convert.ToString(Command["LANGUAGE"]) : string.Empty;
                     command.maidCode = Command["MAID_CODE"] != null ? Convert.ToString(Command["MAID_CODE"]) : string.Empty;
-                    command.readMail = Command["READ_MAIL"] != null ? Convert.ToInt32(Command["READ_MAIL"]) : 0;
-                    command.unreadMail = Command["UNREAD_MAIL"] != null ? Convert.ToInt32(Command["UNREAD_MAIL"]) : 0;
+                    command.readMail = Command["READ_MAIL"] != DBNull.Value ? Convert.ToInt32(Command["READ_MAIL"]) : 0;
+                    command.unreadMail = Command["UNREAD_MAIL"] != DBNull.Value ? Convert.ToInt32(Command["UNREAD_MAIL"]) : 0;
                 }
 
                 dataTable.Dispose();
