@@ -48,7 +48,8 @@ namespace SL1
             { }
             else
             {
-                // Each directory number replaces ByteMsg, so only the last extension is sent.
+                // The frames built for each directory number are appended in order to one entry.
+                List<Byte[]> frames = new List<Byte[]>();
                 foreach (string directoryNumber in ci.directoryNumbers)
                 {
                     int extension = 0;
@@ -89,6 +90,17 @@ namespace SL1
                         m.ByteMsg = Mitel200Msg.CheckInNameBundle((int)ConstantSL1.NameOpCode.CheckIn, ci.displayName, GetLanguageCode(ci.language), extension);
                     else if (ci.commandNumber == (int)ConstantSL1.CommandNumber.CHKOUTBDL)
                         m.ByteMsg = Mitel200Msg.CheckOutBundle((int)ConstantSL1.NameOpCode.CheckIn, extension);
+
+                    if (m.ByteMsg != null)
+                        frames.AddRange(m.ByteMsg);
+                }
+
+                if (frames.Count > 0)
+                    m.ByteMsg = frames.ToArray();
+                if (frames.Count > m.NackCount.Length)
+                {
+                    m.NackCount = new int[frames.Count];
+                    m.Result = new CommonInterface.Types.CommandResult[frames.Count];
                 }
 
                 // Commands with no directory numbers are never queued and never get a result.
