@@ -72,8 +72,8 @@ namespace SL1
             }
             else
             {
-                // Each directory number overwrites ByteMsg, so only the last number in the list is
-                // sent.
+                // The frames built for each directory number are appended in order to one entry.
+                List<byte[]> frames = new List<byte[]>();
                 foreach (string strDn in ci.directoryNumbers)
                 {
                     int dn = 0;
@@ -114,6 +114,17 @@ namespace SL1
                         vm.ByteMsg = Mitel3300Msg.CheckInNameBundle(2, ci.displayName, Mitel3300MsgQueue.GetLanguageCode(ci.language), dn);
                     else if (ci.commandNumber == 137)
                         vm.ByteMsg = Mitel3300Msg.CheckOutBundle(2, dn);
+
+                    if (vm.ByteMsg != null)
+                        frames.AddRange(vm.ByteMsg);
+                }
+
+                if (frames.Count > 0)
+                    vm.ByteMsg = frames.ToArray();
+                if (frames.Count > vm.NackCount.Length)
+                {
+                    vm.NackCount = new int[frames.Count];
+                    vm.Result = new CommonInterface.Types.CommandResult[frames.Count];
                 }
             }
             
