@@ -57,6 +57,8 @@ namespace SL1
             voiceMailMsgQueue.CommandIdentifier = ci.commandIdentifier;
             if (ci.directoryNumbers == null)
                 return;
+            // The frames built for each directory number are appended in order to one entry.
+            List<byte[]> frames = new List<byte[]>();
             foreach (string directoryNumber in ci.directoryNumbers)
             {
                 int directoryNumberInt = 0;
@@ -101,6 +103,17 @@ namespace SL1
                 {
                     voiceMailMsgQueue.ByteMsg = VoiceMailMsg.CheckOutBundle(directoryNumberInt);
                 }
+
+                if (voiceMailMsgQueue.ByteMsg != null)
+                    frames.AddRange(voiceMailMsgQueue.ByteMsg);
+            }
+
+            if (frames.Count > 0)
+                voiceMailMsgQueue.ByteMsg = frames.ToArray();
+            if (frames.Count > voiceMailMsgQueue.NackCount.Length)
+            {
+                voiceMailMsgQueue.NackCount = new int[frames.Count];
+                voiceMailMsgQueue.Result = new CommonInterface.Types.CommandResult[frames.Count];
             }
 
             message.Enqueue(voiceMailMsgQueue);
