@@ -55,8 +55,7 @@ namespace hSendEmail
 
         /// <summary>
         /// Returns "From not set" or "To not set" before trying to send; otherwise returns
-        /// emailError, which stays empty on success unless an earlier call set it, because it is
-        /// never reset here.
+        /// emailError, which is cleared at the start of each send and stays empty on success.
         /// </summary>
         public string Send(bool isCatchException = false)
         {
@@ -67,6 +66,7 @@ namespace hSendEmail
                 return "To not set";
             else
             {
+                this.emailError = String.Empty;
 
                 // The trace masks the password but shows every other setting, and the modal box
                 // blocks until it is dismissed.
@@ -151,7 +151,7 @@ namespace hSendEmail
 
                         // Use TLS
                         if (smtpUseTLS)
-                            _oServer.ConnectType = SmtpConnectType.ConnectTryTLS;
+                            _oServer.ConnectType = string.IsNullOrEmpty(smtpUser) ? SmtpConnectType.ConnectTryTLS : SmtpConnectType.ConnectSTARTTLS;
                     }
 
                     // If SMTP server is not set and more than 1 recipients (minimum has a to address)

@@ -14,6 +14,7 @@ namespace EASendMail
     public enum SmtpConnectType
     {
         ConnectSSLAuto,
+        ConnectSTARTTLS,
         ConnectTryTLS
     }
 
