@@ -164,9 +164,9 @@ namespace priroRel
                 answer += receiptHeader[i] + "\r\n";
             }
 
-            // This assumes the body has at least three FS parts. Otherwise it throws, even though
-            // the copy split above allowed fewer.
-            answer += "\u001CRCT\u001C" + receiptBody[1] + receiptBody[2];
+            // This assumes the body has at least two FS parts. A missing second copy is left out,
+            // as in the copy split above.
+            answer += "\u001CRCT\u001C" + receiptBody[1] + (receiptBody.Length > 2 ? receiptBody[2] : string.Empty);
 
             return answer;
         }
