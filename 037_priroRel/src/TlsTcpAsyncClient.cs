@@ -67,7 +67,7 @@ namespace priroRel
 				string certPath = Path.Combine(currentDirectory, fileName);
 				var cert = new X509Certificate2(certPath, "<CERTIFICATE_PASSWORD>");
 				var certs = new X509CertificateCollection { cert };
-				_sslStream.AuthenticateAsClient(_host, certs, SslProtocols.Tls | SslProtocols.Tls11 | SslProtocols.Tls12, false);
+				_sslStream.AuthenticateAsClient(_host, certs, SslProtocols.Tls12, false);
 			}
 			catch (Exception ex)
 			{
