@@ -39,7 +39,7 @@ namespace priroRel
                     folder);
 
                 // get drive letter where Application is running
-                string driveLetter = Environment.GetCommandLineArgs()[0].Substring(0, 3);
+                string driveLetter = Path.GetPathRoot(AppDomain.CurrentDomain.BaseDirectory);
                 // This moves the data folder to the drive the executable runs from. It only has an
                 // effect when the path starts with "C:\".
                 this.folder = this.folder.Replace(@"C:\", driveLetter);
