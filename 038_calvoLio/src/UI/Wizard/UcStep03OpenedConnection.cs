@@ -98,6 +98,11 @@ namespace calvoLio.UI.Wizard
             {
                 errorMessage = ex.Message;
                 Logger.Write(MethodBase.GetCurrentMethod(), ex);
+                Helpers.SynchronizedInvoke(this, () =>
+                {
+                    OnChangeButtonStateCancel?.Invoke(ButtonState.Enabled);
+                    OnChangeButtonStateRetry?.Invoke(ButtonState.Enabled);
+                });
             }
             finally
             {
