@@ -76,7 +76,11 @@ namespace calvoLio.UI.Wizard
         /// </summary>
         private void CopyDB_CopyDBError(string action, string message)
         {
-            progressBarCopy.Style = System.Windows.Forms.ProgressBarStyle.Blocks;
+            Helpers.SynchronizedInvoke(this, () =>
+            {
+                progressBarCopy.Style = System.Windows.Forms.ProgressBarStyle.Blocks;
+                OnChangeButtonStateRetry?.Invoke(ButtonState.Enabled);
+            });
             if (action == "disk")
             {
                 Helpers.SynchronizedInvoke(this, () =>
