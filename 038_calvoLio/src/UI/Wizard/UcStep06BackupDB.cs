@@ -55,8 +55,8 @@ namespace calvoLio.UI.Wizard
                     DBMessages.Text = Traduction.Translate("BackupDBSuccess") + Environment.NewLine;
                     DBMessages.BackColor = Constant.OKColor;
                     OnChangeButtonStateNext?.Invoke(ButtonState.Enabled);
-                    // Cancel is disabled for the whole run in Load and enabled again only here, on
-                    // success.
+                    // Cancel is disabled for the whole run in Load and enabled again here, on
+                    // success, or by BackupDB_BackupDBError on failure.
                     OnChangeButtonStateCancel?.Invoke(ButtonState.Enabled);
 
                     OnNextClicked?.Invoke(null, null);
@@ -99,7 +99,12 @@ namespace calvoLio.UI.Wizard
         /// </summary>
         private void BackupDB_BackupDBError(string action, string message)
         {
-            progressBarBackup.Style = System.Windows.Forms.ProgressBarStyle.Blocks;
+            Helpers.SynchronizedInvoke(this, () =>
+            {
+                progressBarBackup.Style = System.Windows.Forms.ProgressBarStyle.Blocks;
+                OnChangeButtonStateRetry?.Invoke(ButtonState.Enabled);
+                OnChangeButtonStateCancel?.Invoke(ButtonState.Enabled);
+            });
             if (action == "disk")
             {
                 Helpers.SynchronizedInvoke(this, () =>
