@@ -81,8 +81,13 @@ namespace calvoLio.UI.Wizard
             }
             catch (Exception e)
             {
-                // Only logs. The message and error color come from UnlockDB_UnlockDBError.
+                // Logs, stops the progress bar and allows a retry. The message and error color come from UnlockDB_UnlockDBError.
                 Logger.Write(e.Message);
+                Helpers.SynchronizedInvoke(this, () =>
+                {
+                    progressBarCopy.Style = System.Windows.Forms.ProgressBarStyle.Blocks;
+                    OnChangeButtonStateRetry?.Invoke(ButtonState.Enabled);
+                });
             }
         }
 
@@ -92,9 +97,9 @@ namespace calvoLio.UI.Wizard
         /// </summary>
         private void UnlockDB_UnlockDBError(string action, string message)
         {
-            progressBarCopy.Style = System.Windows.Forms.ProgressBarStyle.Blocks;
             Helpers.SynchronizedInvoke(this, () =>
             {
+                progressBarCopy.Style = System.Windows.Forms.ProgressBarStyle.Blocks;
                 UnlockDBMessage.Text = Traduction.Translate("CopyDBError") + Environment.NewLine;
                 UnlockDBMessage.Text += message;
                 UnlockDBMessage.BackColor = Constant.ErrorColor;
