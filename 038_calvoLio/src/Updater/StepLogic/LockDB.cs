@@ -48,9 +48,12 @@ namespace calvoLio.Updater.StepLogic
               {
                 if(line.Contains(CurrentDsn.Database))
                 {
-                  // This takes the text after the first '=', with no trimming. A later matching
-                  // line overrides an earlier one.
-                  database = line.Split('=')[1];
+                  // This takes the trimmed text after the first '='; comment lines and lines
+                  // without '=' are skipped. A later matching line overrides an earlier one.
+                  if (line.TrimStart().StartsWith("#")) continue;
+                  var parts = line.Split(new[] { '=' }, 2);
+                  if (parts.Length < 2) continue;
+                  database = parts[1].Trim();
                   databasePath = Path.GetDirectoryName(database);
                   CurrentDsn.Database = database;
                 }
@@ -148,7 +151,15 @@ namespace calvoLio.Updater.StepLogic
     public static void Cleanup(bool onError = false)
     {
       var CurrentDSN = Wizard.Instance.GetCurrentDSN();
-      DSNManager.DeleteDSN(_NewDSNName, Constant.driver);
+      try
+      {
+        DSNManager.DeleteDSN(_NewDSNName, Constant.driver);
+      }
+      catch (Exception e)
+      {
+        if (!onError) throw;
+        OnLockDBError("DSN", e.Message);
+      }
       // The locked file is moved back only when the original is missing; otherwise the locked file
       // is deleted. This throws if no DSN is current.
       if (!File.Exists(CurrentDSN.Database)) File.Move(CurrentDSN.LockedDB, CurrentDSN.Database);
