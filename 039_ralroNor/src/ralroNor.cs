@@ -322,7 +322,7 @@ namespace ralroNor
                 read = fbCmd.ExecuteReader();
                 if (read.Read())
                 {
-                    lastRequestOk = read.GetString(3) ?? ""; // Set "" if Null
+                    lastRequestOk = read.IsDBNull(3) ? "" : read.GetString(3); // Set "" if Null
                 }
             }
             catch (FbException ex)
