@@ -48,7 +48,7 @@ namespace hWatchdog
 
             try
             {
-                SendUDP(BroadcastAddress.GetBroadcastAddress(), message);
+                SendUDP(IPAddress.Parse(clientIpAddress), message);
             }
             catch (Exception ex)
             {
@@ -132,6 +132,7 @@ namespace hWatchdog
                         tcpClient.Send(response, SocketFlags.None);
 
                         WaitBelsatraWatchdogResponses();
+                        while (tcpThreadActive && tcpClient != null) Thread.Sleep(5);
                     }
                     else
                     {
@@ -263,9 +264,10 @@ namespace hWatchdog
             {
                 if (tcpClient != null)
                 {
-                    tcpClient.Disconnect(false);
-                    tcpClient.Close();
+                    Socket client = tcpClient;
                     tcpClient = null;
+                    client.Disconnect(false);
+                    client.Close();
                     BelsatraWatchdogService.WriteLog("   Closing client TCP socket");
                 }
             }
