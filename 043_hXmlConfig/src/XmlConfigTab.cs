@@ -435,7 +435,7 @@ namespace hXmlConfig
             {
                 UltraTreeNode nodeAtPoint = ultraTree.GetNodeFromPoint(e.X, e.Y);
 
-                if (nodeAtPoint != null && ultraTree.ActiveNode.HasNodes)
+                if (nodeAtPoint != null && nodeAtPoint.HasNodes)
                 {
                     IGContextMenu cmDuplicate = new IGContextMenu();
                     cmDuplicate.MenuItems.Clear();
@@ -446,7 +446,7 @@ namespace hXmlConfig
                     //Can't delete the root element 
                     //Can't delete last element in tree
                     //Can't delete if ultraTreeNode is "SERVICES_LIST, EXTRA_LIST, ...."
-                    if ((nodeAtPoint == ultraTree.ActiveNode.RootNode || nodeAtPoint.GetNodeCount(false) <= 1 || IsNodeList(nodeAtPoint)) || isAuthorizedUser)
+                    if ((nodeAtPoint == nodeAtPoint.RootNode || nodeAtPoint.GetNodeCount(false) <= 1 || IsNodeList(nodeAtPoint)) || isAuthorizedUser)
                     {
                         menuItemDuplicate.Enabled = false;
                         menuItemDelete.Enabled = false;
