@@ -16,6 +16,8 @@ namespace dorraTec
             {
                 if (isVisible)
                 {
+                    control.BeginAnimation(FrameworkElement.OpacityProperty, null);
+                    control.BeginAnimation(FrameworkElement.MaxHeightProperty, null);
                     control.Visibility = Visibility.Visible;
                     // Caps expanded content at 512 so the height animation has a finite target.
                     control.MaxHeight = 512;
