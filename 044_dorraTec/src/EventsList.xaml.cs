@@ -39,10 +39,10 @@ namespace dorraTec
         private static DateTime scheduleEndDate;
         private bool isFilterAll = false;
         /// <summary>
-        /// Static, so it is shared by every instance of the window; the constructor adds its
-        /// Elapsed handler again each time the window is built.
+        /// One per window; the constructor adds its Elapsed handler once for that window.
         /// </summary>
-        private static System.Timers.Timer refreshTimer = new System.Timers.Timer(TimeSpan.FromMilliseconds(250).TotalMilliseconds);
+        private System.Timers.Timer refreshTimer = new System.Timers.Timer(TimeSpan.FromMilliseconds(250).TotalMilliseconds);
+        private volatile int refreshGeneration = 0;
 
         public EventsList(IRateGrid rateGrid)
         {
@@ -245,6 +245,7 @@ namespace dorraTec
                     // sees the change and stops.
                     scheduleStartDate = startDate;
                     scheduleEndDate = endDate;
+                    int generation = ++refreshGeneration;
 
                     DateTime indexDate;
 
@@ -265,10 +266,10 @@ namespace dorraTec
                             SchedulesData.Clear();
                         }));
 
-                        // The loop stops as soon as the calendar shows another range than the one
-                        // this worker was started for, unless a forced refresh was asked; the
-                        // newer refresh then owns SchedulesData.
-                        while ((forceRefresh || (scheduleStartDate.Date == startDate.Date && scheduleEndDate.Date == endDate.Date)) && indexDate <= endDate)
+                        // The loop stops as soon as a newer refresh starts, or, unless a forced
+                        // refresh was asked, the calendar shows another range than the one this
+                        // worker was started for; the newer refresh then owns SchedulesData.
+                        while (generation == refreshGeneration && (forceRefresh || (scheduleStartDate.Date == startDate.Date && scheduleEndDate.Date == endDate.Date)) && indexDate <= endDate)
                         {
                             // chargement au fur et à mesure par date
                             List<SpecialEventStructure> specialEvents = null;
@@ -285,7 +286,7 @@ namespace dorraTec
                                     // Rechecked on the UI thread because the visible range can
                                     // change while this batch waits in the dispatcher queue; the
                                     // remaining events of the day are then skipped.
-                                    if (!forceRefresh && (scheduleStartDate.Date != startDate.Date || scheduleEndDate.Date != endDate.Date))
+                                    if (generation != refreshGeneration || (!forceRefresh && (scheduleStartDate.Date != startDate.Date || scheduleEndDate.Date != endDate.Date)))
                                     {
                                         break;
                                     }
