@@ -47,11 +47,13 @@ namespace dorraTec
         public static EventsPane ShowControl(Canvas canvas, ref Border eventsPopup, EventHandler closePane, string text, double posX, double posY, double minWidth, double maxWidth, double minHeight, double maxHeight)
         {
             // Création du control
-            EventsPane eventsPane = new EventsPane(closePane) { EventTextBox = { Text = text }, MinHeight = minHeight, MinWidth = minWidth, MaxWidth = maxWidth };
+            EventsPane eventsPane = new EventsPane(closePane) { EventTextBox = { Text = text }, MinHeight = minHeight, MinWidth = minWidth, MaxWidth = maxWidth, MaxHeight = maxHeight };
             // Measures the text box with unbounded space so its full text height is known before
             // the pane itself is measured.
             eventsPane.EventTextBox.Measure(new Size(Double.PositiveInfinity, Double.PositiveInfinity));
-            eventsPane.EventTextBox.Height = eventsPane.EventTextBox.DesiredSize.Height;
+            // A longer text is capped so that the box and the close button row stay within maxHeight; the box then scrolls.
+            eventsPane.CloseButton.Measure(new Size(Double.PositiveInfinity, Double.PositiveInfinity));
+            eventsPane.EventTextBox.Height = Math.Min(eventsPane.EventTextBox.DesiredSize.Height, maxHeight - eventsPane.CloseButton.DesiredSize.Height);
 
             // Measured after the text box height is fixed, so DesiredSize.Height includes the text
             // plus the close button row and becomes the final height the opening animation grows
@@ -106,6 +108,8 @@ namespace dorraTec
 
         void openPopupAnimation_Completed(object sender, EventArgs e)
         {
+            if (EventTextBox == null)
+                return;
             EventTextBox.HorizontalScrollBarVisibility = ScrollBarVisibility.Auto;
             EventTextBox.VerticalScrollBarVisibility = ScrollBarVisibility.Auto;
         }
