@@ -291,9 +291,7 @@ namespace dorraTec
 
         public bool IsReferenceRate()
         {
-            // This class does not implement IL2HeaderCell in the shown declaration, so the cast
-            // yields null and the result is false unless a subclass adds that interface.
-            return (this as IL2HeaderCell)?.IsReferenceRate() ?? false;
+            return l2Header.IsReferenceRate();
         }
 
         /// <summary>
