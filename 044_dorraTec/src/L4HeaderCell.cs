@@ -114,8 +114,7 @@ namespace dorraTec
         {
             CellGrid = new Grid();
 
-            // Rows 0 and 1 hold the sold and ADR legends; the header text block has no row set, so
-            // it also sits in row 0.
+            // Rows 0 and 1 hold the sold and ADR legends; row 2 holds the header text block.
             CellGrid.RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto });
             CellGrid.RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto });
             CellGrid.RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto });
@@ -150,8 +149,9 @@ namespace dorraTec
             TextBlockHeader.Focusable = false;
             TextBlockHeader.FocusVisualStyle = null;
 
-            // Spans columns 0 and 1, the same area the sold label and the first sold legend use in
-            // row 0.
+            // Spans columns 0 and 1 of row 2, below the sold and ADR labels that take that area
+            // in rows 0 and 1.
+            Grid.SetRow(TextBlockHeader, 2);
             Grid.SetColumnSpan(TextBlockHeader, 2);
 
             CellGrid.Children.Add(TextBlockHeader);
@@ -318,8 +318,7 @@ namespace dorraTec
         {
             string adrDisplay = string.Empty;
             string abrev = Traduction.get("SoldAbbrev");
-            // Reads the header text block, not the header field; this method never sets that
-            // block's text.
+            // Reads the header text block, which SetL4Header fills with the header.
             adrDisplay += "         " + TextBlockHeader.Text;
 
             // PadLeft only adds spaces on the left: "ADR A A-1 F-1" has 13 characters, so it gets
@@ -372,12 +371,11 @@ namespace dorraTec
         }
 
         /// <summary>
-        /// Checks whether this object is itself an IL2HeaderCell, not the stored l2Header field, so
-        /// it gives false unless this class also takes on that interface.
+        /// Asks the stored l2Header field, and gives false when there is none.
         /// </summary>
         public bool IsReferenceRate()
         {
-            IL2HeaderCell l2Header = this as IL2HeaderCell;
+            IL2HeaderCell l2Header = this.l2Header;
 
             if (l2Header != null)
                 return l2Header.IsReferenceRate();
@@ -394,6 +392,7 @@ namespace dorraTec
             if (header != null)
             {
                 this.header = header;
+                TextBlockHeader.Text = header;
             }
         }
 
