@@ -265,7 +265,8 @@ namespace dorraTec
                 // Reuses the same MinMaxLosLegend field as the MinLosRate call above. If that
                 // badge already exists, only its text is updated through SetMinMaxText with isMax
                 // true.
-                SetMinMaxLosLegend(IsReservationRule(Constant.ReservationRule.MinMaxLos), true, minLossRef, maxLossRef);
+                if (IsReservationRule(Constant.ReservationRule.MinMaxLos) || !IsReservationRule(Constant.ReservationRule.MinLosRate))
+                    SetMinMaxLosLegend(IsReservationRule(Constant.ReservationRule.MinMaxLos), true, minLossRef, maxLossRef);
             }
 
             // Runs after all setters so that badges removed in this pass detach from a live panel
@@ -662,7 +663,7 @@ namespace dorraTec
                 }
                 else
                 {
-                    SetMinMaxText(isMax, min, max);
+                    SetMinMaxText(isMax && MaxLosText != null, min, max);
                 }
             }
             else
