@@ -229,7 +229,7 @@ namespace dorraTec
             {
                 foreach (HighlightRecordStruct highlight in highlightRateLogs)
                 {
-                    HighlightRecord(RateDataGrid.Records[highlight.record], highlight);
+                    HighlightRecord(GetLoadedRecord(RateDataGrid.Records, highlight.record), highlight);
                 }
             }
             catch (Exception)
@@ -245,7 +245,7 @@ namespace dorraTec
             {
                 foreach (HighlightRecordStruct highlight in highlightStatusLogs)
                 {
-                    HighlightRecord(StatusDataGrid.Records[highlight.record], highlight);
+                    HighlightRecord(GetLoadedRecord(StatusDataGrid.Records, highlight.record), highlight);
                 }
             }
             catch (Exception)
@@ -260,7 +260,7 @@ namespace dorraTec
             try
             {
                 foreach (HighlightRecordStruct highlight in highlightRateStatusLogs)
-                    HighlightRecord(RateStatusDataGrid.Records[highlight.record], highlight);
+                    HighlightRecord(GetLoadedRecord(RateStatusDataGrid.Records, highlight.record), highlight);
             }
             catch (Exception)
             {
@@ -274,11 +274,27 @@ namespace dorraTec
             try
             {
                 foreach (HighlightRecordStruct highlight in highlightBelsaTrags)
-                    HighlightRecord(HotelDataGrid.Records[highlight.record], highlight);
+                    HighlightRecord(GetLoadedRecord(HotelDataGrid.Records, highlight.record), highlight);
             }
             catch (Exception)
             {
             }
+        }
+
+        // Retrouve l'enregistrement du log chargé à la position index, où que le tri ou le regroupement l'ait placé.
+        private static Record GetLoadedRecord(IEnumerable<Record> records, int index)
+        {
+            foreach (Record record in records)
+            {
+                DataRecord dataRecord = record as DataRecord;
+                if (dataRecord != null && dataRecord.DataItemIndex == index)
+                    return dataRecord;
+                GroupByRecord groupByRecord = record as GroupByRecord;
+                Record found = groupByRecord == null ? null : GetLoadedRecord(groupByRecord.ChildRecords, index);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
 
         // Cette fonction affiche les valeurs qui ont changé en couleur rouge.
@@ -658,6 +674,9 @@ namespace dorraTec
             foreach (Field field in HotelDataGrid.FieldLayouts[1].Fields)
                 field.PerformAutoSize();
             WaitWindow.obj().Close();
+
+            if (e.Error != null)
+                System.Windows.MessageBox.Show(this, e.Error.Message, Title, MessageBoxButton.OK, MessageBoxImage.Error);
 
             EnableControls(true);
             this.Cursor = Cursors.Arrow;
