@@ -133,7 +133,8 @@ namespace dorraTec {
             if (gridHeight >= 0) grid.SetScrollViewerHeight(gridHeight);
 
             scrollViewerCanvas.Width = grid.GetScrollViewer().ActualWidth;
-            scrollViewerCanvas.Height = grid.GetScrollViewer().ActualWidth;
+            // The canvas starts at the top of the window, so it reaches down to the scroll viewer's bottom.
+            scrollViewerCanvas.Height = grid.GetScrollViewer().TranslatePoint(new Point(0, grid.GetScrollViewer().ActualHeight), canvas).Y;
             Canvas.SetLeft(scrollViewerCanvas, grid.GetHeadersScrollViewer().ActualWidth);
 
             //-- Get the row headers width
