@@ -21,6 +21,8 @@ namespace dorraTec
             Process p = processes[0];
             // Only the first matching process is used. FindWindow matches any top-level window
             // with that title, so a process without a titled main window is never found.
+            if (string.IsNullOrEmpty(p.MainWindowTitle))
+                return;
             int hWnd = FindWindow(null, p.MainWindowTitle.ToString());
 
             if (hWnd > 0)
