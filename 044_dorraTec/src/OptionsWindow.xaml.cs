@@ -478,6 +478,14 @@ namespace dorraTec
 
             // The worker starts and the window closes straight away; saving and reloading continue
             // after Close, behind the wait window.
+            worker.RunWorkerCompleted += (s, args) =>
+            {
+                if (args.Error != null)
+                {
+                    WaitWindow.obj().Close();
+                    ErrorManager.DisplayError(GetType() + ".ButtonConfirm_Click", args.Error);
+                }
+            };
             worker.RunWorkerAsync();
             Close();
         }
