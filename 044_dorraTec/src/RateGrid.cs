@@ -3224,24 +3224,25 @@ namespace dorraTec
                 }
             }
 
-            // Chart rows are read as Chart[i1 * period + t], which relies on the block layout set
+            // Chart rows are read as Chart[i1 * filterParam.Period + t], which relies on the block layout set
             // by DoDrawRateGrid.
             for (int i1 = 0; i1 < 4; i1++)
             {
                 System.Data.DataRow row = printDataTable.NewRow();
                 row[0] = ChartL1Header[i1].GetDisplayValue();
                 for (int t = 0; t < period; t++)
-                    row[t + 1] = Chart[i1 * period + t].GetDisplayValue();
+                    row[t + 1] = Chart[i1 * filterParam.Period + t].GetDisplayValue();
                 printDataTable.Rows.Add(row);
                 foreach (ChartL2HeaderCell chartL2Header in (ChartL1Header[i1] as ChartL1HeaderCell).GetChildL2HeaderCell())
                 {
                     row = printDataTable.NewRow();
                     int index = 0;
                     row[index++] = chartL2Header.GetDisplayValue();
-                    // Room-type chart rows write as many values as they have cells; more than
-                    // period + 1 would overflow the row.
+                    // Room-type chart rows write their cells of the first period days, as many as
+                    // the row has day columns.
                     foreach (IChartCell chartCell in chartL2Header.GetChildRowCell())
-                        row[index++] = chartCell.GetDisplayValue();
+                        if (index <= period)
+                            row[index++] = chartCell.GetDisplayValue();
                     printDataTable.Rows.Add(row);
                 }
             }
