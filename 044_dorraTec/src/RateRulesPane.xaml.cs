@@ -745,6 +745,12 @@ namespace dorraTec
             ratePopup.IsEnabled = true;
             WaitWindow.obj().Close();
             Util.SetMouseWaitCursor(false);
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                RateRulesPane pane = (ratePopup as Border).Child as RateRulesPane;
+                if (pane != null) pane.closePane(pane, new EventArgs());
+            }
         }
 
         static void openPopupAnimation_Completed(object sender, EventArgs e)
@@ -784,6 +790,8 @@ namespace dorraTec
             closePane(this, new EventArgs());
             WaitWindow.obj().Close();
             Util.SetMouseWaitCursor(false);
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
         }
 
         /// <summary>
