@@ -59,7 +59,7 @@ namespace dorraTec
 
             // The day masks become readable text here, so the grid shows day names rather than raw
             // bit values.
-            UsersDataTable.Rows.Add(recordNo, rateL1, rateGroup, FormatClosedToArrival(closedToArrival), FormatClosedToArrival(oldClosedToArrival), FormatRequiredNights(requiredNights), FormatRequiredNights(oldRequiredNights), minLos.ToString(), oldMinLos.ToString(), updatedBy, updateDate, ((DateTime)updateTime).ToString("H:mm:ss"));
+            UsersDataTable.Rows.Add(recordNo, rateL1, rateGroup, FormatClosedToArrival(closedToArrival), FormatClosedToArrival(oldClosedToArrival), FormatRequiredNights(requiredNights), FormatRequiredNights(oldRequiredNights), (object)minLos ?? DBNull.Value, (object)oldMinLos ?? DBNull.Value, updatedBy, updateDate, ((DateTime)updateTime).ToString("H:mm:ss"));
         }
 
         /// <summary>
