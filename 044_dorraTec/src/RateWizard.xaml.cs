@@ -1615,6 +1615,8 @@ namespace dorraTec
             this.IsEnabled = true;
             WaitWindow.obj().Close();
             Mouse.OverrideCursor = null;
+            if (e.Error != null)
+                ErrorManager.DisplayError(MethodBase.GetCurrentMethod().DeclaringType?.ToString() + "." + MethodBase.GetCurrentMethod().Name, e.Error);
         }
 
         private void CheckAllDay_Click(object sender, RoutedEventArgs e)
