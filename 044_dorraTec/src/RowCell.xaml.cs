@@ -24,9 +24,10 @@ namespace dorraTec
 	{
 		/// <summary>
 		/// Static, so one timer is shared by every cell. CreateToolTip sets its interval and adds
-		/// one more Elapsed handler each time an L3 cell is built.
+		/// its Elapsed handler once, when the first L3 cell is built.
 		/// </summary>
 		static System.Timers.Timer tooltipTimer = new System.Timers.Timer();
+		static bool tooltipHandlersRegistered = false;
 
 		public IL1HeaderCell l1HeaderCell;
 		public IL2HeaderCell l2HeaderCell;
@@ -40,6 +41,7 @@ namespace dorraTec
 		private double? baseValue;
 		private double? value;
 		private double? changeValue;
+		private bool isReplaceChange = false;
 
 		private Border CellBorder;
 		private StackPanel CellStackPanel;
@@ -648,6 +650,7 @@ namespace dorraTec
 			// Without replace, repeated previews add up (10 then 5 makes 15). With replace, the
 			// amount becomes the whole change.
 			changeValue = isReplace == false ? changeValue + amount : changeValue = amount;
+			isReplaceChange = isReplace;
 
 			string text = " ";
 
@@ -714,17 +717,21 @@ namespace dorraTec
 
 				// The handlers are registered for every FrameworkElement, not just this cell.
 				// While the shared timer runs, any tooltip that opens is suppressed.
-				EventManager.RegisterClassHandler( typeof( FrameworkElement ),
-					ToolTipService.ToolTipOpeningEvent, new ToolTipEventHandler( ToolTipOpenHandler ) );
-				EventManager.RegisterClassHandler( typeof( FrameworkElement ),
-					ToolTipService.ToolTipClosingEvent, new ToolTipEventHandler( ToolTipCloseHandler ) );
 				ToolTipService.SetInitialShowDelay( this, 750 );
+				if ( !tooltipHandlersRegistered )
+				{
+					tooltipHandlersRegistered = true;
+					EventManager.RegisterClassHandler( typeof( FrameworkElement ),
+						ToolTipService.ToolTipOpeningEvent, new ToolTipEventHandler( ToolTipOpenHandler ) );
+					EventManager.RegisterClassHandler( typeof( FrameworkElement ),
+						ToolTipService.ToolTipClosingEvent, new ToolTipEventHandler( ToolTipCloseHandler ) );
 
-				// After a tooltip closes, others are blocked for 500 ms. AutoReset false makes the
-				// timer fire once per close.
-				tooltipTimer.Interval = 500;
-				tooltipTimer.AutoReset = false;
-				tooltipTimer.Elapsed += new ElapsedEventHandler( ToolTipTimer_Elapsed );
+					// After a tooltip closes, others are blocked for 500 ms. AutoReset false makes the
+					// timer fire once per close.
+					tooltipTimer.Interval = 500;
+					tooltipTimer.AutoReset = false;
+					tooltipTimer.Elapsed += new ElapsedEventHandler( ToolTipTimer_Elapsed );
+				}
 		    }
 		}
 
@@ -1826,7 +1833,7 @@ namespace dorraTec
 				// overwrites the value field, while the margin keeps the entered value.
 				SetValue( RelativeValue.ComputeRelativeValue( relationAmountType, value, baseValue ) );
 
-				if ( isDifference )
+				if ( isDifference && BaseRateDifference != null )
 					BaseRateDifference.Text = RelativeValue.ComputeDifferenceValue( value, baseValue );
 			}
 			else if ( showBaseValue && value != null && baseValue == null )
@@ -1846,15 +1853,19 @@ namespace dorraTec
         private void SetMargin(double? value, Constant.RelationAmountTypes relationAmountType)
         {
             marginValue = value;
-            SetTextValue(MarginRateValue, string.Format("{0:0.00}", value));
+            if (MarginRateValue != null)
+            {
+                SetTextValue(MarginRateValue, string.Format("{0:0.00}", value));
 
-            MarginRatePicture.Text = RelativeValue.GetRelativePicture(relationAmountType);
+                MarginRatePicture.Text = RelativeValue.GetRelativePicture(relationAmountType);
+            }
         }
 
         private void SetBaseValue(double? baseValue)
         {
             this.baseValue = baseValue;
-            SetTextValue(BaseRateValue, string.Format("{0:0.00}", baseValue));
+            if (BaseRateValue != null)
+                SetTextValue(BaseRateValue, string.Format("{0:0.00}", baseValue));
         }
 
 		private void SetLabelValue(TextBlock text, string textValue )
@@ -1935,6 +1946,8 @@ namespace dorraTec
 				// The change was built on the margin when both the row and the filter are
 				// relative, and on the value otherwise. The same base is used here.
 				double? baseValue = ( l3HeaderCell.IsRelativeRate( ) && rateGrid.GetFilterPane( ).IsRelativeRate( ) ) ? marginValue : value;
+				if ( isReplaceChange )
+					changeValue = changeValue - baseValue;
 
 				if ( !isAdult1Checked )
 					newRates[ ( int ) tempRateType ] = Convert.ToDecimal( baseValue + changeValue, CultureInfo.InvariantCulture );
