@@ -379,6 +379,16 @@ namespace dorraTec
             WaitWindow.obj().message = Traduction.get("WaitModifyRateRules");
             WaitWindow.obj().Show();
 
+            // Extract header from Rate grid that we want to update.
+            foreach (TreeViewItem rootTreeItem in RateTree.Items)
+            {
+                foreach (TreeViewItem item in rootTreeItem.Items)
+                {
+                    if (IsTreeViewItemChecked(item))
+                        treeItems.Add(GetCheckBoxStruct(item));
+                }
+            }
+
             // SQl statement executed on the Background.
             BackgroundWorker bwRule = new BackgroundWorker();
             // DoWork runs on a worker thread, so every read of tree or checkbox state here goes
@@ -386,16 +396,6 @@ namespace dorraTec
             bwRule.DoWork += new DoWorkEventHandler(
             delegate(object s, DoWorkEventArgs args)
             {
-                // Extract header from Rate grid that we want to update.
-                foreach (TreeViewItem rootTreeItem in RateTree.Items)
-                {
-                    foreach (TreeViewItem item in rootTreeItem.Items)
-                    {
-                        if (IsTreeViewItemChecked(item))
-                            treeItems.Add(GetCheckBoxStruct(item));
-                    }
-                }
-
                 // Update datbase
                 if (rule == Constant.ReservationRule.CloseArrival)
                     UpdateDatabaseDaysOfWeekArrival(GetCloseArrival(), treeItems);
@@ -557,7 +557,8 @@ namespace dorraTec
                 {
                     // The IntegerUpDown value is nullable. Its Minimum of 1 keeps user entries at
                     // 1 or above.
-                    minLos = Convert.ToInt32(MinLosValue.Value);
+                    if (MinLosValue.Value.HasValue)
+                        minLos = Convert.ToInt32(MinLosValue.Value);
                 }));
 
             return minLos;
