@@ -253,11 +253,13 @@ namespace dorraTec
 						}
 					}
 					// The grid is shown and the controls re-enabled only when every step
-					// succeeded. Any exception is swallowed, and only the wait cursor is reset.
+					// succeeded. On an exception the error is shown and the controls are re-enabled.
 					Visibility = Visibility.Visible;
 					SetControlsState(true);
 				}
-				catch {
+				catch (Exception e) {
+					ErrorManager.DisplayError(MethodBase.GetCurrentMethod().DeclaringType + "." + MethodBase.GetCurrentMethod().Name, e);
+					SetControlsState(true);
 				}
 				finally {
 					Util.SetMouseWaitCursor(false);
@@ -2470,24 +2472,23 @@ namespace dorraTec
 							theDBSStct.virtualOutOfServiceSold += (int)row[1] * theDBSStct.outOfServiceSold;
 							theDBSStct.virtualUnavailableSold += (int)row[1] * theDBSStct.unavailableSold;
 
-							// The one-year-ago virtual values start at zero and are multiplied by
-							// themselves, so as the code stands they stay zero, and the summary
-							// falls back to the real one-year-ago counts.
-							theDBSStct.virtualIndividualSoldOneYearAgo += (int)row[1] * theDBSStct.virtualIndividualSoldOneYearAgo;
-							theDBSStct.virtualAllotmentSoldOneYearAgo += (int)row[1] * theDBSStct.virtualAllotmentSoldOneYearAgo;
-							theDBSStct.virtualAllotmentTentativeSoldOneYearAgo += (int)row[1] * theDBSStct.virtualAllotmentTentativeSoldOneYearAgo;
-							theDBSStct.virtualGroupSoldOneYearAgo += (int)row[1] * theDBSStct.virtualGroupSoldOneYearAgo;
-							theDBSStct.virtualGroupTentativeSoldOneYearAgo += (int)row[1] * theDBSStct.virtualGroupTentativeSoldOneYearAgo;
-							theDBSStct.virtualOutOfServiceSoldOneYearAgo += (int)row[1] * theDBSStct.virtualOutOfServiceSoldOneYearAgo;
-							theDBSStct.virtualUnavailableSoldOneYearAgo += (int)row[1] * theDBSStct.virtualUnavailableSoldOneYearAgo;
+							// The one-year-ago virtual values are computed from the real
+							// one-year-ago counts in the same way.
+							theDBSStct.virtualIndividualSoldOneYearAgo += (int)row[1] * theDBSStct.individualSoldOneYearAgo;
+							theDBSStct.virtualAllotmentSoldOneYearAgo += (int)row[1] * theDBSStct.allotmentSoldOneYearAgo;
+							theDBSStct.virtualAllotmentTentativeSoldOneYearAgo += (int)row[1] * theDBSStct.allotmentTentativeSoldOneYearAgo;
+							theDBSStct.virtualGroupSoldOneYearAgo += (int)row[1] * theDBSStct.groupSoldOneYearAgo;
+							theDBSStct.virtualGroupTentativeSoldOneYearAgo += (int)row[1] * theDBSStct.groupTentativeSoldOneYearAgo;
+							theDBSStct.virtualOutOfServiceSoldOneYearAgo += (int)row[1] * theDBSStct.outOfServiceSoldOneYearAgo;
+							theDBSStct.virtualUnavailableSoldOneYearAgo += (int)row[1] * theDBSStct.unavailableSoldOneYearAgo;
 
-							theDBSStct.virtualIndividualSoldOneYearAgoFinal += (int)row[1] * theDBSStct.virtualIndividualSoldOneYearAgoFinal;
-							theDBSStct.virtualAllotmentSoldOneYearAgoFinal += (int)row[1] * theDBSStct.virtualAllotmentSoldOneYearAgoFinal;
-							theDBSStct.virtualAllotmentTentativeSoldOneYearAgoFinal += (int)row[1] * theDBSStct.virtualAllotmentTentativeSoldOneYearAgoFinal;
-							theDBSStct.virtualGroupSoldOneYearAgoFinal += (int)row[1] * theDBSStct.virtualGroupSoldOneYearAgoFinal;
-							theDBSStct.virtualGroupTentativeSoldOneYearAgoFinal += (int)row[1] * theDBSStct.virtualGroupTentativeSoldOneYearAgoFinal;
-							theDBSStct.virtualOutOfServiceSoldOneYearAgoFinal += (int)row[1] * theDBSStct.virtualOutOfServiceSoldOneYearAgoFinal;
-							theDBSStct.virtualUnavailableSoldOneYearAgoFinal += (int)row[1] * theDBSStct.virtualUnavailableSoldOneYearAgoFinal;
+							theDBSStct.virtualIndividualSoldOneYearAgoFinal += (int)row[1] * theDBSStct.individualSoldOneYearAgoFinal;
+							theDBSStct.virtualAllotmentSoldOneYearAgoFinal += (int)row[1] * theDBSStct.allotmentSoldOneYearAgoFinal;
+							theDBSStct.virtualAllotmentTentativeSoldOneYearAgoFinal += (int)row[1] * theDBSStct.allotmentTentativeSoldOneYearAgoFinal;
+							theDBSStct.virtualGroupSoldOneYearAgoFinal += (int)row[1] * theDBSStct.groupSoldOneYearAgoFinal;
+							theDBSStct.virtualGroupTentativeSoldOneYearAgoFinal += (int)row[1] * theDBSStct.groupTentativeSoldOneYearAgoFinal;
+							theDBSStct.virtualOutOfServiceSoldOneYearAgoFinal += (int)row[1] * theDBSStct.outOfServiceSoldOneYearAgoFinal;
+							theDBSStct.virtualUnavailableSoldOneYearAgoFinal += (int)row[1] * theDBSStct.unavailableSoldOneYearAgoFinal;
 						}
 					}
 					// Add throws if the same key appears twice, but IS.Keys are distinct, so it
