@@ -507,7 +507,8 @@ namespace dorraTec
             if (this.isExpanded != isExpanding)
             {
                 this.isExpanded = isExpanding;
-                var animation = new System.Windows.Media.Animation.DoubleAnimation(90, 90, new Duration(TimeSpan.FromMilliseconds(1)));
+                Double angle = isExpanding ? 90.0 : 0.0;
+                var animation = new System.Windows.Media.Animation.DoubleAnimation(angle, angle, new Duration(TimeSpan.FromMilliseconds(1)));
                 ArrowRotateTransform.BeginAnimation(RotateTransform.AngleProperty, animation);
             }
         }
