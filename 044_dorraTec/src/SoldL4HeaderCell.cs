@@ -274,7 +274,7 @@ namespace dorraTec
 
         public bool IsReferenceRate()
         {
-            ISoldL2HeaderCell l2 = this as ISoldL2HeaderCell;
+            ISoldL2HeaderCell l2 = l2Header;
             if (l2 != null)
                 return l2.IsReferenceRate();
 
