@@ -184,7 +184,7 @@ namespace InterfaceConfiguration
                     if(e.Cell.Column.Header.Caption == "Log Port")
                     {
                         Dictionary<int, int> logPortList = GetLogPortList(config);
-                        // Non-numeric text throws FormatException, which the catch below swallows,
+                        // Non-numeric text throws FormatException, which the catch below reports,
                         // so no port is saved.
                         logPortList[subHotelNumber] = Convert.ToInt32(((TextBox)textEditor.TextBox).Text, CultureInfo.InvariantCulture);
                         List<int> iList = new List<int>();
@@ -247,9 +247,12 @@ namespace InterfaceConfiguration
                     }
                 }
             }
-            catch { }
+            catch(Exception ex)
+            {
+                MessageBox.Show(this, "The change could not be saved: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
 
-            // The empty catch swallows every exception, so this line always runs and editing is
+            // The catch handles every exception, so this line always runs and editing is
             // never left switched off. A failed edit still leaves config and the stored
             // configuration unchanged.
             this.executeEvent = true;
