@@ -142,9 +142,9 @@ namespace InterfaceConfiguration
                     UpdateRegistryKey(uniqueKey, config);
                 }
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-                
+                MessageBox.Show(ex.Message, "Web service configuration", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // This line is also reached after the catch, so the handlers are always switched back
             // on.
