@@ -136,6 +136,8 @@ namespace LogManagement
                     string filepath = basePath;
                
                     string dateStamp = ConfigurationLog.GetDateStamp();
+                    try
+                    {
 
                     // Without a fixed file name the path is built from hotel fields, e.g.
                     // base\12\Log\Interface\3\7\h2 for hotel 12, protocol 3, interface 7, sub
@@ -174,7 +176,9 @@ namespace LogManagement
                     // retried.
                     kvp.Value.Clear();
 
-                    ClearOldLogFiles(filepath);//then clear the old ones.
+                    if (kvp.Key.LogFileName == null) ClearOldLogFiles(filepath);//then clear the old ones.
+                    }
+                    catch { kvp.Value.Clear(); }
                 }
         }
 
@@ -190,6 +194,8 @@ namespace LogManagement
                     // type subfolder.
                     foreach( XmlLog xmlLog in kvp.Value)
                         {//log xml
+                        try
+                        {
 
                             string content = xmlLog.FileContent;
                             if (kvp.Value == null || string.IsNullOrWhiteSpace(content)) continue;
@@ -223,10 +229,11 @@ namespace LogManagement
                             WriteText(filename, content, kvp.Key);
 
                             ClearOldXmlFiles(directoryName);
+                        }
+                        catch { }
                         }//log xml
-                        // The queue is emptied only after all its items are written; if one write
-                        // throws, the rest stay queued and earlier ones are written again next
-                        // pass.
+                        // The queue is emptied after each pass; an item whose write throws is
+                        // skipped, so the rest are still written and none is written twice.
                         kvp.Value.Clear();
                     
                 }
