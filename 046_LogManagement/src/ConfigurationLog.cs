@@ -351,7 +351,18 @@ namespace LogManagement
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            if (LogFileName != null)
+                return LogFileName.GetHashCode();
+
+            unchecked
+            {
+                int hash = Dsn != null ? Dsn.GetHashCode() : 0;
+                hash = hash * 31 + HotelNo.GetHashCode();
+                hash = hash * 31 + SubHotelNo.GetHashCode();
+                hash = hash * 31 + InterfaceNumber.GetHashCode();
+                hash = hash * 31 + Protocol.GetHashCode();
+                return hash;
+            }
         }
 
         /// <summary>
