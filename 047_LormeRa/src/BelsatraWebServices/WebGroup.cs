@@ -23,6 +23,7 @@ namespace BelsatraWebServices
         static int _tcpPort = 0;
         static string _tcpServer = String.Empty;
         static string _registryPath = String.Empty;
+        private static readonly object _fetchLock = new object();
 
 
         #region API
@@ -81,8 +82,8 @@ namespace BelsatraWebServices
             }
 
             /// <summary>
-            /// Fills the shared static server and port before each call; concurrent calls with
-            /// different registry paths can overwrite each other's values.
+            /// Fills the shared static server and port before each call; SendNetworkRequest calls it
+            /// under _fetchLock and copies both at once, so concurrent calls do not mix their values.
             /// </summary>
             private static void FetchServerAndPort(string inXML, CallType callType)
             {
@@ -164,8 +165,15 @@ namespace BelsatraWebServices
             /// </summary>
             public static string SendNetworkRequest(string inXml, CallType callType, out Exception exception)
             {
-                FetchServerAndPort(inXml, callType);                
-                return SendNetworkRequest(inXml, callType, _tcpServer, _tcpPort, 180000, out exception);
+                string server;
+                int port;
+                lock (_fetchLock)
+                {
+                    FetchServerAndPort(inXml, callType);
+                    server = _tcpServer;
+                    port = _tcpPort;
+                }
+                return SendNetworkRequest(inXml, callType, server, port, 180000, out exception);
             }
 
             private static string SendNetworkRequest(string inXml, CallType callType, string msBridgeHostServer, int msBridgeHostPort, 
@@ -241,9 +249,10 @@ namespace BelsatraWebServices
                             while (true)
                             {
                                 // Read returns 0 once the service closes the connection; the loop
-                                // then keeps appending nothing until the tag, brace or 120-second
-                                // check ends it.
+                                // then ends with the text received so far.
                                 int i = stream.Read(bytes, 0, bytes.Length);                         
+                                if (i == 0)
+                                    break;
                                 // Each chunk is read as ISO-8859-1 and converted to UTF-8, so
                                 // every received byte maps to one character and a chunk boundary
                                 // never splits a character.
