@@ -55,7 +55,7 @@ namespace LormeRa
                     // The false argument keeps the local file after upload. The remote path is the
                     // directory joined with the file name.
                     WinSCP.TransferOperationResult transferResult
-                        = session.PutFiles(filename, System.IO.Path.Combine(FTPDirectory, ftpFileName), false, transferOptions);
+                        = session.PutFiles(filename, WinSCP.RemotePath.Combine(FTPDirectory, ftpFileName), false, transferOptions);
 
                     // Throw on any error
                     transferResult.Check();

@@ -34,8 +34,7 @@ namespace WinSCP
             var result = new TransferOperationResult();
             try
             {
-                // The caller may build the remote path with Path.Combine, which joins with "\" on Windows.
-                string target = remotePath.Replace('\\', '/');
+                string target = remotePath;
                 if (target.EndsWith("/"))
                     target += Path.GetFileName(localPath);
 
