@@ -44,6 +44,9 @@ namespace LormeRa
 		/// <summary> If the user call the method Read(bool useRealTimeMessage) with True, use the exception instead of the event jsonSettingError </summary>
 		private bool _useRealTimeMessage = false;
 
+		/// <summary> Guards _useRealTimeMessage while the file name is validated </summary>
+		private readonly object _validateLock = new object();
+
 		#endregion
 
 
@@ -110,9 +113,12 @@ namespace LormeRa
 			// With this flag set, a failed ValidateFilename throws from InvokeError, so this
 			// method either returns true or throws. The flag stays set until the parameterless
 			// Read runs.
-			_useRealTimeMessage = true;
+			lock (_validateLock)
+			{
+				_useRealTimeMessage = true;
 
-			if (!ValidateFilename()) return returnResult;
+				if (!ValidateFilename()) return returnResult;
+			}
 
 			StreamReader reader = null;
 
@@ -154,9 +160,12 @@ namespace LormeRa
 
 			// Errors from this overload go to the JSONSettingError event and the log instead of
 			// being thrown.
-			_useRealTimeMessage = false;
+			lock (_validateLock)
+			{
+				_useRealTimeMessage = false;
 
-			if (!ValidateFilename()) return;
+				if (!ValidateFilename()) return;
+			}
 
 			StreamReader reader = null;
 
