@@ -310,22 +310,22 @@ namespace LormeRa
 
         /// <summary>
         /// Sets the brand and the masked form from the prefix and length. Number must already be
-        /// digits only and must hold at least one character. The branches are tried in order, so a
+        /// digits only and may be empty. The branches are tried in order, so a
         /// number matching two rules takes the earlier one.
         /// </summary>
         private void MaskNumber()
         {
             // Visa keeps the first 4 digits and everything after position 12. A 16-digit number
             // shows its last 4; a 13-digit number shows its last 1.
-            if (this.Number[0] == '4' && this.Number.Length >= 13 && this.Number.Length <= 16) // Visa
+            if (this.Number.StartsWith("4") && this.Number.Length >= 13 && this.Number.Length <= 16) // Visa
             {
                 this.CompanyName = COMPANY_NAME.Visa.ToString();
                 this.CompanyNameShort = COMPANY_NAME_SHORT.VI.ToString();
                 this.CompanyNo=(int) COMPANY_NO.VISA;
                 this.NumberMasked = this.Number.Substring(0, 4) + " **** **** " + this.Number.Remove(0, 12);
             }
-            else if ((this.Number.Substring(0, 2).CompareTo("51") >= 0 && this.Number.Substring(0, 2).CompareTo("55") <= 0 // Master Card
-                || this.Number.Substring(0, 4).CompareTo("2221") >= 0 && this.Number.Substring(0, 4).CompareTo("2720") <= 0) && this.Number.Length == 16)
+            else if (this.Number.Length == 16 && (this.Number.Substring(0, 2).CompareTo("51") >= 0 && this.Number.Substring(0, 2).CompareTo("55") <= 0 // Master Card
+                || this.Number.Substring(0, 4).CompareTo("2221") >= 0 && this.Number.Substring(0, 4).CompareTo("2720") <= 0))
             {
                 this.CompanyName = COMPANY_NAME.Mastercard.ToString();
                 this.CompanyNameShort = COMPANY_NAME_SHORT.MC.ToString();
@@ -363,7 +363,7 @@ namespace LormeRa
                 this.CompanyNo = (int)COMPANY_NO.enROUTE;
                 this.NumberMasked = this.Number.Substring(0, 4) + " **** **** " + this.Number.Remove(0, 12);
             }
-            else if (this.Number[0] == '3' && this.Number.Length == 16 || (this.Number.StartsWith("2131") || this.Number.StartsWith("1800")) && this.Number.Length == 15)
+            else if (this.Number.StartsWith("3") && this.Number.Length == 16 || (this.Number.StartsWith("2131") || this.Number.StartsWith("1800")) && this.Number.Length == 15)
             {
                 this.CompanyName = COMPANY_NAME.JCB.ToString();
                 this.CompanyNameShort = COMPANY_NAME_SHORT.NA.ToString();
