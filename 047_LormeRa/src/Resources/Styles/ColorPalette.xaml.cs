@@ -290,12 +290,13 @@ namespace LormeRa.Resources.Styles
 					// rectangle found is the slot that gets overwritten.
 					if (rectangle.StrokeDashArray != null)
 					{
-						// Writes to the registry
-						new RegistryManagement().SetValue(@"Allerel Software\hGuestProfile\" + hotelNo, rectangle.Name, System.Drawing.ColorTranslator.ToHtml(System.Drawing.Color.FromArgb(selectedColor.R, selectedColor.G, selectedColor.B)));
 						selectedRect = rectangle;
 						break;
 					}
 				}
+
+				// Writes to the registry
+				new RegistryManagement().SetValue(@"Allerel Software\hGuestProfile\" + hotelNo, selectedRect.Name, System.Drawing.ColorTranslator.ToHtml(System.Drawing.Color.FromArgb(selectedColor.R, selectedColor.G, selectedColor.B)));
 
 				// SetColors clears every dashed stroke, so the chosen slot has to be re-marked
 				// after it.
