@@ -295,11 +295,9 @@ namespace LormeRa
                 if (dic.TryGetValue("pan", out o)) result.Action = CreditCard.WebResponseResult.ActionEnum.PAN;
                 if (dic.TryGetValue("result", out o)) result.Action = CreditCard.WebResponseResult.ActionEnum.Result;
                 if (dic.TryGetValue("token", out o)) result.Action = CreditCard.WebResponseResult.ActionEnum.Token;
-                // Every value in the object is added, not just the matched key, and each one is
-                // cast to string. A reply such as {"token":"x","count":1} throws
-                // InvalidCastException here, and that exception is not caught inside Create,
-                // Delete or Read.
-                foreach (var item in dic) result.Add((string)item.Value);
+                // Only the values of the matched keys are added, each cast to string. Other
+                // entries in the object, such as "count" in {"token":"x","count":1}, are skipped.
+                foreach (var item in dic) if (item.Key == "pan" || item.Key == "result" || item.Key == "token") result.Add((string)item.Value);
             }
             if (dic.TryGetValue("tokens", out o))
             {
