@@ -749,7 +749,7 @@ namespace Structure
 		/// text reads as false.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool TaxInclusive { get { return _OnlyForXmlTaxInclusive.Equals("true"); } set { _OnlyForXmlTaxInclusive = value ? "true" : "false"; } }
+		public bool TaxInclusive { get { return _OnlyForXmlTaxInclusive == "true"; } set { _OnlyForXmlTaxInclusive = value ? "true" : "false"; } }
 
 		#endregion
 	}
