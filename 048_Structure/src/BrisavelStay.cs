@@ -64,9 +64,8 @@ namespace Structure
             }
             set
             {
-                // Formatted with the current culture's calendar, but parsed with the invariant
-                // culture in the getter.
-                this._OnlyForXmlFrom = ((DateTime)value).ToString("yyyy-MM-dd");
+                // Formatted with the invariant culture, matching the parse in the getter.
+                this._OnlyForXmlFrom = ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -82,7 +81,7 @@ namespace Structure
             }
             set
             {
-                this._OnlyForXmlTo = ((DateTime)value).ToString("yyyy-MM-dd");
+                this._OnlyForXmlTo = ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
