@@ -37,7 +37,7 @@ namespace Structure
                 // "2013-10-1", throws FormatException.
                 return _OnlyForXmlAuditDate != null ? DateTime.ParseExact(_OnlyForXmlAuditDate, "yyyy-MM-dd", CultureInfo.InvariantCulture) : DateTime.MinValue;
             }
-            set { _OnlyForXmlAuditDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlAuditDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); }
         }
 
         public static HotelSetup GetTestObject()
