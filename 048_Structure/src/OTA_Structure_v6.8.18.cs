@@ -150,7 +150,7 @@ namespace Structure {
             // value is lost. An absent attribute reads as DateTime.MinValue, and text in another
             // layout makes ParseExact throw.
             get { return (_OnlyForXmlStartDate != null) ? DateTime.ParseExact(_OnlyForXmlStartDate, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) : DateTime.MinValue; }
-            set { _OnlyForXmlStartDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlStartDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture); }
         }
 
         [XmlAttribute("End")]
@@ -159,7 +159,7 @@ namespace Structure {
         [XmlIgnore]
         public DateTime EndDate {
             get { return (_OnlyForXmlEndDate != null) ? DateTime.ParseExact(_OnlyForXmlEndDate, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) : DateTime.MinValue; }
-            set { _OnlyForXmlEndDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlEndDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture); }
         }
 
         [XmlAttribute("RatePlanCodeType")]
@@ -439,7 +439,7 @@ namespace Structure {
         [XmlIgnore]
         public DateTime EffectiveDate {
             get { return (_OnlyForXmlEffectiveDate != null) ? DateTime.ParseExact(_OnlyForXmlEffectiveDate, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) : DateTime.MinValue; }
-            set { _OnlyForXmlEffectiveDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlEffectiveDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture); }
         }
 
         [XmlAttribute("ExpireDate")]
@@ -448,7 +448,7 @@ namespace Structure {
         [XmlIgnore]
         public DateTime ExpireDate {
             get { return (_OnlyForXmlExpireDate != null) ? DateTime.ParseExact(_OnlyForXmlExpireDate, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) : DateTime.MinValue; }
-            set { _OnlyForXmlExpireDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlExpireDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture); }
         }
 
         [XmlAttribute("Start")]
@@ -457,7 +457,7 @@ namespace Structure {
         [XmlIgnore]
         public DateTime StartDate {
             get { return (_OnlyForXmlStartDate != null) ? DateTime.ParseExact(_OnlyForXmlStartDate, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) : DateTime.MinValue; }
-            set { _OnlyForXmlStartDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlStartDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture); }
         }
 
         [XmlAttribute("End")]
@@ -466,7 +466,7 @@ namespace Structure {
         [XmlIgnore]
         public DateTime EndDate {
             get { return (_OnlyForXmlEndDate != null) ? DateTime.ParseExact(_OnlyForXmlEndDate, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) : DateTime.MinValue; }
-            set { _OnlyForXmlEndDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlEndDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture); }
         }
 
         [XmlArray("BaseByGuestAmts")]
