@@ -134,7 +134,7 @@ namespace Structure
 			{
 				// Only the day is kept, so 2014-01-25 18:30 is stored as "2014-01-25" and reads
 				// back as midnight.
-				_OnlyForXmlStartDate = value.ToString("yyyy-MM-dd");
+				_OnlyForXmlStartDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace Structure
 
 			set
 			{
-				_OnlyForXmlEndDate = value.ToString("yyyy-MM-dd");
+				_OnlyForXmlEndDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 			}
 		}
 
