@@ -62,10 +62,9 @@ namespace Structure
                 if (_OnlyForXmlStartDate != null) return DateTime.ParseExact(_OnlyForXmlStartDate, "yyyy-MM-dd", CultureInfo.InvariantCulture);
                 else return DateTime.MinValue;
             }
-            // The setter keeps only the date part and drops the time. It formats with the current
-            // culture, so non-Gregorian cultures can produce text that ParseExact in the invariant
-            // culture rejects.
-            set { _OnlyForXmlStartDate = value.ToString("yyyy-MM-dd"); }
+            // The setter keeps only the date part and drops the time. It formats with the invariant
+            // culture, so the text always matches what ParseExact in the getter expects.
+            set { _OnlyForXmlStartDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); }
         }
 
         [XmlElement("EndDate")]
@@ -79,7 +78,7 @@ namespace Structure
                 if (_OnlyForXmlEndDate != null) return DateTime.ParseExact(_OnlyForXmlEndDate, "yyyy-MM-dd", CultureInfo.InvariantCulture);
                 else return DateTime.MinValue;
             }
-            set { _OnlyForXmlEndDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlEndDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); }
         }
 
         #region Helper Methods
