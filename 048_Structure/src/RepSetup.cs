@@ -93,9 +93,9 @@ namespace Structure
                 if (_OnlyForXmlStartDate != null) return DateTime.ParseExact(_OnlyForXmlStartDate, "yyyy-MM-dd", CultureInfo.InvariantCulture);
                 else return DateTime.MinValue;
             }
-            // The time of day is dropped. Formatting uses the current culture while parsing uses
+            // The time of day is dropped. Formatting and parsing both use
             // the invariant culture.
-            set { _OnlyForXmlStartDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlStartDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); }
         }
 
         [XmlElement("EndDate")]
@@ -109,7 +109,7 @@ namespace Structure
                 if (_OnlyForXmlEndDate != null) return DateTime.ParseExact(_OnlyForXmlEndDate, "yyyy-MM-dd", CultureInfo.InvariantCulture);
                 else return DateTime.MinValue;
             }
-            set { _OnlyForXmlEndDate = value.ToString("yyyy-MM-dd"); }
+            set { _OnlyForXmlEndDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); }
         }
 
         #region Helper Methods
