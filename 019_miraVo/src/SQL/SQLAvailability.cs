@@ -64,7 +64,7 @@ namespace miraVo.SQL
                     foreach (RoomData room in rooms)
                         cmd.Parameters.AddWithValue("@roomNumber", room.roomNumber.Trim());
                 }
-                OdbcDataReader reader = cmd.ExecuteReader();
+                using (OdbcDataReader reader = cmd.ExecuteReader())
                 while (reader.Read())
                 {
                     AvailabilityData availabilityData = new AvailabilityData();

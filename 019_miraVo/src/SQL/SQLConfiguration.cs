@@ -28,7 +28,7 @@ namespace miraVo.SQL
                 string query = "select FENVATIA_CONFIGURATION_OWNER.CHARGE_TYPE_INCL_BITMAP, FENVATIA_CONFIGURATION_OWNER.RESERVATION_TYPE_EXCL_BITMAP, FENVATIA_CONFIGURATION_OWNER.BASIC_DEDUCTION_BITMAP from FENVATIA_CONFIGURATION_OWNER";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
                 System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 if (odbcDataReader.Read())
                 {
                     for (int i = 0; i < odbcDataReader.FieldCount; i++)
@@ -68,7 +68,7 @@ namespace miraVo.SQL
                 string query = "select CURRENCY_CODES.SYMBOL from CURRENCY_CODES";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
                 System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                 {
                     string data = Convert.ToString(odbcDataReader.GetValue(0), CultureInfo.InvariantCulture);
@@ -120,6 +120,7 @@ namespace miraVo.SQL
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
                 System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
                 System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                odbcDataReader.Close();
             }
             catch (Exception e)
             {
@@ -143,7 +144,7 @@ namespace miraVo.SQL
                 string query = "SELECT CONFIGURATION.SERIAL_NUMBER FROM CONFIGURATION";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
                 System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                 {
                     data = Convert.ToString(odbcDataReader.GetValue(0), CultureInfo.InvariantCulture);
@@ -167,7 +168,7 @@ namespace miraVo.SQL
                 string query = "SELECT CONFIGURATION.MS_OFFICE_INSTALLED FROM CONFIGURATION";
                 System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
                 System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query);
-                System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader();
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
                 while (odbcDataReader.Read())
                 {
                     data = Convert.ToBoolean(odbcDataReader.GetValue(0), CultureInfo.InvariantCulture);

@@ -21,6 +21,7 @@ namespace miraVo.SQL
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
 				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				zOdbcReader.Close();
 			}
 			catch (Exception zException) 
 			{
@@ -37,6 +38,7 @@ namespace miraVo.SQL
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
 				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				zOdbcReader.Close();
 			}
 			catch (Exception zException) 
 			{
@@ -52,6 +54,7 @@ namespace miraVo.SQL
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
 				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				zOdbcReader.Close();
 			}
 			catch (Exception zException) 
 			{
@@ -67,6 +70,7 @@ namespace miraVo.SQL
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
 				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				zOdbcReader.Close();
 			}
 			catch (Exception zException) 
 			{
@@ -90,7 +94,7 @@ namespace miraVo.SQL
 					"order by pu.START_DATE";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				// Only the first row is read, so the list holds at most one record number; it is
 				// empty when the date precedes every group or the query fails.
 				if (zOdbcReader.Read())
@@ -130,7 +134,7 @@ namespace miraVo.SQL
 					"from FENVATIA_EQUIVALENCY_FACTORS where " + GetPoolRecordNo(poolRecordNo);
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				while (zOdbcReader.Read())
 				{
 					EquivalenceFactorData data = new EquivalenceFactorData();
@@ -199,7 +203,7 @@ namespace miraVo.SQL
 					"FENVATIA_POOL_UNITIES.START_DATE from FENVATIA_POOL_UNITIES";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				while (zOdbcReader.Read())
 				{
 					EquivalencePoolData data = new EquivalencePoolData();
@@ -245,7 +249,7 @@ namespace miraVo.SQL
 					"where FENVATIA_POOL_UNITIES.REPARTITION='" + repartition.Replace("'", "''") + "'";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				if (zOdbcReader.Read()) result = Convert.ToInt32(zOdbcReader.GetValue(0));
 			}
 			catch (Exception zException) 
@@ -271,7 +275,7 @@ namespace miraVo.SQL
 					"' order by FENVATIA_POOL_UNITIES.START_DATE desc";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				if (zOdbcReader.Read()) startDate = Convert.ToDateTime(zOdbcReader.GetValue(0), System.Globalization.CultureInfo.InvariantCulture);
 			}
 			catch (Exception zException) 
@@ -290,7 +294,7 @@ namespace miraVo.SQL
 					"where FENVATIA_EQUIVALENCY_FACTORS.PU_RECORD_NO = pu.RECORD_NO and FENVATIA_EQUIVALENCY_FACTORS.UNITY_CODE='" + unitCode.Replace("'","''").Trim() + "'";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				if (zOdbcReader.Read())
 				{
 					result = Convert.ToInt32(zOdbcReader.GetValue(0))>0;
@@ -321,7 +325,7 @@ namespace miraVo.SQL
 					"('" + startDate.ToString("yyyy-MM-dd") + "' < (select first 1 pu2.start_date from FENVATIA_POOL_UNITIES pu2 where pu2.START_DATE > pu.START_DATE order by pu2.START_DATE)))";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				if (zOdbcReader.Read())
 				{
 					result = Convert.ToInt32(zOdbcReader.GetValue(0))>0;
@@ -390,6 +394,7 @@ namespace miraVo.SQL
 					}
 					dates.Add(zDateRange);
 				}
+				zOdbcReader.Close();
 				foreach (DateRangeStruct range in dates)
 				{
 					// The end date is exclusive. Example: a range 2020-01-01..2020-07-01 includes
@@ -418,7 +423,7 @@ namespace miraVo.SQL
 				string zSQLQuery = "select count(*) from FENVATIA_POOL_UNITIES where FENVATIA_POOL_UNITIES.REPARTITION='" + repartition.Replace("'","''") + "'";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				if (zOdbcReader.Read()) result = Convert.ToInt32(zOdbcReader.GetValue(0));
 			}
 			catch (Exception zException) 
@@ -438,7 +443,7 @@ namespace miraVo.SQL
 				string zSQLQuery = "select count(*) from FENVATIA_POOL_UNITIES where FENVATIA_POOL_UNITIES.START_DATE='" + startDate.ToString("yyyy-MM-dd") + "'";
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
-				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				using (OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader())
 				if (zOdbcReader.Read()) result = Convert.ToInt32(zOdbcReader.GetValue(0));
 			}
 			catch (Exception zException) 
@@ -461,6 +466,7 @@ namespace miraVo.SQL
 				OdbcConnection		zOdbcConnection	= SQLConnection.GetODBCConnection();
 				OdbcCommand			zOdbcCommand	= SQLUtils.CreateCommand(zOdbcConnection, zSQLQuery);
 				OdbcDataReader		zOdbcReader		= zOdbcCommand.ExecuteReader();				
+				zOdbcReader.Close();
 			}
 			catch (Exception zException) 
 			{
