@@ -57,9 +57,9 @@ namespace solraTix
             //Initialise les classe de groupes
             foreach (string item in Sql.GroupingCodes)
                 this.checkedComboBoxGroupingCodes.Items.Add(item, true);
-            // This throws if Sql.GroupingCodes is empty, so at least one grouping code is
-            // required.
-            checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+            // With no grouping code there is nothing to check.
+            if (checkedComboBoxGroupingCodes.Items.Count > 0)
+                checkedComboBoxGroupingCodes.SetItemChecked(0, true);
             // This must run after InitializeComponent, because it reads the grid columns built
             // there.
             InitShowColumns();
@@ -209,7 +209,7 @@ namespace solraTix
                 {
                     try
                     {
-                        if (e.Index == gridDataSource.Band.Columns[col].Index &&
+                        if (Equals(checkedListBoxShowColumns.Items[e.Index], gridDataSource.Band.Columns[col].Key) &&
                             e.NewValue == CheckState.Checked)
                         {
                             MessageBox.Show(Traduction.Get("This column is not available for meeting rooms rental type."),

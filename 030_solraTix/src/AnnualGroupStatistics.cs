@@ -77,9 +77,10 @@ namespace solraTix
             foreach (string groupingCode in Sql.GroupingCodes)
                 this.checkedComboBoxGroupingCodes.Items.Add(groupingCode, true);
 
-            // This needs at least one grouping code, because index 0 must exist. The list is
-            // sorted, so index 0 is the first code in sort order.
-            this.checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+            // With no grouping code there is nothing to check. The list is sorted, so index 0
+            // is the first code in sort order.
+            if (this.checkedComboBoxGroupingCodes.Items.Count > 0)
+                this.checkedComboBoxGroupingCodes.SetItemChecked(0, true);
 
             InitShowColumns();
         }
@@ -218,7 +219,7 @@ namespace solraTix
                     {
                         // Names missing from the data source throw on lookup, and the empty catch
                         // skips them.
-                        if (e.Index == gridDataSource.Band.Columns[colName].Index && e.NewValue == CheckState.Checked)
+                        if (Equals(checkedListBoxShowColumns.Items[e.Index], gridDataSource.Band.Columns[colName].Key) && e.NewValue == CheckState.Checked)
                         {
                             MessageBox.Show(Traduction.Get("This column is not available for meeting rooms rental type."),
                                             Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);

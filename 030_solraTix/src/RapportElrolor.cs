@@ -1074,14 +1074,15 @@ namespace solraTix
         private void InitializeUserFields()
         {
             userFields = new UserFields();
-            // If the configuration cannot be read, Close is called but the method carries on, so
-            // the arrays below are still built from userFields.
+            // If the configuration cannot be read, the form closes as soon as it loads, and the
+            // rest of this method is skipped.
             if (!userFields.IsInitialized())
             {
                 MessageBox.Show(
                     Traduction.Get("Could not read user field configuration from the database!"), 
                     Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    Close();
+                    this.Load += (sender, e) => Close();
+                    return;
             }
             labels = new[,] {
 				{ labelR1, labelR2, labelR3, labelR4 }, { labelC1, labelC2, labelC3, labelC4 } };

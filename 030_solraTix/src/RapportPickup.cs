@@ -1334,12 +1334,13 @@ namespace solraTix
             
             userFields = new UserFields();
 
-            // Close() does not stop this method, so the loop below still reads userFields after
-            // the error message.
+            // When the configuration cannot be read, the form closes as soon as it loads, and the
+            // rest of this method is skipped.
             if (!userFields.IsInitialized())
             {
                 MessageBox.Show(Traduction.Get("Could not read user field configuration from the database!"), Traduction.Get("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                Close();
+                this.Load += (sender, e) => Close();
+                return;
             }
 
             // Row 0 of every [2,4] control array is the reservation section and row 1 the contact

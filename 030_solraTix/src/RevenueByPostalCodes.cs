@@ -77,9 +77,10 @@ namespace solraTix
 			foreach (string groupe in Sql.GroupingCodes)
 				checkedComboBoxGroupingCodes.Items.Add(groupe, true);
 			
-			// Throws if GroupingCodes is empty. The combo is sorted, so index 0 is the first code
-			// in alphabetical order, not the first one added.
-			checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+			// Nothing is checked if GroupingCodes is empty. The combo is sorted, so index 0 is the
+			// first code in alphabetical order, not the first one added.
+			if (checkedComboBoxGroupingCodes.Items.Count > 0)
+				checkedComboBoxGroupingCodes.SetItemChecked(0, true);
 
 			InitShowColumns();
         }

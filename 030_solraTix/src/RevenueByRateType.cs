@@ -86,7 +86,8 @@ namespace solraTix
             dateTimeEnd.Value = dateTimeStart.MaxDate;
             foreach (string groupingCode in Sql.GroupingCodes)
                 checkedComboBoxGroupingCodes.Items.Add(groupingCode, true);
-            checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+            if (checkedComboBoxGroupingCodes.Items.Count > 0)
+                checkedComboBoxGroupingCodes.SetItemChecked(0, true);
             InitShowColumns();
             toolTip1.SetToolTip(radioButtonStayDate, Traduction.Get("The results reflect only the period of stay"));
         }

@@ -81,7 +81,8 @@ namespace solraTix
             //Chargement des groupes de chambres
             foreach (string groupe in Sql.GroupingCodes)
                 checkedComboBoxGroupingCodes.Items.Add(groupe, true);
-            checkedComboBoxGroupingCodes.SetItemChecked(0, true);
+            if (checkedComboBoxGroupingCodes.Items.Count > 0)
+                checkedComboBoxGroupingCodes.SetItemChecked(0, true);
 
             InitShowColumns();
         }
