@@ -110,8 +110,9 @@ namespace calvoLio.UI.Wizard
 
         public override void RetryClicked()
         {
-            // LockDB is cleaned up before the rename is attempted again.
-            LockDB.Cleanup(false);
+            // LockDB is cleaned up before the rename is attempted again, as after an error: a
+            // locked DSN that was never made is reported and the database still moves back.
+            LockDB.Cleanup(true);
             OnChangeButtonStateNext?.Invoke(ButtonState.Disabled);
             OnChangeButtonStateRetry?.Invoke(ButtonState.Disabled);
             OnChangeButtonStateChangeDSN?.Invoke(ButtonState.Hidden);
