@@ -264,9 +264,10 @@ namespace dorraTec {
 
             if (this.isExpanded != value) {
                 this.isExpanded = value;
-                // A 1 ms animation from 90 to 90 replaces any running rotation and fixes the arrow
-                // at that angle, because a local value would be overridden by an active animation.
-                DoubleAnimation da = new DoubleAnimation(90, 90, new Duration(TimeSpan.FromMilliseconds(1)));
+                // A 1 ms animation from and to the state's angle (90 open, 0 closed) replaces any
+                // running rotation and fixes the arrow there, because a local value would be
+                // overridden by an active animation.
+                DoubleAnimation da = new DoubleAnimation(value ? 90 : 0, value ? 90 : 0, new Duration(TimeSpan.FromMilliseconds(1)));
                 ArrowRotateTransform.BeginAnimation(RotateTransform.AngleProperty, da);
             }
 
