@@ -73,10 +73,8 @@ namespace Structure
             }
             set
             {
-                // Formatting uses the current culture, while parsing uses the invariant culture. A
-                // culture with a non-Gregorian calendar could write text the getter cannot read
-                // back.
-                this._OnlyForXmlFrom = ((DateTime)value).ToString("yyyy-MM-dd");
+                // Formatting and parsing both use the invariant culture.
+                this._OnlyForXmlFrom = ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -92,7 +90,7 @@ namespace Structure
             }
             set
             {
-                this._OnlyForXmlTo = ((DateTime)value).ToString("yyyy-MM-dd");
+                this._OnlyForXmlTo = ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 

@@ -91,10 +91,9 @@ namespace Structure {
                     : DateTime.MinValue;
             }
             set {
-                // Formatting uses the current culture, unlike the invariant parse. 2010-12-28
-                // gives "2010-12-28" with Gregorian calendars, but another calendar culture could
-                // write text the getter cannot parse.
-                this._OnlyForXmlDate = value.ToString("yyyy-MM-dd");
+                // Formatted with the invariant culture, like the parse: 2010-12-28 gives
+                // "2010-12-28" whatever the current calendar.
+                this._OnlyForXmlDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -109,7 +108,7 @@ namespace Structure {
                     : DateTime.MinValue;
             }
             set {
-                this._OnlyForXmlFrom = value.ToString("yyyy-MM-dd");
+                this._OnlyForXmlFrom = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -124,7 +123,7 @@ namespace Structure {
                     : DateTime.MinValue;
             }
             set {
-                this._OnlyForXmlTo = value.ToString("yyyy-MM-dd");
+                this._OnlyForXmlTo = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 

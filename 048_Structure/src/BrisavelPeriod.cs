@@ -43,7 +43,7 @@ namespace Structure
             {
                 // Any time of day is dropped. For example, 1 Apr 2011 09:30 is written as
                 // "2011-04-01".
-                _OnlyForXmlFrom = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlFrom = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -61,7 +61,7 @@ namespace Structure
             }
             set
             {
-                _OnlyForXmlTo = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlTo = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 

@@ -127,7 +127,7 @@ namespace Structure
             {
                 // Only the date part is kept. For example, 28 Dec 2010 14:00 is written as
                 // "2010-12-28".
-                _OnlyForXmlFrom = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlFrom = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -144,7 +144,7 @@ namespace Structure
             }
             set
             {
-                _OnlyForXmlTo = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlTo = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -161,7 +161,7 @@ namespace Structure
             }
             set
             {
-                _OnlyForXmlDate = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 

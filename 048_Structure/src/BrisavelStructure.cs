@@ -305,9 +305,8 @@ namespace Structure
 
 			set
 			{
-				// Formatted with the current culture, unlike the parse, which uses the invariant
-				// culture.
-				_OnlyForXmlLastModificationDate = value.ToString("yyyy-MM-ddTHH:mm:ss");
+				// Formatted with the invariant culture, like the parse.
+				_OnlyForXmlLastModificationDate = value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
 			}
 		}
 
@@ -441,7 +440,7 @@ namespace Structure
 
 			set
 			{
-				_OnlyForXmlFrom = value.ToString("yyyy-MM-ddTHH:mm:ss");
+				_OnlyForXmlFrom = value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
 			}
 		}
 
@@ -460,7 +459,7 @@ namespace Structure
 
 			set
 			{
-				_OnlyForXmlTo = value.ToString("yyyy-MM-ddTHH:mm:ss");
+				_OnlyForXmlTo = value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
 			}
 		}
 

@@ -424,7 +424,7 @@ namespace Structure
             set
             {
                 // Only the date part is kept; the time of day and the Kind are dropped.
-                _OnlyForXmlCheckIn = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlCheckIn = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -441,7 +441,7 @@ namespace Structure
 
             set
             {
-                _OnlyForXmlCheckOut = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlCheckOut = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -546,7 +546,7 @@ namespace Structure
 
             set
             {
-                _OnlyForXmlCreatedDate = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlCreatedDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 
@@ -582,7 +582,7 @@ namespace Structure
 
             set
             {
-                _OnlyForXmlUpdatedDate = value.ToString("yyyy-MM-dd");
+                _OnlyForXmlUpdatedDate = value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
         }
 

@@ -90,7 +90,7 @@ namespace Structure
     		set
     		{
     			// The time of day is dropped when the date is stored.
-    			_OnlyForXmlEffectiveDate = value.ToString("yyyy-MM-dd");
+    			_OnlyForXmlEffectiveDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
     		}
     	}
     
@@ -116,7 +116,7 @@ namespace Structure
     
     		set
     		{
-    			_OnlyForXmlExpireDate = value.ToString("yyyy-MM-dd");
+    			_OnlyForXmlExpireDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
     		}
     	}
     

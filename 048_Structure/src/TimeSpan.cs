@@ -62,7 +62,7 @@ namespace Structure
     		{
     			// The time of day is dropped, so a value at 14:30 reads back as midnight of the
     			// same day.
-    			_OnlyForXmlStartDate = value.ToString("yyyy-MM-dd");
+    			_OnlyForXmlStartDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
     		}
     	}
     
@@ -89,7 +89,7 @@ namespace Structure
     		set
     		{
     			// Only the date part is kept.
-    			_OnlyForXmlEndDate = value.ToString("yyyy-MM-dd");
+    			_OnlyForXmlEndDate = value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
     		}
     	}
     
