@@ -66,6 +66,14 @@ namespace Backend.Tests.CommonInterface
         }
 
         [Fact]
+        public void TheInterfacesLoadWithoutAnSmtpPortOrTlsMode()
+        {
+            db.Execute("UPDATE CONFIGURATION SET EMAIL_PORT = NULL, EMAIL_TLS_MODE = NULL;");
+
+            Assert.All(database.GetInterfaces(dsn.Name), i => Assert.Equal(new object[] { 0, false }, new object[] { i.Smtp.Port, i.Smtp.IsTLS }));
+        }
+
+        [Fact]
         public void TheLastStatusSkipsTheReadyToUseRows()
         {
             var item = Item(5, Types.Protocol.Hobic);
@@ -90,6 +98,17 @@ namespace Backend.Tests.CommonInterface
 
             Assert.Equal(new[] { 8, requestedFor, (int)InterfaceStatus.Status.Terminate }, new[] { recordNo, interfaceNumber, request });
             Assert.Equal(completed, !(Row("select completed_date from maintenance where record_no = 8")[0] is DBNull));
+        }
+
+        [Fact]
+        public void AClosingRequestWithoutAnAssignedUserIsNoRequest()
+        {
+            db.Execute("INSERT INTO MAINTENANCE (RECORD_NO, MAINTENANCE_CODE, INTERFACE_NUMBER, USER_ASSIGNED, IS_DELETED) VALUES (8, 1, 5, NULL, 0);");
+            int recordNo = 0, interfaceNumber = 0, request = (int)InterfaceStatus.Status.Run;
+
+            database.GetMaintenance(Item(5, Types.Protocol.Hobic), ref recordNo, ref interfaceNumber, ref request);
+
+            Assert.Equal(new[] { 8, 5, 0 }, new[] { recordNo, interfaceNumber, request });
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using Backend.Tests.fbAdapter;
@@ -47,6 +48,10 @@ namespace Backend.Tests.ComputeTax
                 db.Execute("UPDATE TAX_RULES SET RATE = 6 WHERE RECORD_NO = 10;");
                 tax.ReLoadTaxConfig(dsn.Name);
                 Assert.Equal(new[] { 6m, 10.6m }, tax.ComputeTax(Request(100m, dsn: dsn.Name)).Taxes.Select(t => t.TaxAmount));
+
+                // Loading another data source keeps this one's taxes.
+                tax.ReLoadTaxConfig(dsn.Name + "_2");
+                Assert.Equal(new[] { 6m, 10.6m }, tax.ComputeTax(Request(100m, dsn: dsn.Name)).Taxes.Select(t => t.TaxAmount));
             }
         }
 
@@ -80,6 +85,22 @@ namespace Backend.Tests.ComputeTax
 
             Assert.Equal(expected, response.Taxes.Select(t => t.TaxAmount));
             Assert.Equal(net, response.NetAmount);
+        }
+
+        [Fact]
+        public void ATaxIsComputedAfterTheTaxItBuildsOn()
+        {
+            // T2 builds on T3, which builds on T1: 10% of 100, then 10% of 110, then 10% of 111.
+            MemoryData.dsnList = MemoryData.dsnList ?? new ConcurrentDictionary<string, myMemoryObject>();
+            MemoryData.dsnList["CUMULATIVE"] = new myMemoryObject { commonTaxes = new List<TaxConfig> {
+                Config(1, TaxTypes.Percentage, TaxMethod.PercentageExclusive, 10),
+                Config(2, TaxTypes.Percentage, TaxMethod.PercentageAccumulated, 10, 3),
+                Config(3, TaxTypes.Percentage, TaxMethod.PercentageAccumulated, 10, 1) } };
+
+            var taxes = new Tax("").ComputeTax(Request(100m, dsn: "CUMULATIVE")).Taxes;
+
+            Assert.Equal(new[] { "T1", "T3", "T2" }, taxes.Select(t => t.Code));
+            Assert.Equal(new[] { 10m, 11m, 11.1m }, taxes.Select(t => t.TaxAmount));
         }
 
         [Theory]

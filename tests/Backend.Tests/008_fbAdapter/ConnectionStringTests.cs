@@ -15,6 +15,11 @@ namespace Backend.Tests.fbAdapter
             public string CODE { get; set; }
         }
 
+        public class TimeRow
+        {
+            public System.TimeSpan T_TIME { get; set; }
+        }
+
         [Fact]
         public void DsnOpensTheDatabaseAndLinqQueriesRead()
         {
@@ -31,6 +36,8 @@ namespace Backend.Tests.fbAdapter
 
                 Assert.Equal(new[] { "GST", "O'T", "QST" }, rows.Select(r => r.CODE));
                 Assert.Equal(3, adapter.LoadAllObjectWithLinq<TaxCfgRow>("TAX_CFG").Count);
+                // A time column fills a TimeSpan property.
+                Assert.Equal(new System.TimeSpan(13, 30, 0), adapter.LoadAllObject<TimeRow>("SELECT CAST('13:30:00' AS TIME) AS T_TIME FROM RDB$DATABASE").Single().T_TIME);
             }
         }
 

@@ -50,6 +50,12 @@ namespace Backend.Tests.Fendevan
                     Json(new CreateReservationRequest { LastName = "Roy", StartDate = DateTime.Today, NumberOfNights = 5, NumberOfAdults = 1, RoomType = "DBL" })));
                 Assert.NotEqual(0, tooLong.ErrorId);
                 Assert.Contains("3 daily prices for the 5 nights", tooLong.Message);
+
+                // A booking sent without a card is booked all the same.
+                var noCard = JsonConvert.DeserializeObject<CreateReservationResponse>(hotel.Facade<FendevanCreateReservation>().CreateReservation(KioskHotel.DataRequest,
+                    Json(new CreateReservationRequest { LastName = "Roy", StartDate = DateTime.Today, NumberOfNights = 1, NumberOfAdults = 1, RoomType = "DBL", CreditCard = null })));
+                Assert.True(noCard.ErrorId == 0, noCard.Message);
+                Assert.Equal(6, Type(hotel, noCard.ReservationNumber));
             }
         }
 

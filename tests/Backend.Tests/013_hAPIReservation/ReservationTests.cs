@@ -76,6 +76,22 @@ namespace Backend.Tests.Reservation
             }
         }
 
+        /// <summary>Brisavel's answer gives each booking of a notification its own CRS number (type 8).</summary>
+        [Fact]
+        public void EachBrisavelBookingIsAnsweredWithItsOwnCrsNumber()
+        {
+            using (var tokens = new TokenPeer(10))
+            using (var hotel = WithTokens(tokens))
+            {
+                string second = Messages.ResNotif("CRS-2", null, "Request", from: 20);
+                int start = second.IndexOf("<HotelReservation "), end = second.IndexOf("</HotelReservations>");
+                string rs = Book(hotel, Protocol.BrisaVel, Messages.ResNotif("CRS-1", null, "Request")
+                    .Replace("</HotelReservations>", second.Substring(start, end - start) + "</HotelReservations>"));
+                Assert.Equal(new[] { "CRS-1", "CRS-2" }, XMLManager.ReadXML<OTAHotelResNotifRS>(rs).HotelReservations
+                    .Select(r => r.ResGlobalInfo.HotelReservationIds.HotelReservationId.First(id => id.ResIdType == "8").ResIdValue));
+            }
+        }
+
         /// <summary>
         /// A bad password is refused before anything is read (no answer); an unknown room type is the answer's error (Brisavel
         /// has saved the guest by then).

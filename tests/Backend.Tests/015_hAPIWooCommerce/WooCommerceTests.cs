@@ -101,6 +101,15 @@ namespace Backend.Tests.HAPIWooCommerce
                 api = new APIWooCommerce(hotel.Database, hotel.LogManager, hotel.CommonFile, hotel.CommonRegistry);
                 api.ComputeGiftCardV2(hotel.DataRequest(), orders);
                 Assert.Equal(3, hotel.Database.LoadAllObjects<MASTER_LINE>().Count);
+
+                // A line with fewer codes than units imports the codes it has, and the next orders still come in.
+                string later = "[{\"id\": 4602, \"number\": \"4602\", \"status\": \"completed\", \"date_created\": \"2024-02-04T10:00:00\", \"date_modified\": \"2024-02-04T10:00:00\", \"total\": \"50.00\", " +
+                    "\"billing\": {\"first_name\": \"Cy\", \"last_name\": \"Day\", \"email\": \"cy@example.com\"}, \"line_items\": [{\"id\": 1, \"name\": \"Dinner\", \"quantity\": 2, \"total\": \"50.00\", \"total_tax\": \"0.00\", \"voucherCode\": [\"GC-3\"]}]}, " +
+                    "{\"id\": 4603, \"number\": \"4603\", \"status\": \"completed\", \"date_created\": \"2024-02-05T10:00:00\", \"date_modified\": \"2024-02-05T10:00:00\", \"total\": \"25.00\", " +
+                    "\"billing\": {\"first_name\": \"Di\", \"last_name\": \"Eve\", \"email\": \"di@example.com\"}, \"line_items\": [{\"id\": 1, \"name\": \"Lunch\", \"quantity\": 1, \"total\": \"25.00\", \"total_tax\": \"0.00\", \"voucherCode\": [\"GC-4\"]}]}]";
+                api = new APIWooCommerce(hotel.Database, hotel.LogManager, hotel.CommonFile, hotel.CommonRegistry);
+                Assert.Equal(new DateTime(2024, 2, 5, 10, 0, 0), api.ComputeGiftCardV2(hotel.DataRequest(), later));
+                Assert.Equal(new[] { "GC-1", "GC-2", "GC-3", "GC-4" }, hotel.Database.LoadAllObjects<GIFT_CERTIFICATE>(null, c => c.IDENTIFICATION).Select(c => c.IDENTIFICATION));
             }
         }
 

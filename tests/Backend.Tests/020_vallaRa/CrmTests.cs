@@ -71,6 +71,9 @@ namespace Backend.Tests.VallaRa
             // A value may name a request variable or another field; @@ stands for a plain @.
             { "<OutputData><Fields><Field Name='LastName' /></Fields></OutputData><Filter><AND><Fields><Field Name='Nights' Operation='GreaterOrEqual'>@MINNIGHTS</Field><Field Name='Arrival' Operation='Less'>@Departure</Field></Fields><OR><Fields><Field Name='Email'>@@example.com</Field></Fields></OR></AND></Filter>",
               "select c.LAST_NAME as LastName from CONTACTS c join MASTER_DETAIL md on c.CONTACT_CODE = md.CONTACT_CODE where md.NUMBER_NIGHTS >= 2 and md.CHECK_IN_DATE < md.CHECK_OUT_DATE and c.EMAIL_ADDRESS = '@example.com'" },
+            // A value naming a field of another table joins that table.
+            { "<OutputData><Fields><Field Name='LastName' /></Fields></OutputData><Filter><AND><Fields><Field Name='BirthDate' Operation='Less'>@Arrival</Field></Fields></AND></Filter>",
+              "select c.LAST_NAME as LastName from CONTACTS c join MASTER_DETAIL md on c.CONTACT_CODE = md.CONTACT_CODE where c.BIRTH_DATE < md.CHECK_IN_DATE" },
             // A value that looks like SQL put in a filter is emptied.
             { "<OutputData><Fields><Field Name='LastName' /></Fields></OutputData><Filter><OR><Fields><Field Name='LastName'>x' or 'a'='a</Field><Field Name='FirstName'>drop table contacts</Field></Fields></OR></Filter>",
               "select c.LAST_NAME as LastName from CONTACTS c where c.LAST_NAME = '' or c.FIRST_NAME = ''" },

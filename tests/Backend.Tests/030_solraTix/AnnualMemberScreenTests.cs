@@ -60,6 +60,19 @@ namespace Backend.Tests.SolraTix
             }
         }
 
+        /// <summary>With no room grouping code in the hotel, the group, company and revenue screens still open.</summary>
+        [Fact]
+        public void TheGroupScreensOpenWithoutGroupingCodes()
+        {
+            var codes = (List<string>)typeof(Sql).GetField("groupingCodes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            codes.Clear();
+            using (var parent = new solraTixForm())
+                foreach (Func<solraTixForm, Form> open in new Func<solraTixForm, Form>[] { p => new GroupList(p), p => new GroupStatistics(p), p => new GroupClassStatistics(p),
+                             p => new AnnualGroupStatistics(p), p => new AnnualGroupClassStatistics(p), p => new AnnualCompanyStatistics(p), p => new RevenueByRateType(p), p => new RevenueByPostalCodes(p) })
+                    using (Form screen = open(parent))
+                        Assert.Empty(((ComboBox)screen.Controls.Find("checkedComboBoxGroupingCodes", true).Single()).Items);
+        }
+
         /// <summary>In English the charts' month keys (Feb, Apr…) are not the grid's (Fév, Avr…): the report year's
         /// chart rows still hold a grid line's months, and a month unticked in the column list leaves both charts.</summary>
         [Fact]

@@ -116,6 +116,47 @@ namespace Backend.Tests.SL1
             }
         }
 
+        /// <summary>A row for two directory numbers reaches the switch (or voice mail) for both, as one command.</summary>
+        [Theory]
+        [InlineData("Mitel3300", "CHK1 4021 |CHK1 4022 ")]
+        [InlineData("Mitel200", "CHK1  4021|CHK1  4022")]
+        [InlineData("", "24021        |24022        ")]
+        public void RowForTwoDirectoryNumbersReachesBoth(string version, string frames)
+        {
+            int record = (int)data.Rows("insert into sl1_data (created_for, command_number, directory_number_1, directory_number_2) values ('S', 8, '4021', '4022') returning record_no")[0][0];
+            bool voiceMail = version == "";
+            using (var peer = new Peer { Lrc = voiceMail })
+            {
+                IInterface loop = Links.Start(typeof(Service1), Links.Interface<InterfaceSL1>(new DatabaseSL1(null)),
+                    Links.Sl1(data.Db.ConnectionString, voiceMail ? Types.System.VM : Types.System.PBX, version, peer.Port, true));
+                object[] result;
+                try
+                {
+                    result = Result(record);
+                }
+                finally
+                {
+                    loop.Stop();
+                }
+
+                Assert.Equal(frames.Split('|').Select(f => "\u0002" + f + ETX), Links.Text(peer.Frames, lrc: voiceMail));
+                Assert.Equal((int)Types.CommandResult.Success, result[1]);
+            }
+        }
+
+        /// <summary>A row whose name length and mail counts are empty is still fetched, with zeros.</summary>
+        [Fact]
+        public void RowWithEmptyCountsIsFetched()
+        {
+            int record = (int)data.Rows("insert into sl1_data (created_for, command_number, directory_number_1, expected_name_length, read_mail, unread_mail) values ('S', 8, '4021', null, null, null) returning record_no")[0][0];
+            var config = Links.Sl1(data.Db.ConnectionString, Types.System.PBX, "Mitel3300", 3300, true);
+
+            CommandSL1 command = new DatabaseSL1(null).GetNextCommand(config.InterfaceConfig, SL1System.PBX);
+
+            Assert.Equal(record, command.commandIdentifier);
+            Assert.Equal(new[] { 0, 0, 0 }, new[] { command.expectedNameLength, command.readMail, command.unreadMail });
+        }
+
         /// <summary>A NACKed frame is sent again on the next pass; after the third NACK it is given up and the command ends in error.</summary>
         [Theory]
         [InlineData(2, Types.CommandResult.Success)]

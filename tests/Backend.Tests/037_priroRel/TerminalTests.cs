@@ -54,6 +54,17 @@ namespace Backend.Tests.priroRel
         }
 
         [Fact]
+        public void AnswerWithOneReceiptCopyIsFormatted()
+        {
+            const string GS = "\u001D", FS = "\u001C", copy = "*** CUSTOMER COPY ***\r\nAMOUNT 1.00\r\nAPPROVED";
+            var format = new FormatResponse();
+            string formatted = format.FormatString("OK$UniqueID=000001$ACK=" + GS + "ReceivedString" + GS + "ResponseString" + FS + "ResponseCode:A" + FS + "ISOCode:00"
+                + GS + "ReceiptString" + FS + "AMT:1.00" + GS + "Receipt" + FS + copy);
+            Assert.Equal(copy, format.CustomerReceiptCopy);
+            Assert.EndsWith(FS + "RCT" + FS + copy, formatted);
+        }
+
+        [Fact]
         public void NoTerminalGivesAnEmptyAnswer()
         {
             var communication = new hTRWSCommunication(new miriVioSimpleLog(), "127.0.0.1", 1);

@@ -106,6 +106,19 @@ namespace Backend.Tests.calvoLio
         }
 
         [Fact]
+        public void Cancel_WhenTheLockedDsnIsMissing_StillMovesTheDatabaseBack()
+        {
+            Lock();
+            // As when making the locked DSN failed: its key is not there.
+            DSNManager.DeleteDSN(dsn.LockedDSN, Constant.driver);
+
+            Close(Steps.LockDB, true);
+
+            Assert.Equal("8.3.0", db.Version());
+            Assert.False(File.Exists(dsn.LockedDB));
+        }
+
+        [Fact]
         public void Copy_ChecksTheFreeSpace_AndCopiesTheLockedDatabase()
         {
             Lock();

@@ -108,14 +108,14 @@ namespace Backend.Tests.hWatchdog
         }
 
         [SkippableFact]
-        public void UdpCommandGetsItsReplyBroadcast()
+        public void UdpCommandGetsItsReplyAtTheSender()
         {
             Running(() =>
             {
                 using (var udp = new UdpClient())
                     udp.Send(Encoding.ASCII.GetBytes("STOP;Ask"), 8, "127.0.0.1", WatchdogConstant.udpListenPort);
 
-                // The reply goes to the broadcast address, 127.0.0.1 here, where this watchdog hears it and keeps it.
+                // The reply goes to the sender's address, 127.0.0.1 here, where this watchdog hears it and keeps it.
                 WaitFor(() => Watchdog.broadcastSystemMsg.Compile().Contains("\r\n127.0.0.1;" + StopReplyHere));
             });
         }
@@ -128,6 +128,28 @@ namespace Backend.Tests.hWatchdog
                 // The ACK now; the replies of the watchdogs heard (this one, through 127.0.0.1) after intranetTimerInterval.
                 List<string> received = Tcp("STOPALL;Ask;sl1");
                 Assert.Equal(new List<string> { WatchdogConstant.ACK, "STOP;Ask;sl1\r\n127.0.0.1;" + StopReplyHere }, received);
+            });
+        }
+
+        [SkippableFact]
+        public void ASecondClientDuringTheWaitIsAnsweredAfterTheFirst()
+        {
+            Running(() =>
+            {
+                using (var first = new TcpClient("127.0.0.1", WatchdogConstant.tcpListenPort) { ReceiveTimeout = 90000 })
+                {
+                    NetworkStream stream = first.GetStream();
+                    byte[] bytes = Encoding.ASCII.GetBytes("STOPALL;Ask;sl1");
+                    stream.Write(bytes, 0, bytes.Length);
+                    byte[] buffer = new byte[1000];
+                    Assert.Equal(WatchdogConstant.ACK, Encoding.ASCII.GetString(buffer, 0, stream.Read(buffer, 0, buffer.Length)));
+
+                    // Connects while the first one waits for the intranet's replies.
+                    var second = System.Threading.Tasks.Task.Run(() => Tcp("STOP;Ask"));
+                    Assert.Equal("STOP;Ask;sl1\r\n127.0.0.1;" + StopReplyHere, Encoding.ASCII.GetString(buffer, 0, stream.Read(buffer, 0, buffer.Length)));
+                    Assert.Equal(0, stream.Read(buffer, 0, buffer.Length));
+                    Assert.Equal(new List<string> { StopReplyHere }, second.Result);
+                }
             });
         }
 

@@ -282,6 +282,10 @@ namespace Backend.Tests.DorraTec
                 .Select(row => string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.00}|{1:0.00}", row[11], row[12])));
             var rules = RateStatusLogViewModel.UsersDataTable.Rows[0];
             Assert.Equal((" Sun, Mon", "Open", "Ann Lee"), ((string)rules[3], (string)rules[4], (string)rules[9]));
+
+            // A change log whose minimum stay was not set before shows that cell empty.
+            RateStatusLogViewModel.AddLog(rate.LogRecordNo, "", "OLD", 127, 127, 0, 0, 2, null, 7, rate.LogDate, rate.LogTime);
+            Assert.Equal(new object[] { 2, DBNull.Value }, RateStatusLogViewModel.UsersDataTable.Rows[1].ItemArray.Skip(7).Take(2));
         }
 
         /// <summary>

@@ -177,6 +177,21 @@ namespace Backend.Tests.LogManagement
             Assert.Equal("recent_Send.xml", xmlFiles[1]);
         }
 
+        [Fact]
+        public void AFixedLogFileLeavesTheOtherFilesOfItsFolder()
+        {
+            string folder = Path.Combine(HotelFolder, dsn, "Fixed"), file = Path.Combine(folder, "interface.log");
+            Directory.CreateDirectory(folder);
+            for (int i = 1; i <= 30; ++i)
+                WriteFile(Path.Combine(folder, "other" + i + ".txt"));
+
+            NewLog().AddLogLines(new LogLines("started", Strategy(ErrorType.Ok)), new ConfigurationLog(folder, "interface.log"));
+
+            WaitFor(() => File.Exists(file) ? File.ReadAllText(file) : "", t => t.Contains("started"));
+            Thread.Sleep(1000);
+            Assert.Equal(31, Files(folder, "*").Length);
+        }
+
         static string WriteFile(string path)
         {
             File.WriteAllText(path, "old");

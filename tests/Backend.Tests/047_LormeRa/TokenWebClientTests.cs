@@ -28,5 +28,15 @@ namespace Backend.Tests.LormeRa
                 Assert.Equal("378282246310005", card.Number);
             }
         }
+
+        [Theory]
+        [InlineData("", "")]
+        [InlineData("--", "")]
+        [InlineData("123", "***")]
+        public void ANumberTooShortForABrandIsMaskedWhole(string number, string masked)
+        {
+            var card = new PCICreditCardV31(number, 3, 2030, "Jane Doe");
+            Assert.Equal((masked, "NA"), (card.NumberMasked, card.CompanyNameShort));
+        }
     }
 }

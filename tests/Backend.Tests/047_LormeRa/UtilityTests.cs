@@ -1,10 +1,13 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using global::LormeRa;
 using Xunit;
 
@@ -85,6 +88,33 @@ namespace Backend.Tests.LormeRa
                 jsonFile.Close();
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void AReplyThatTheServiceEndsWithoutItsTagIsReturnedWhenTheConnectionCloses()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var service = Task.Run(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    NetworkStream stream = client.GetStream();
+                    stream.Read(new byte[4096], 0, 4096);
+                    byte[] reply = Encoding.ASCII.GetBytes("<Error>No rate</Error>");
+                    stream.Write(reply, 0, reply.Length);
+                }
+                listener.Stop();
+            });
+
+            var watch = Stopwatch.StartNew();
+            Exception exception;
+            string text = BelsatraWebServices.WebGroup.HComputeTotalStay("<H_ComputeTotalStayRQ/>", "127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, 180000, out exception);
+
+            Assert.Null(exception);
+            Assert.Equal("<Error>No rate</Error>", text);
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "waited " + watch.Elapsed);
+            service.Wait();
         }
     }
 }

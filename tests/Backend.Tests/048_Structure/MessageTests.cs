@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 using global::LormeRa;
 using global::Structure;
@@ -51,6 +52,22 @@ namespace Backend.Tests.Structure
             Assert.True(message.Equals(back), family + ":" + Environment.NewLine + text);
             if (other != null)
                 Assert.False(other.Equals(back), family);
+        }
+
+        /// <summary>The dates are written in the Gregorian calendar also where the culture has another one (th-TH writes 2013 as 2556).</summary>
+        [Fact]
+        public void DatesAreWrittenInTheGregorianCalendarUnderAnyCulture()
+        {
+            Func<object[]> build = () => new object[] { Interface.GetTalmevan2WayTestObject(), HotelSetup.GetTestObject(), DataRequest.GetTestObject(),
+                OTAHotelRateAmountNotifRQ.GetSuccessTestObjectV2(), BrisavelRoom.GetBrisavelCreationTestObject()[0] };
+            object[] expected = build(), thai;
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try { thai = build(); }
+            finally { CultureInfo.CurrentCulture = culture; }
+
+            for (int i = 0; i < expected.Length; i++)
+                Assert.True(expected[i].Equals(thai[i]), XMLManager.WriteXML(thai[i], "", true));
         }
 
         [Theory]
