@@ -153,12 +153,12 @@ namespace Hobic
         }
 
         /// <summary>
-        /// Zero-based inclusive columns. A start of 0 disables the field and returns 0. Non-numeric
+        /// Zero-based inclusive columns. A negative start disables the field and returns 0. Non-numeric
         /// text throws.
         /// </summary>
         private static int GetInt(string str, int startIndex, int endIndex)
         {
-            if (startIndex > 0 && startIndex + 1 < str.Length && endIndex > 0)
+            if (startIndex >= 0 && startIndex + 1 < str.Length && endIndex >= 0)
             {
                 if (endIndex < str.Length)
                     return Convert.ToInt32(str.Substring(startIndex, endIndex - startIndex + 1).Trim());
@@ -168,12 +168,12 @@ namespace Hobic
         }
 
         /// <summary>
-        /// A start of 0 or one past the line gives an empty string, and an end past the line reads
+        /// A negative start or one past the line gives an empty string, and an end past the line reads
         /// to the end.
         /// </summary>
         private static string GetString(string str, int startIndex, int endIndex)
         {
-            if (startIndex > 0 && startIndex < str.Length && endIndex > 0)
+            if (startIndex >= 0 && startIndex < str.Length && endIndex >= 0)
             {
                 if (endIndex < str.Length)
                     return str.Substring(startIndex, endIndex - startIndex + 1);

@@ -50,7 +50,7 @@ namespace Hobic
                 SerialPort.MessageType? messageType = callbackResponse[0] as SerialPort.MessageType?;
                 string value = callbackResponse[1] as string;
 
-                if (!String.IsNullOrWhiteSpace(value))
+                if (!String.IsNullOrEmpty(value))
                 {
                     if (messageType == SerialPort.MessageType.RECEIVING || messageType == SerialPort.MessageType.CLOSING || messageType == SerialPort.MessageType.EXCEPTION)
                     {
@@ -61,7 +61,7 @@ namespace Hobic
                     }
                     else if (messageType == SerialPort.MessageType.RECEIVED)
                     {
-                        if (String.IsNullOrWhiteSpace(this.buffer)) 
+                        if (String.IsNullOrEmpty(this.buffer)) 
                             this.buffer = value; 
                         else 
                             this.buffer += value;
