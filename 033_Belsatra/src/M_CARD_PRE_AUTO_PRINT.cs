@@ -66,10 +66,10 @@ namespace Belsatra {
                 catch {
                 }
             }
-            // For a stored record that has been changed, the same CREATED columns are overwritten,
-            // so after an update they hold the time of the last change, not of creation.
+            // A stored record that has been changed keeps its creation stamp; only a record
+            // stored without one gets it here.
             if (((MCPAP_RECORD_NO > 0) 
-                        && IsModified)) {
+                        && IsModified && !CREATED_DATE.HasValue)) {
                 try {
                     DateTime dt = Database.GetDBServerDateTime();
                     CREATED_DATE = dt;

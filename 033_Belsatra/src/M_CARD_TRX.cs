@@ -136,10 +136,9 @@ namespace Belsatra
 
         #region update
 
-        // On update the created date and time are overwritten with the server time on every
-        // modified save, not only the first, so the stored values reflect the latest change rather
-        // than the original insert.
-        if (MCT_RECORD_NO > 0 && IsModified)
+        // On update the created date and time are kept; only a record stored without a created
+        // date gets the server time here.
+        if (MCT_RECORD_NO > 0 && IsModified && !CREATED_DATE.HasValue)
         {
             // Failures here are swallowed too: the previous created values stay in place and
             // Validate still returns true.
