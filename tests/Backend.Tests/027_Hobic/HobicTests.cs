@@ -11,7 +11,7 @@ namespace Backend.Tests.Hobic
 {
     /// <summary>
     /// 027's readers of call charges. A record is a line of fixed columns; the positions are those DatabaseHobic makes of
-    /// the 1-based INTERFACES columns (0-based, a start in column 1 or blank disables the field): date 2-6, room 8-10,
+    /// the 1-based INTERFACES columns (0-based, a blank or 0 start disables the field): date 2-6, room 8-10,
     /// time 12-16, duration 18-21, amount 23-28, telephone 30-39, call type 41. Mono opens no serial port on a
     /// pseudo-terminal, so the serial readers are given their chunks through the port's callback, as the port does.
     /// </summary>
@@ -88,6 +88,37 @@ namespace Backend.Tests.Hobic
             }, Charges());
         }
 
+        /// <summary>A charge whose posting fails keeps the file: the next pass posts it and the lines after it, not the lines already posted.</summary>
+        [Fact]
+        public void AChargeThatFailsToPostIsPostedOnTheNextPass()
+        {
+            DateTime day = DateTime.Today.AddDays(-3);
+            var config = Config(Types.Protocol.Hobic, Types.System.HOTEL, "fil");
+            // The next record number is already taken, so the first posting fails; the next one takes the number after it.
+            int next = Convert.ToInt32(Sl1Database.Rows(db.ConnectionString, "select gen_id(LAST_HOBIC_DATA, 0) + 1 from rdb$database").Single()[0]);
+            db.Execute("INSERT INTO HOBIC_DATA (RECORD_NO, INTERFACE_NUMBER) VALUES (" + next + ", 99);");
+            File.WriteAllLines(config.readFilename, new[]
+            {
+                Line(day, "101", "09:05", "12", "1.25", "5551234", "L"),
+                Line(day, "104", "23:59", "125", "$12.50", "8005550199", "D"),
+            });
+            IInterface loop = Links.Start(typeof(Service1), Links.Interface<InterfaceHobic>(new DatabaseHobic(null)), config);
+            try
+            {
+                Assert.False(Sl1Database.WaitFor(() => File.Exists(config.readFilename), exists => !exists));
+            }
+            finally
+            {
+                loop.Stop();
+            }
+
+            Assert.Equal(new[]
+            {
+                new object[] { 27, day, new TimeSpan(9, 5, 0), "101", 12, 1.25m, "5551234   ", "L" },
+                new object[] { 27, day, new TimeSpan(23, 59, 0), "104", 125, 12.50m, "8005550199", "D" },
+            }, Charges().Where(charge => (int)charge[0] == 27).ToArray());
+        }
+
         /// <summary>The date is read as MM/DD or DD/MM, the time only as HH:MM, the amount without its currency sign.</summary>
         [Theory]
         [InlineData("MM/DD", "MM/dd", "HH:MM", "$1.25", 9)]
@@ -124,11 +155,14 @@ namespace Backend.Tests.Hobic
         /// <summary>
         /// Chunks from the serial port (Hobic: COM_PORT other than 'fil'; Alcatel: protocol 21) are joined until the
         /// record ends with the terminator (EMAIL_FROM, here CR-LF); Alcatel with RATE_TYPE TN takes the room of the dialled number.
+        /// A chunk of only blanks or only the terminator counts like any other.
         /// </summary>
         [Theory]
-        [InlineData(Types.Protocol.Hobic, "", "101")]
-        [InlineData(Types.Protocol.Alcatel, "TN", "205")]
-        public void SerialChunksBecomeACharge(Types.Protocol protocol, string rateType, string room)
+        [InlineData(Types.Protocol.Hobic, "", "101", false)]
+        [InlineData(Types.Protocol.Alcatel, "TN", "205", false)]
+        [InlineData(Types.Protocol.Hobic, "", "101", true)]
+        [InlineData(Types.Protocol.Alcatel, "TN", "205", true)]
+        public void SerialChunksBecomeACharge(Types.Protocol protocol, string rateType, string room, bool blankChunks)
         {
             db.Execute("DELETE FROM ROOMS; INSERT INTO ROOMS (RECORD_NO, ROOM_NUMBER, ROOM_NUMBER_SORT_ORDER, VIRTUAL_ROOM_COUNT, TELEPHONE_NUMBER) VALUES (1, '205', 1, 0, '5551234');");
             DateTime day = DateTime.Today.AddDays(-3);
@@ -140,7 +174,10 @@ namespace Backend.Tests.Hobic
             {
                 Assert.IsType(protocol == Types.Protocol.Alcatel ? typeof(AlcatelLoop) : typeof(HobicSerialLoop), loop);
                 MethodInfo callback = loop.GetType().GetMethod("Callback", BindingFlags.NonPublic | BindingFlags.Instance);
-                foreach (string chunk in new[] { line.Substring(0, 20), line.Substring(20) })
+                string[] chunks = blankChunks
+                    ? new[] { line.Substring(0, 1), line.Substring(1, line.Length - 3), "\r\n" }
+                    : new[] { line.Substring(0, 20), line.Substring(20) };
+                foreach (string chunk in chunks)
                     callback.Invoke(loop, new object[] { new object[] { Communication.SerialPort.MessageType.RECEIVED, chunk }, null });
             }
             finally

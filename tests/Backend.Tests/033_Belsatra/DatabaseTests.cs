@@ -192,6 +192,38 @@ namespace Backend.Tests.Belsatra
             });
         }
 
+        /// <summary>A new inventory item (keyed by its code) and a new pre-authorization rule of an interface are inserted.</summary>
+        [Fact]
+        public void InsertsANewInventoryItemAndAPreAuthorizationRule()
+        {
+            Run(null, hotel =>
+            {
+                hotel.SaveObject<INVENTORY>(new INVENTORY { INVENTORY_CODE = "BAR", HOTEL_DESCRIPTION_1 = "Bar" }, true);
+                Assert.Equal("Bar", hotel.LoadAllObjects<INVENTORY>(item => item.INVENTORY_CODE == "BAR").Single().HOTEL_DESCRIPTION_1);
+
+                var rule = new INTERFACES_PRE_AUTO_RULE { INTERFACE_NUMBER = 5, HOLD_TYPE_CODE = "H", AMOUNT = 50m };
+                hotel.SaveObject<INTERFACES_PRE_AUTO_RULE>(rule, true);
+                Assert.True(rule.RECORD_NO > 0);
+                Assert.Equal(5, hotel.LoadAllObjects<INTERFACES_PRE_AUTO_RULE>().Single().INTERFACE_NUMBER);
+            });
+        }
+
+        /// <summary>Changing a stored receipt line keeps the line's creation date and time.</summary>
+        [Fact]
+        public void UpdatingAReceiptLineKeepsItsCreationStamp()
+        {
+            Run("INSERT INTO M_CARD_PRINT (MCP_RECORD_NO, LINE_NO, LINE, CREATED_DATE, CREATED_TIME) VALUES (1, 1, 'old', '2020-01-02', '03:04:05');", hotel =>
+            {
+                var line = hotel.LoadAllObjects<M_CARD_PRINT>().Single();
+                line.LINE = "new";
+                line.IsModified = true;
+                hotel.SaveObject<M_CARD_PRINT>(line, true);
+
+                var saved = hotel.LoadAllObjects<M_CARD_PRINT>().Single();
+                Assert.Equal(("new", new DateTime(2020, 1, 2), new TimeSpan(3, 4, 5)), (saved.LINE, saved.CREATED_DATE.Value.Date, saved.CREATED_TIME.Value.TimeOfDay));
+            });
+        }
+
         [Theory]
         [InlineData((short)0, true)]
         [InlineData((short)100, false)]
