@@ -380,10 +380,10 @@ namespace dorraTec
             if (this.isExpanded != newState)
             {
                 this.isExpanded = newState;
-                // This runs from 90 to 90 over 1 ms, which sets the arrow angle without any
-                // visible motion.
+                // This runs from and to the state's angle (90 open, 0 closed) over 1 ms, which sets
+                // the arrow angle without any visible motion.
                 DoubleAnimation rotationAnimation =
-                    new DoubleAnimation(90, 90, new Duration(TimeSpan.FromMilliseconds(1)));
+                    new DoubleAnimation(newState ? 90 : 0, newState ? 90 : 0, new Duration(TimeSpan.FromMilliseconds(1)));
                 ArrowRotateTransform.BeginAnimation(RotateTransform.AngleProperty, rotationAnimation);
             }
         }
