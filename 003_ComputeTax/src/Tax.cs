@@ -56,8 +56,6 @@ namespace ComputeTax
             bool _result = true;
             List<TaxConfig> _cacheTax;
             MemoryData.dsnList = MemoryData.dsnList ?? new ConcurrentDictionary<string, myMemoryObject>();
-            MemoryData.dsnList.AddOrUpdate(dsn, new myMemoryObject(), (key, value) => value);
-            MemoryData.dsnList[dsn].commonTaxes = MemoryData.dsnList[dsn].commonTaxes ?? new List<TaxConfig>();
             List<TaxConfig> result = new List<TaxConfig>();
             _cacheTax = new List<TaxConfig>();
             string innerCfg =
