@@ -28,8 +28,6 @@ namespace miraVo.SQL
 				cmd.Parameters.AddWithValue("@chargeType", charge.chargeType);
 				cmd.Parameters.AddWithValue("@amount", charge.amount);
 				OdbcDataReader reader = cmd.ExecuteReader();
-				reader.Close();
-				cmd.Dispose();
 				return;
 			}
 			catch (Exception ex) {
@@ -52,8 +50,6 @@ namespace miraVo.SQL
 				cmd.Parameters.AddWithValue("@grid", pool.grid);
 				cmd.Parameters.AddWithValue("@rate", pool.rate);
 				OdbcDataReader reader = cmd.ExecuteReader();
-				reader.Close();
-				cmd.Dispose();
 				return;
 			}
 			catch (Exception ex) {
@@ -72,7 +68,6 @@ namespace miraVo.SQL
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
 				OdbcDataReader reader = cmd.ExecuteReader();
-				reader.Close();
 				return;
 			}
 			catch (Exception ex) {
@@ -92,8 +87,6 @@ namespace miraVo.SQL
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
 				OdbcDataReader reader = cmd.ExecuteReader();
-				reader.Close();
-				cmd.Dispose();
 				return;
 			}
 			catch (Exception ex) {
@@ -117,7 +110,7 @@ namespace miraVo.SQL
 					"FENVATIA_CHARGES.AMOUNT from FENVATIA_CHARGES where FENVATIA_CHARGES.PC_RECORD_NO=" + pool.recordNo.ToString();
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				using (OdbcDataReader reader = cmd.ExecuteReader())
+				OdbcDataReader reader = cmd.ExecuteReader();
 				while (reader.Read()) {
 					DiscountChargeData charge = new DiscountChargeData();
 					i = 0;
@@ -173,7 +166,7 @@ namespace miraVo.SQL
 					"FENVATIA_CHARGES.AMOUNT from FENVATIA_CHARGES, FENVATIA_POOL_CHARGES pc where FENVATIA_CHARGES.PC_RECORD_NO = pc.RECORD_NO and '" + endDate.ToString("yyyy-MM-dd") + "'>= pc.START_DATE";
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				using (OdbcDataReader reader = cmd.ExecuteReader())
+				OdbcDataReader reader = cmd.ExecuteReader();
 				while (reader.Read()) {
 					DiscountChargeData charge = new DiscountChargeData();
 					i = 0;
@@ -230,7 +223,7 @@ namespace miraVo.SQL
 					" from FENVATIA_POOL_CHARGES where '" + date.ToString("yyyy-MM-dd") + "' >= FENVATIA_POOL_CHARGES.START_DATE order by FENVATIA_POOL_CHARGES.START_DATE desc";
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				using (OdbcDataReader reader = cmd.ExecuteReader())
+				OdbcDataReader reader = cmd.ExecuteReader();
 				if (reader.Read())
 					result = Convert.ToSingle(reader.GetValue(0));
 				return result;
@@ -256,7 +249,7 @@ namespace miraVo.SQL
 					"FENVATIA_POOL_CHARGES.MANAGEMENT_RATE from FENVATIA_POOL_CHARGES";
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				using (OdbcDataReader reader = cmd.ExecuteReader())
+				OdbcDataReader reader = cmd.ExecuteReader();
 				while (reader.Read()) {
 					DiscountPoolData pool = new DiscountPoolData();
 					i = 0;
@@ -300,7 +293,7 @@ namespace miraVo.SQL
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
 				cmd.Parameters.AddWithValue("@grid", grid);
-				using (OdbcDataReader reader = cmd.ExecuteReader())
+				OdbcDataReader reader = cmd.ExecuteReader();
 				if (reader.Read())
 					result = Convert.ToInt32(reader.GetValue(0));
 				return result;
@@ -323,7 +316,7 @@ namespace miraVo.SQL
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
 				cmd.Parameters.AddWithValue("@grid", grid);
-				using (OdbcDataReader reader = cmd.ExecuteReader())
+				OdbcDataReader reader = cmd.ExecuteReader();
 				if (reader.Read())
 					result = Convert.ToInt32(reader.GetValue(0));
 				return result != 0;
@@ -346,7 +339,7 @@ namespace miraVo.SQL
 					" from FENVATIA_POOL_CHARGES where FENVATIA_POOL_CHARGES.START_DATE='" + startDate.ToString("yyyy-MM-dd") + "'";
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				using (OdbcDataReader reader = cmd.ExecuteReader())
+				OdbcDataReader reader = cmd.ExecuteReader();
 				if (reader.Read())
 					result = Convert.ToInt32(reader.GetValue(0));
 				return result != 0;
@@ -373,7 +366,6 @@ namespace miraVo.SQL
 				cmd.Parameters.AddWithValue("@grid", pool.grid);
 				cmd.Parameters.AddWithValue("@rate", pool.rate);
 				OdbcDataReader reader = cmd.ExecuteReader();
-				reader.Close();
 				return;
 			}
 			catch (Exception ex) {
