@@ -19,8 +19,8 @@ namespace Traitement
         }
 
         /// <summary>
-        /// Returns seven zeros when no row exists for the date. If a row exists but any base price
-        /// is null, .Value throws InvalidOperationException.
+        /// Returns seven zeros when no row exists for the date. If a row exists, any null base
+        /// price is returned as 0.
         /// </summary>
         public static decimal[] GetRoomRatesDetailMarginPrices(DateTime thisDate, int rrRecordNo, int rgRecordNo)
         {
@@ -30,13 +30,13 @@ namespace Traitement
 
             if (record != null)
             {
-                prices[0] = record.ADULTS_1_BASE.Value;
-                prices[1] = record.ADULTS_2_BASE.Value;
-                prices[2] = record.ADULTS_3_BASE.Value;
-                prices[3] = record.ADULTS_4_BASE.Value;
-                prices[4] = record.EXTRA_ADULT_BASE.Value;
-                prices[5] = record.EXTRA_TEEN_BASE.Value;
-                prices[6] = record.EXTRA_CHILD_BASE.Value;
+                prices[0] = record.ADULTS_1_BASE.HasValue ? record.ADULTS_1_BASE.Value : 0;
+                prices[1] = record.ADULTS_2_BASE.HasValue ? record.ADULTS_2_BASE.Value : 0;
+                prices[2] = record.ADULTS_3_BASE.HasValue ? record.ADULTS_3_BASE.Value : 0;
+                prices[3] = record.ADULTS_4_BASE.HasValue ? record.ADULTS_4_BASE.Value : 0;
+                prices[4] = record.EXTRA_ADULT_BASE.HasValue ? record.EXTRA_ADULT_BASE.Value : 0;
+                prices[5] = record.EXTRA_TEEN_BASE.HasValue ? record.EXTRA_TEEN_BASE.Value : 0;
+                prices[6] = record.EXTRA_CHILD_BASE.HasValue ? record.EXTRA_CHILD_BASE.Value : 0;
             }
             return prices;
         }

@@ -82,6 +82,8 @@ namespace Backend.Tests.Traitement
             Assert.Equal((decimal)adult1, hotel.Scalar(string.Format(price, "ADULTS_1_BASE"), day));
             Assert.Equal(adult2.HasValue ? (object)(decimal)adult2 : DBNull.Value, hotel.Scalar(string.Format(price, "ADULTS_2_BASE"), day));
             Assert.Equal(7, hotel.Scalar(string.Format(price, "UPDATE_BY"), day));
+            // Read back as the rate modification wizard reads the day's margins: a price not set reads 0.
+            Assert.Equal((decimal)(adult2 ?? 0), T.RoomRateDetail.GetRoomRatesDetailMarginPrices(day, 1, 1)[1]);
         }
 
         /// <summary>A replacement over a priced day and a day with only its status row, as RateModificationWizard makes it
