@@ -969,7 +969,7 @@ namespace WebGroupConfig.UI
             propFinal = propEnum;
             if (typeConstant == WebGroupErrorMessageCommonConstant.TypeWebGroupGeneralConstant.validationConstantBoolean)
                 propFinal = (bool)propEnum ? "1" : "0";
-            return !propFinal.ToString().Equals("http://") ? propFinal : string.Empty;
+            return propFinal != null && !propFinal.ToString().Equals("http://") ? propFinal : string.Empty;
         }
         public static void SetPropValue(object src, string propName, string propValue, WebGroupErrorMessageCommonConstant.TypeWebGroupGeneralConstant typeConstant)
         {
