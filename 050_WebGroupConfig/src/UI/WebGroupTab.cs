@@ -416,6 +416,7 @@ namespace WebGroupConfig.UI
             }
             catch (Exception ex)
             {
+                this.executeEvent = true;
                 MessageBox.Show(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.Error_03) + ex.Message, DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.Somethings_wrong_title));
             }
         }
@@ -439,6 +440,7 @@ namespace WebGroupConfig.UI
             }
             catch (Exception ex)
             {
+                this.executeEvent = true;
                 MessageBox.Show(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.Error_03) + ex.Message, DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.Somethings_wrong_title));
             }
         }
