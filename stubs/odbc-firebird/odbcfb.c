@@ -10,6 +10,7 @@
 #include <limits.h>
 #include <time.h>
 #include <unistd.h>
+#include <pthread.h>
 #include <ibase.h>
 #include <sql.h>
 #include <sqlext.h>
@@ -37,7 +38,7 @@ typedef struct { Diag d; } Env;
 struct Stmt;
 typedef struct {
     Diag d; isc_db_handle db; isc_tr_handle tr; int autocommit, iso, utf8;
-    struct Stmt *stmts; char dsn[256], dbname[1024], user[128];
+    struct Stmt *stmts; char dsn[256], dbname[1024], user[128]; pthread_mutex_t m;
 } Conn;
 typedef struct { SQLSMALLINT ctype; SQLPOINTER ptr; SQLLEN *ind; } Param;
 typedef struct { struct Stmt *s; } Desc;   /* the statement's four descriptors (ARD, APD, IRD, IPD), handles only */
@@ -49,6 +50,12 @@ typedef struct Stmt {
     int gdcol, gdct, gddone; char *gdbuf; long gdlen, gdoff;   /* SQLGetData state of a variable-length column */
     char *blob; void **tmp; int ntmp;
 } Stmt;
+
+/* Each call on a connection or its statements holds the connection's lock to its end: Mono's finalizer thread frees
+   statements (and so commits) while the program's own thread goes on with the same connection. */
+static Conn *lockc(Conn *c) { if (c) pthread_mutex_lock(&c->m); return c; }
+static void unlockc(Conn **c) { if (*c) pthread_mutex_unlock(&(*c)->m); }
+#define LOCKED(c) Conn *held __attribute__((cleanup(unlockc))) = lockc(c)
 
 enum { K_TEXT = 1, K_BYTES, K_INT, K_DBL, K_DATE, K_TIME, K_TS };
 typedef struct { int kind, scale, isfloat; const char *str; long len; long long i; double f; struct tm tm; long frac; } Val;
@@ -167,10 +174,11 @@ static void autocommit(Conn *c, Diag *d)
 /* ---- env / connection ---- */
 API SQLAllocHandle(SQLSMALLINT type, SQLHANDLE in, SQLHANDLE *out)
 {
+    LOCKED(type == SQL_HANDLE_STMT ? (Conn *)in : NULL);
     trace("SQLAllocHandle %d", type);
     if (type == SQL_HANDLE_ENV) { *out = calloc(1, sizeof(Env)); return SQL_SUCCESS; }
     if (type == SQL_HANDLE_DBC) {
-        Conn *c = calloc(1, sizeof(Conn)); c->autocommit = 1; c->iso = SQL_TXN_READ_COMMITTED; *out = c; return SQL_SUCCESS;
+        Conn *c = calloc(1, sizeof(Conn)); pthread_mutex_init(&c->m, NULL); c->autocommit = 1; c->iso = SQL_TXN_READ_COMMITTED; *out = c; return SQL_SUCCESS;
     }
     if (type == SQL_HANDLE_STMT) {
         Conn *c = in; Stmt *s = calloc(1, sizeof(Stmt));
@@ -209,7 +217,7 @@ static SQLRETURN freehandle(SQLSMALLINT type, SQLHANDLE h)
     else if (type == SQL_HANDLE_ENV) { dclear(&((Env *)h)->d); free(h); }
     return SQL_SUCCESS;
 }
-API SQLFreeHandle(SQLSMALLINT type, SQLHANDLE h) { return freehandle(type, h); }
+API SQLFreeHandle(SQLSMALLINT type, SQLHANDLE h) { LOCKED(type == SQL_HANDLE_STMT ? ((Stmt *)h)->c : NULL); return freehandle(type, h); }
 
 API SQLSetEnvAttr(SQLHENV env, SQLINTEGER attr, SQLPOINTER v, SQLINTEGER len) { trace("SQLSetEnvAttr %d", attr); return SQL_SUCCESS; }
 API SQLGetEnvAttr(SQLHENV env, SQLINTEGER attr, SQLPOINTER v, SQLINTEGER max, SQLINTEGER *len)
@@ -253,6 +261,7 @@ static void mono_exe(char *exe, size_t size)
 
 API SQLDriverConnectW(SQLHDBC h, SQLHWND w, SQLWCHAR *in, SQLSMALLINT inlen, SQLWCHAR *out, SQLSMALLINT outmax, SQLSMALLINT *outlen, SQLUSMALLINT compl)
 {
+    LOCKED(h);
     Conn *c = h; ISC_STATUS_ARRAY st; char pwd[128] = "", cset[64] = "";
     dclear(&c->d);
     char *cs = instr(in, inlen, 1, NULL);
@@ -296,6 +305,7 @@ API SQLDriverConnectW(SQLHDBC h, SQLHWND w, SQLWCHAR *in, SQLSMALLINT inlen, SQL
 
 API SQLDisconnect(SQLHDBC h)
 {
+    LOCKED(h);
     Conn *c = h; ISC_STATUS_ARRAY st;
     trace("SQLDisconnect");
     dclear(&c->d);
@@ -309,6 +319,7 @@ API SQLDisconnect(SQLHDBC h)
 
 API SQLGetInfoW(SQLHDBC h, SQLUSMALLINT t, SQLPOINTER v, SQLSMALLINT max, SQLSMALLINT *len)
 {
+    LOCKED(h);
     Conn *c = h;
     trace("SQLGetInfoW %d", t);
     const char *s = NULL; SQLUINTEGER u = 0; int size = 0;
@@ -354,10 +365,11 @@ static SQLRETURN setconnattr(Conn *c, SQLINTEGER a, SQLPOINTER v)
     } else if (a == SQL_ATTR_TXN_ISOLATION) c->iso = (SQLULEN)v;
     return SQL_SUCCESS;   /* timeouts and the rest: nothing to do here */
 }
-API SQLSetConnectAttrW(SQLHDBC h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER len) { return setconnattr(h, a, v); }
+API SQLSetConnectAttrW(SQLHDBC h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER len) { LOCKED(h); return setconnattr(h, a, v); }
 
 API SQLGetConnectAttrW(SQLHDBC h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER max, SQLINTEGER *len)
 {
+    LOCKED(h);
     Conn *c = h;
     SQLUINTEGER u;
     trace("SQLGetConnectAttr %d", a);
@@ -375,6 +387,7 @@ API SQLGetConnectAttrW(SQLHDBC h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER max, SQ
 
 API SQLEndTran(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT op)
 {
+    LOCKED(type == SQL_HANDLE_DBC ? (Conn *)h : NULL);
     trace("SQLEndTran %d %d", type, op);
     if (type != SQL_HANDLE_DBC) return SQL_SUCCESS;
     Conn *c = h; dclear(&c->d);
@@ -428,6 +441,7 @@ static Param *param(Stmt *s, int n)
 API SQLBindParameter(SQLHSTMT h, SQLUSMALLINT n, SQLSMALLINT io, SQLSMALLINT ct, SQLSMALLINT sqlt, SQLULEN size, SQLSMALLINT scale,
                      SQLPOINTER ptr, SQLLEN buflen, SQLLEN *ind)
 {
+    LOCKED(((Stmt *)h)->c);
     Stmt *s = h; dclear(&s->d);
     trace("SQLBindParameter %d io=%d c=%d sql=%d size=%lu scale=%d buflen=%ld ind=%ld", n, io, ct, sqlt, (unsigned long)size, scale, (long)buflen, ind ? (long)*ind : 0L);
     if (n < 1) return dadd(&s->d, "07009", 0, PREFIX "Invalid descriptor index");
@@ -561,22 +575,24 @@ static SQLRETURN prepare_odbc(Stmt *s, const SQLWCHAR *sql, SQLINTEGER len, int 
     autocommit(s->c, &s->d);
     return SQL_SUCCESS;
 }
-API SQLPrepareW(SQLHSTMT h, SQLWCHAR *sql, SQLINTEGER len) { return prepare_odbc(h, sql, len, 0); }
-API SQLExecDirectW(SQLHSTMT h, SQLWCHAR *sql, SQLINTEGER len) { return prepare_odbc(h, sql, len, 1); }
-API SQLExecute(SQLHSTMT h) { Stmt *s = h; trace("SQLExecute"); dclear(&s->d); return execute(s); }
+API SQLPrepareW(SQLHSTMT h, SQLWCHAR *sql, SQLINTEGER len) { LOCKED(((Stmt *)h)->c); return prepare_odbc(h, sql, len, 0); }
+API SQLExecDirectW(SQLHSTMT h, SQLWCHAR *sql, SQLINTEGER len) { LOCKED(((Stmt *)h)->c); return prepare_odbc(h, sql, len, 1); }
+API SQLExecute(SQLHSTMT h) { LOCKED(((Stmt *)h)->c); Stmt *s = h; trace("SQLExecute"); dclear(&s->d); return execute(s); }
 
 API SQLNumResultCols(SQLHSTMT h, SQLSMALLINT *n)
 {
+    LOCKED(((Stmt *)h)->c);
     Stmt *s = h; dclear(&s->d);
     *n = s->prepared && (s->type == isc_info_sql_stmt_select || s->type == isc_info_sql_stmt_select_for_upd || s->out->sqld > 0)
          ? s->out->sqld : 0;
     trace("SQLNumResultCols -> %d", *n);
     return SQL_SUCCESS;
 }
-API SQLRowCount(SQLHSTMT h, SQLLEN *n) { Stmt *s = h; dclear(&s->d); *n = s->rowcount; trace("SQLRowCount -> %ld", (long)*n); return SQL_SUCCESS; }
+API SQLRowCount(SQLHSTMT h, SQLLEN *n) { LOCKED(((Stmt *)h)->c); Stmt *s = h; dclear(&s->d); *n = s->rowcount; trace("SQLRowCount -> %ld", (long)*n); return SQL_SUCCESS; }
 
 API SQLFetch(SQLHSTMT h)
 {
+    LOCKED(((Stmt *)h)->c);
     Stmt *s = h; ISC_STATUS_ARRAY st;
     trace("SQLFetch");
     dclear(&s->d); s->gdcol = 0; s->rowvalid = 0;
@@ -592,15 +608,16 @@ API SQLFetch(SQLHSTMT h)
 static void close_and_commit(Stmt *s) { close_cursor(s); autocommit(s->c, &s->d); }
 API SQLFreeStmt(SQLHSTMT h, SQLUSMALLINT op)
 {
+    LOCKED(((Stmt *)h)->c);
     Stmt *s = h; trace("SQLFreeStmt %d", op); dclear(&s->d);
     if (op == SQL_CLOSE) close_and_commit(s);
     else if (op == SQL_RESET_PARAMS) s->npar = 0;
     else if (op == SQL_DROP) return freehandle(SQL_HANDLE_STMT, h);
     return SQL_SUCCESS;
 }
-API SQLCloseCursor(SQLHSTMT h) { Stmt *s = h; trace("SQLCloseCursor"); dclear(&s->d); close_and_commit(s); return SQL_SUCCESS; }
-API SQLMoreResults(SQLHSTMT h) { Stmt *s = h; trace("SQLMoreResults"); dclear(&s->d); close_and_commit(s); return SQL_NO_DATA; }
-API SQLCancel(SQLHSTMT h) { trace("SQLCancel"); dclear(&((Stmt *)h)->d); return SQL_SUCCESS; }
+API SQLCloseCursor(SQLHSTMT h) { LOCKED(((Stmt *)h)->c); Stmt *s = h; trace("SQLCloseCursor"); dclear(&s->d); close_and_commit(s); return SQL_SUCCESS; }
+API SQLMoreResults(SQLHSTMT h) { LOCKED(((Stmt *)h)->c); Stmt *s = h; trace("SQLMoreResults"); dclear(&s->d); close_and_commit(s); return SQL_NO_DATA; }
+API SQLCancel(SQLHSTMT h) { LOCKED(((Stmt *)h)->c); trace("SQLCancel"); dclear(&((Stmt *)h)->d); return SQL_SUCCESS; }
 
 /* ---- columns ---- */
 static int coltype(Stmt *s, XSQLVAR *v, SQLULEN *size, SQLLEN *octets, SQLSMALLINT *dec, const char **name)
@@ -641,6 +658,7 @@ static int coltype(Stmt *s, XSQLVAR *v, SQLULEN *size, SQLLEN *octets, SQLSMALLI
 
 API SQLColAttributeW(SQLHSTMT h, SQLUSMALLINT col, SQLUSMALLINT f, SQLPOINTER cbuf, SQLSMALLINT cmax, SQLSMALLINT *clen, SQLLEN *num)
 {
+    LOCKED(((Stmt *)h)->c);
     Stmt *s = h;
     trace("SQLColAttributeW %d %d", col, f);
     dclear(&s->d);
@@ -783,6 +801,7 @@ static int val_tm(const Val *x, struct tm *tm, long *frac, int want)
 
 API SQLGetData(SQLHSTMT h, SQLUSMALLINT col, SQLSMALLINT ct, SQLPOINTER buf, SQLLEN max, SQLLEN *ind)
 {
+    LOCKED(((Stmt *)h)->c);
     Stmt *s = h; Val x; SQLRETURN rc;
     trace("SQLGetData %d c=%d max=%ld", col, ct, (long)max);
     dclear(&s->d);
@@ -853,6 +872,7 @@ API SQLGetData(SQLHSTMT h, SQLUSMALLINT col, SQLSMALLINT ct, SQLPOINTER buf, SQL
 /* ---- statement attributes: the driver manager asks for the four descriptors; the rest (timeouts) are let be ---- */
 API SQLGetStmtAttrW(SQLHSTMT h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER max, SQLINTEGER *len)
 {
+    LOCKED(((Stmt *)h)->c);
     Stmt *s = h;
     trace("SQLGetStmtAttr %d", a);
     dclear(&s->d);
@@ -860,7 +880,7 @@ API SQLGetStmtAttrW(SQLHSTMT h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER max, SQLI
     *(SQLPOINTER *)v = &s->desc[a - SQL_ATTR_APP_ROW_DESC]; if (len) *len = sizeof(SQLPOINTER);
     return SQL_SUCCESS;
 }
-API SQLSetStmtAttrW(SQLHSTMT h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER len) { trace("SQLSetStmtAttr %d %ld", a, (long)(SQLLEN)v); dclear(&((Stmt *)h)->d); return SQL_SUCCESS; }
+API SQLSetStmtAttrW(SQLHSTMT h, SQLINTEGER a, SQLPOINTER v, SQLINTEGER len) { LOCKED(((Stmt *)h)->c); trace("SQLSetStmtAttr %d %ld", a, (long)(SQLLEN)v); dclear(&((Stmt *)h)->d); return SQL_SUCCESS; }
 
 /* ---- diagnostics ---- */
 static Diag *diag_of(SQLSMALLINT type, SQLHANDLE h, int *utf8)
@@ -876,6 +896,7 @@ static Diag *diag_of(SQLSMALLINT type, SQLHANDLE h, int *utf8)
 }
 API SQLGetDiagRecW(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT rec, SQLWCHAR *state, SQLINTEGER *native, SQLWCHAR *msg, SQLSMALLINT max, SQLSMALLINT *len)
 {
+    LOCKED(type == SQL_HANDLE_DBC ? (Conn *)h : type == SQL_HANDLE_STMT ? ((Stmt *)h)->c : NULL);
     int utf8; Diag *d = diag_of(type, h, &utf8), dummy = { 0 }; SQLLEN full;
     trace("SQLGetDiagRecW %d %d", type, rec);
     if (!d || rec < 1 || rec > d->n) return SQL_NO_DATA;
@@ -891,6 +912,7 @@ API SQLGetDiagRecW(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT rec, SQLWCHAR *sta
 /* Mono reads SQL_DIAG_SQLSTATE this way when setting an attribute fails. */
 API SQLGetDiagFieldW(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT rec, SQLSMALLINT f, SQLPOINTER v, SQLSMALLINT max, SQLSMALLINT *len)
 {
+    LOCKED(type == SQL_HANDLE_DBC ? (Conn *)h : type == SQL_HANDLE_STMT ? ((Stmt *)h)->c : NULL);
     int utf8; Diag *d = diag_of(type, h, &utf8), dummy = { 0 }; SQLLEN full; const char *str;
     trace("SQLGetDiagField %d %d %d", type, rec, f);
     if (!d) return SQL_INVALID_HANDLE;
