@@ -28,6 +28,8 @@ namespace miraVo.SQL
 				cmd.Parameters.AddWithValue("@chargeType", charge.chargeType);
 				cmd.Parameters.AddWithValue("@amount", charge.amount);
 				OdbcDataReader reader = cmd.ExecuteReader();
+				reader.Close();
+				cmd.Dispose();
 				return;
 			}
 			catch (Exception ex) {
@@ -50,6 +52,8 @@ namespace miraVo.SQL
 				cmd.Parameters.AddWithValue("@grid", pool.grid);
 				cmd.Parameters.AddWithValue("@rate", pool.rate);
 				OdbcDataReader reader = cmd.ExecuteReader();
+				reader.Close();
+				cmd.Dispose();
 				return;
 			}
 			catch (Exception ex) {
@@ -68,6 +72,7 @@ namespace miraVo.SQL
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
 				OdbcDataReader reader = cmd.ExecuteReader();
+				reader.Close();
 				return;
 			}
 			catch (Exception ex) {
@@ -87,6 +92,8 @@ namespace miraVo.SQL
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
 				OdbcDataReader reader = cmd.ExecuteReader();
+				reader.Close();
+				cmd.Dispose();
 				return;
 			}
 			catch (Exception ex) {
@@ -110,7 +117,7 @@ namespace miraVo.SQL
 					"FENVATIA_CHARGES.AMOUNT from FENVATIA_CHARGES where FENVATIA_CHARGES.PC_RECORD_NO=" + pool.recordNo.ToString();
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				OdbcDataReader reader = cmd.ExecuteReader();
+				using (OdbcDataReader reader = cmd.ExecuteReader())
 				while (reader.Read()) {
 					DiscountChargeData charge = new DiscountChargeData();
 					i = 0;
@@ -166,7 +173,7 @@ namespace miraVo.SQL
 					"FENVATIA_CHARGES.AMOUNT from FENVATIA_CHARGES, FENVATIA_POOL_CHARGES pc where FENVATIA_CHARGES.PC_RECORD_NO = pc.RECORD_NO and '" + endDate.ToString("yyyy-MM-dd") + "'>= pc.START_DATE";
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				OdbcDataReader reader = cmd.ExecuteReader();
+				using (OdbcDataReader reader = cmd.ExecuteReader())
 				while (reader.Read()) {
 					DiscountChargeData charge = new DiscountChargeData();
 					i = 0;
@@ -223,7 +230,7 @@ namespace miraVo.SQL
 					" from FENVATIA_POOL_CHARGES where '" + date.ToString("yyyy-MM-dd") + "' >= FENVATIA_POOL_CHARGES.START_DATE order by FENVATIA_POOL_CHARGES.START_DATE desc";
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				OdbcDataReader reader = cmd.ExecuteReader();
+				using (OdbcDataReader reader = cmd.ExecuteReader())
 				if (reader.Read())
 					result = Convert.ToSingle(reader.GetValue(0));
 				return result;
@@ -249,7 +256,7 @@ namespace miraVo.SQL
 					"FENVATIA_POOL_CHARGES.MANAGEMENT_RATE from FENVATIA_POOL_CHARGES";
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				OdbcDataReader reader = cmd.ExecuteReader();
+				using (OdbcDataReader reader = cmd.ExecuteReader())
 				while (reader.Read()) {
 					DiscountPoolData pool = new DiscountPoolData();
 					i = 0;
@@ -293,7 +300,7 @@ namespace miraVo.SQL
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
 				cmd.Parameters.AddWithValue("@grid", grid);
-				OdbcDataReader reader = cmd.ExecuteReader();
+				using (OdbcDataReader reader = cmd.ExecuteReader())
 				if (reader.Read())
 					result = Convert.ToInt32(reader.GetValue(0));
 				return result;
@@ -316,7 +323,7 @@ namespace miraVo.SQL
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
 				cmd.Parameters.AddWithValue("@grid", grid);
-				OdbcDataReader reader = cmd.ExecuteReader();
+				using (OdbcDataReader reader = cmd.ExecuteReader())
 				if (reader.Read())
 					result = Convert.ToInt32(reader.GetValue(0));
 				return result != 0;
@@ -339,7 +346,7 @@ namespace miraVo.SQL
 					" from FENVATIA_POOL_CHARGES where FENVATIA_POOL_CHARGES.START_DATE='" + startDate.ToString("yyyy-MM-dd") + "'";
 				OdbcConnection OdbcConnection = SQLConnection.GetODBCConnection();
 				OdbcCommand cmd = SQLUtils.CreateCommand(OdbcConnection, request);
-				OdbcDataReader reader = cmd.ExecuteReader();
+				using (OdbcDataReader reader = cmd.ExecuteReader())
 				if (reader.Read())
 					result = Convert.ToInt32(reader.GetValue(0));
 				return result != 0;
@@ -366,6 +373,7 @@ namespace miraVo.SQL
 				cmd.Parameters.AddWithValue("@grid", pool.grid);
 				cmd.Parameters.AddWithValue("@rate", pool.rate);
 				OdbcDataReader reader = cmd.ExecuteReader();
+				reader.Close();
 				return;
 			}
 			catch (Exception ex) {
