@@ -71,7 +71,7 @@ echo "UPDATE OR INSERT INTO INTERFACES (INTERFACE_NUMBER, DESCRIPTION, PROTOCOL,
 echo "UPDATE OR INSERT INTO INTERFACES (INTERFACE_NUMBER, DESCRIPTION, PROTOCOL, READ_FILENAME, ROOM_NUMBER_POSITION_START) VALUES (39, 'hToken', 39, 'http://127.0.0.1:8443', 0) MATCHING (INTERFACE_NUMBER); COMMIT;" \
   | isql-fb -q -b -user SYSDBA -password "$ISC_PASSWORD" 127.0.0.1:$HOTEL_DB
 
-# The web API's hotel 1 (014_HWebAPIWCF/hWebAPIConfig.xml, HWebAPI XMLFilename below): its serial number, and the
+# The web API's hotel 1 (HWebAPIWCF/hWebAPIConfig.xml, HWebAPI XMLFilename below): its serial number, and the
 # interfaces that the XML names, the channels Talmevan (19) and Brisavel (37) and Roomchecking (50), as desk user 1.
 echo "UPDATE CONFIGURATION SET SERIAL_NUMBER = 1 WHERE COALESCE(SERIAL_NUMBER, 0) = 0;
 UPDATE OR INSERT INTO INTERFACES (INTERFACE_NUMBER, DESCRIPTION, PROTOCOL, DESK_FOLIO_CODE) VALUES (19, 'Talmevan', 19, 1) MATCHING (INTERFACE_NUMBER);
@@ -186,7 +186,7 @@ Iface("0:0:0:-3", new[] { "0", "0", "0", "-3", "12370" }); Iface("1:0:0:-3", new
 // HDistribution (protocol -2): the shared key whose web service the interface configuration's log tab edits.
 Iface("0:0:0:-2", new[] { "0", "0", "0", "-2", "0" });
 // The log viewer (./start.sh hLogViewerHAPI) reads through the web API (./start.sh backend, user and password of
-// 014_HWebAPIWCF/hWebAPIConfig.xml) the log of each interface whose web service is set: the web API's own (HDistribution)
+// HWebAPIWCF/hWebAPIConfig.xml) the log of each interface whose web service is set: the web API's own (HDistribution)
 // and hotel 1's Talmevan channel.
 Iface("1:0:19:19", new[] { "1", "0", "19", "19", "0" });
 foreach (var key in new[] { "0:0:0:-2", "1:0:19:19" }) {
@@ -203,7 +203,7 @@ hBridge.SetValue("ServerIP", "127.0.0.1"); hBridge.SetValue("PortNumber", 15554,
 // calvoLio: the host its update downloads (FTP) go to, in place of the one named (./start.sh UpdatePeer).
 lm.CreateSubKey(@"Software\Allerel Software\calvoLio").SetValue("UpdateHost", "127.0.0.1");
 // The web API's hotels and their interfaces (001 CommonRegistry), and the CRM variables beside them.
-lm.CreateSubKey(@"Software\Allerel Software\HWebAPI").SetValue("XMLFilename", "$ROOT/014_HWebAPIWCF/hWebAPIConfig.xml");
+lm.CreateSubKey(@"Software\Allerel Software\HWebAPI").SetValue("XMLFilename", "$ROOT/HWebAPIWCF/hWebAPIConfig.xml");
 // The web API's mail server (its log manager reads 002's shared key 0:0:0:0), and the guest profile's image host and
 // credit-card page (010), on this machine.
 Iface("0:0:0:0", new[] { "0", "0", "0", "0", "0" });

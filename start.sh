@@ -8,30 +8,30 @@ name="$1"; shift
 # NAME | how it runs (mono, gui, service, python or host) | its executable, from the root
 programs() {
 cat <<'LIST'
-miraVo gui 019_miraVo/bin/Debug/net48/miraVo.exe
-hDatabaseErrorCheck service 021_hDatabaseErrorCheck/bin/Debug/net48/hDatabaseErrorCheck.exe
-hWatchdog service 042_hWatchdog/bin/Debug/net48/hWatchdog.exe
-SL1 service 035_SL1/bin/Debug/net48/SL1.exe
-Hobic service 027_Hobic/bin/Debug/net48/Hobic.exe
+miraVo gui miraVo/bin/Debug/net48/miraVo.exe
+hDatabaseErrorCheck service hDatabaseErrorCheck/bin/Debug/net48/hDatabaseErrorCheck.exe
+hWatchdog service hWatchdog/bin/Debug/net48/hWatchdog.exe
+SL1 service SL1/bin/Debug/net48/SL1.exe
+Hobic service Hobic/bin/Debug/net48/Hobic.exe
 PbxPeer mono stubs/PbxPeer/bin/Debug/net48/PbxPeer.exe
 CardTerminalPeer mono stubs/CardTerminalPeer/bin/Debug/net48/CardTerminalPeer.exe
 hBridgePeer mono stubs/hBridgePeer/bin/Debug/net48/hBridgePeer.exe
-ClarionExample mono 006_DLLForClarion/Example/bin/Debug/net48/ClarionExample.exe
-ralroNorConsole mono 040_ralroNor/bin/Debug/net48/ralroNorConsole.exe
-ralroNorWin gui 041_ralroNor/bin/Debug/net48/ralroNorWin.exe
-hNBackup service 032_hNBackup/bin/Debug/net48/hNBackup.exe
-hFileDialog gui 024_hFileDialog/bin/Debug/net48/hFileDialog.exe
-hClearCreditCard gui 017_hClearCreditCard/bin/Debug/net48/hClearCreditCard.exe
-hConvertCreditCard gui 018_hConvertCreditCard/bin/Debug/net48/hConvertCreditCard.exe
-hEmailDesigner gui 023_hEmailDesigner/bin/Debug/net48/hEmailDesigner.exe
-InterfaceConfiguration gui 045_InterfaceConfiguration/bin/Debug/net48/InterfaceConfiguration.exe
+ClarionExample mono DLLForClarion/Example/bin/Debug/net48/ClarionExample.exe
+ralroNorConsole mono ralroNorConsole/bin/Debug/net48/ralroNorConsole.exe
+ralroNorWin gui ralroNorWin/bin/Debug/net48/ralroNorWin.exe
+hNBackup service hNBackup/bin/Debug/net48/hNBackup.exe
+hFileDialog gui hFileDialog/bin/Debug/net48/hFileDialog.exe
+hClearCreditCard gui hClearCreditCard/bin/Debug/net48/hClearCreditCard.exe
+hConvertCreditCard gui hConvertCreditCard/bin/Debug/net48/hConvertCreditCard.exe
+hEmailDesigner gui hEmailDesigner/bin/Debug/net48/hEmailDesigner.exe
+InterfaceConfiguration gui InterfaceConfiguration/bin/Debug/net48/InterfaceConfiguration.exe
 TokenServer mono stubs/TokenServer/bin/Debug/net48/TokenServer.exe
 FtpPeer python stubs/FtpPeer/ftp_peer.py
-calvoLio gui 038_calvoLio/bin/Debug/net48/calvolio.exe
+calvoLio gui calvoLio/bin/Debug/net48/calvolio.exe
 UpdatePeer python stubs/UpdatePeer/update_peer.py
 backend host stubs/HWebAPIHost/bin/Debug/net48/HWebAPIHost.exe
-hLogViewerHAPI gui 029_LogViewerHAPI/bin/Debug/net48/hLogViewerHAPI.exe
-solraTix gui 030_solraTix/bin/Debug/net48/solraTix.exe
+hLogViewerHAPI gui LogViewerHAPI/bin/Debug/net48/hLogViewerHAPI.exe
+solraTix gui solraTix/bin/Debug/net48/solraTix.exe
 LIST
 }
 

@@ -129,9 +129,9 @@ END^
 SET TERM ; ^
 
 -- part 005: yield model
--- The 20 tables of 005_Database's model, from its [Table]/[Column] attributes (types, lengths, keys; a column without
+-- The 20 tables of Database's model, from its [Table]/[Column] attributes (types, lengths, keys; a column without
 -- IsNullable is NOT NULL). CONFIGURATION, CONTACTS, INVENTORY, RATE_GROUPS, ROOMS, ROOM_RATES, ROOM_RATES_DETAIL and
--- ROOM_TYPES are 033_Belsatra's classes too.
+-- ROOM_TYPES are Belsatra's classes too.
 CREATE TABLE CONFIGURATION (
   INDEX_NUMBER INTEGER NOT NULL,
   ACCEPT_MORE_ROOM_THAN_BLOCKED SMALLINT,
@@ -932,7 +932,7 @@ ALTER TABLE ROOM_RATES_GROUPS ADD CONSTRAINT RRG_FOREIGN_RG_RECORD_NO FOREIGN KE
 ALTER TABLE YIELD_GROUPING_CODE_OPTIONS ADD FOREIGN KEY (YIELD_OPTIONS_RECORD_NO) REFERENCES YIELD_OPTIONS (RECORD_NO);
 ALTER TABLE YIELD_ROOM_RATES_OPTIONS ADD FOREIGN KEY (YIELD_OPTIONS_RECORD_NO) REFERENCES YIELD_OPTIONS (RECORD_NO);
 
--- Read beside the model. WORKSTATIONS and EXTERNAL_ROOM_RATES are also classes of 033_Belsatra (WORKSTATION,
+-- Read beside the model. WORKSTATIONS and EXTERNAL_ROOM_RATES are also classes of Belsatra (WORKSTATION,
 -- EXTERNAL_ROOM_RATE): their columns are that model's.
 -- One row per program session: open while LOGOUT_DATE and LOGOUT_TIME are null.
 CREATE TABLE CONNECTION (
@@ -1439,7 +1439,7 @@ INSERT INTO CONFIGURATION (INDEX_NUMBER, ALLEREL_SUPPORT_EMAIL, ALLEREL_WEB_SITE
   VALUES (1, '', '', 0, 0, 0, '', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, CURRENT_DATE);
 
 -- part 033: hotel model
--- The tables of 033_Belsatra's 88 entity classes, as its mapping (033_Belsatra/EntitiesModel.rlinq) names them: each
+-- The tables of Belsatra's 88 entity classes, as its mapping (Belsatra/EntitiesModel.rlinq) names them: each
 -- class's table (the repo's raw SQL, else the plural its singular class name stands for) and each persistent
 -- property's column; types from the properties' CLR types (a DateTime named *_TIME is a TIME), plain lengths. Made
 -- above and not again: CONFIGURATION, CONTACTS, INVENTORY, RATE_GROUPS, ROOMS, ROOM_RATES, ROOM_RATES_DETAIL,

@@ -1,5 +1,5 @@
 // Stands in for the object-relational mapper's declarations here: the attributes, enums, identity types and
-// enhancer plumbing that the generated entity code of 005_Database and 033_Belsatra names. They are plain data.
+// enhancer plumbing that the generated entity code of Database and Belsatra names. They are plain data.
 // The entities stay detached: no state manager is ever attached, so OpenAccessEnhancedFlags stays 0 and every
 // generated accessor reads and writes its own backing field. The working part is OpenAccessContext.
 using System;

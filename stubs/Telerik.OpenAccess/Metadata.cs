@@ -1,12 +1,12 @@
 // Stands in for the object-relational mapper's mapping sources here: which class is stored in which table, which
 // property in which column, which columns form the key and which ones the database computes.
 // Two sources are read:
-//  - AttributesMetadataSource.FromContext(contextType) (005_Database): the entity types are the T of the context's
+//  - AttributesMetadataSource.FromContext(contextType) (Database): the entity types are the T of the context's
 //    IQueryable<T> properties; each has [Table("NAME")], and each mapped property [Column("NAME", IsPrimaryKey = ..,
 //    IsBackendCalculated = ..)]. A reference: [ForeignKeyAssociation(ForeignKeyColumns (or SharedFields) = "COLUMN",
 //    TargetFields = ..)] on it, the column holding the target's key; a list: [Collection(InverseProperty = "NAME")],
 //    the child's reference back, whose column holds the entity's key.
-//  - XmlMetadataSource.FromAssemblyResource("EntitiesModel.rlinq") (033_Belsatra): an XML resource embedded in the
+//  - XmlMetadataSource.FromAssemblyResource("EntitiesModel.rlinq") (Belsatra): an XML resource embedded in the
 //    assembly that calls it (found by the end of its manifest name), in this form:
 //
 //      <mapping>

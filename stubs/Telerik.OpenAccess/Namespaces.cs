@@ -1,5 +1,5 @@
-// Stands in for the object-relational mapper's namespaces that the generated code of 005_Database and
-// 033_Belsatra only names in using lines: a namespace exists for another assembly only when it holds a type,
+// Stands in for the object-relational mapper's namespaces that the generated code of Database and
+// Belsatra only names in using lines: a namespace exists for another assembly only when it holds a type,
 // so each holds an internal placeholder.
 namespace Telerik.OpenAccess.Config { class Namespace { } }
 namespace Telerik.OpenAccess.Data.Common.Utilities { class Namespace { } }

@@ -1,7 +1,7 @@
 // Stands in for the object-relational mapper's state-manager writes that take the field by reference, as
-// 033_Belsatra's INTERFACE.3.cs calls them (sm.SetField<T>(owner, slot, ref owner._field, value)): the manager
+// Belsatra's INTERFACE.3.cs calls them (sm.SetField<T>(owner, slot, ref owner._field, value)): the manager
 // records the change and assigns the field through the reference. INTERFACE.3.cs imports no namespace but
-// System, so these extensions are in the global namespace. (Added by the 033_Belsatra work, beside h-orm's files.)
+// System, so these extensions are in the global namespace. (Added by the Belsatra work, beside h-orm's files.)
 using Telerik.OpenAccess.SPI.dataobjects;
 
 public static class OpenAccessStateManagerRefFields

@@ -5,7 +5,7 @@
 #                [--tools DIR] [--seconds N] [--stdin]
 # Serves a copy of ROOT (default: releases/ beside this file): one folder V<version> per version, each holding its
 # install manifest belsatrainstall.xml and the files it names. The built ralroNorConsole.exe and its libraries
-# (--tools, default 040_ralroNor/bin/Debug/net48) are copied into each version's SQL folder.
+# (--tools, default ralroNorConsole/bin/Debug/net48) are copied into each version's SQL folder.
 # eRegistre: HTTP POST of <checkupdate><hotelno/><programname/><actualversion/><getlatestversion/></checkupdate> on
 # 127.0.0.1:port, answered with <checkupdateresponse> naming the FTP server (url, port, username, password), the folder
 # of the latest version and that version. FTP: read-only, on 127.0.0.1:ftp-port for user/password.
@@ -25,13 +25,13 @@ parser.add_argument("--ftp-port", type=int, default=5360)
 parser.add_argument("--user", default="DeployUser")
 parser.add_argument("--password", default="<password>")
 parser.add_argument("--root", default=os.path.join(here, "releases"))
-parser.add_argument("--tools", default=os.path.join(here, "..", "..", "040_ralroNor", "bin", "Debug", "net48"))
+parser.add_argument("--tools", default=os.path.join(here, "..", "..", "ralroNorConsole", "bin", "Debug", "net48"))
 parser.add_argument("--seconds", type=float, default=0)
 parser.add_argument("--stdin", action="store_true")
 args = parser.parse_args()
 
 if not os.path.isfile(os.path.join(args.tools, "ralroNorConsole.exe")):
-    sys.exit("update_peer: no ralroNorConsole.exe in " + args.tools + " (build 040_ralroNor first)")
+    sys.exit("update_peer: no ralroNorConsole.exe in " + args.tools + " (build ralroNorConsole first)")
 
 served = os.path.join(tempfile.mkdtemp(prefix="update-peer-"), "ftp")
 shutil.copytree(args.root, served)

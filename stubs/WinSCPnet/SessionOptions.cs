@@ -1,4 +1,4 @@
-// Stands in for WinSCP's session settings here: what 047_LormeRa's FTPSSH sets before it opens an SFTP session.
+// Stands in for WinSCP's session settings here: what LormeRa's FTPSSH sets before it opens an SFTP session.
 namespace WinSCP
 {
     public enum Protocol
