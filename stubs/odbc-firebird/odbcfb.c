@@ -405,7 +405,7 @@ static SQLRETURN prepare(Stmt *s, const char *sql, long len)
     if ((rc = begin(c, &s->d))) return rc;
     if (!s->h && isc_dsql_allocate_statement(st, &c->db, &s->h)) return fberr(&s->d, st);
     s->out = sqlda(20);
-    if (isc_dsql_prepare(st, &c->tr, &s->h, len, sql, 3, s->out)) { rc = fberr(&s->d, st); autocommit(c, &s->d); return rc; }
+    if (isc_dsql_prepare(st, &c->tr, &s->h, len, sql, SQL_DIALECT_V6, s->out)) { rc = fberr(&s->d, st); autocommit(c, &s->d); return rc; }
     if (s->out->sqld > s->out->sqln) {
         int n = s->out->sqld; free(s->out); s->out = sqlda(n);
         if (isc_dsql_describe(st, &s->h, 1, s->out)) return fberr(&s->d, st);
