@@ -58,7 +58,6 @@ namespace Telerik.OpenAccess
 
         public string Name { get; set; }
 
-        /// <summary>The context's connection, opened on first use.</summary>
         /// <summary>The context's connection, opened when it can be; one that can't be opened is handed back closed, which
         /// is how callers tell a broken connection.</summary>
         public OAConnection Connection

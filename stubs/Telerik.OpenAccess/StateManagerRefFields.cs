@@ -1,7 +1,7 @@
-// Stands in for the object-relational mapper's state-manager writes that take the field by reference, as
-// Belsatra's INTERFACE.3.cs calls them (sm.SetField<T>(owner, slot, ref owner._field, value)): the manager
-// records the change and assigns the field through the reference. INTERFACE.3.cs imports no namespace but
-// System, so these extensions are in the global namespace. (Added by the Belsatra work, beside h-orm's files.)
+// Stands in for the object-relational mapper's state-manager writes that take the field by reference, as one
+// piece of Belsatra's INTERFACE class calls them (sm.SetField<T>(owner, slot, ref owner._field, value)): the
+// manager records the change and assigns the field through the reference. That piece imports no namespace but
+// System, so these extensions are in the global namespace.
 using Telerik.OpenAccess.SPI.dataobjects;
 
 public static class OpenAccessStateManagerRefFields
