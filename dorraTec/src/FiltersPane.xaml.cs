@@ -17,7 +17,7 @@ namespace dorraTec
     /// </summary>
     public sealed partial class FiltersPane : UserControl, IFilterPane
     {
-        private const String DATE_FORMAT = "yyyy-MM-dd"; // -CA211044
+        private const String DATE_FORMAT = "yyyy-MM-dd";
 
         /// <summary>
         /// Offsets from the start date to the last shown day, one per period radio in the order of
@@ -30,7 +30,7 @@ namespace dorraTec
         /// Starts at 2 to match Period2Weeks, which the XAML checks by default and which
         /// GetSelectedPeriodIndex also falls back to.
         /// </summary>
-        private int lastSelectedPeriod = 2;    // -CA219656
+        private int lastSelectedPeriod = 2;
 
         private IRateGrid rateGrid;
 
@@ -45,7 +45,7 @@ namespace dorraTec
         private DateTime previousEndDate;
 
         /// <summary>
-        /// -CA219656: variable pour executer ou non les événements
+        /// Variable pour executer ou non les événements
         /// </summary>
         private Boolean executeEvent;
         /// <summary>
@@ -1313,8 +1313,8 @@ namespace dorraTec
             if (sender == Grid1Button && !isRate)
             {
                 isRate = true;
-                bool bodyGridReload = lastSelectedPeriod != GetSelectedPeriodIndex();    // -CA219656
-                lastSelectedPeriod = GetSelectedPeriodIndex(); // -CA219656
+                bool bodyGridReload = lastSelectedPeriod != GetSelectedPeriodIndex();
+                lastSelectedPeriod = GetSelectedPeriodIndex();
 
                 // Returning to the rate grid disables Confirm and Cancel before the grid is
                 // rebuilt.
@@ -1332,8 +1332,8 @@ namespace dorraTec
             else if (sender == Grid2Button && isRate)
             {
                 isRate = false;
-                bool bodyGridReload = lastSelectedPeriod != GetSelectedPeriodIndex();    // -CA219656
-                lastSelectedPeriod = GetSelectedPeriodIndex(); // -CA219656
+                bool bodyGridReload = lastSelectedPeriod != GetSelectedPeriodIndex();
+                lastSelectedPeriod = GetSelectedPeriodIndex();
 
                 // Leaving the rate grid reverts any pending change first, because its rows are
                 // about to be replaced.
