@@ -182,7 +182,7 @@ namespace Traitement
             {
                 bool isChanged = false;
                 
-                if (isCloseRate != null && (list.ElementAt(ii).THIS_STATUS != (int)newStatus))
+                if (isCloseRate != null && (list.ElementAt(ii).THIS_STATUS != newStatus))
                 {
                     list.ElementAt(ii).THIS_STATUS = newStatus;
                     isChanged = true;

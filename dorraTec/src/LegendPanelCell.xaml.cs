@@ -293,7 +293,7 @@ namespace dorraTec
         private void CreateCloseArrivalLegend()
         {
             CloseArrivalLegend = new Border();
-            CloseArrivalLegend.Background = (Brush)YieldBrushes.obj().reservationRulesBackground;
+            CloseArrivalLegend.Background = YieldBrushes.obj().reservationRulesBackground;
             CloseArrivalLegend.ToolTip = Traduction.get("CloseArrivalTooltip");
             // Uses the preview (tunnelling) event so the rule editor opens before any child
             // handles the click. This badge does not set Handled, so the click goes on to bubble.
@@ -315,7 +315,7 @@ namespace dorraTec
             CloseArrivalLegendText.FontWeight = FontWeights.Bold;
             CloseArrivalLegendText.SnapsToDevicePixels = true;
             CloseArrivalLegendText.Focusable = false; CloseArrivalLegendText.FocusVisualStyle = null;
-            CloseArrivalLegendText.Foreground = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseArrival]);
+            CloseArrivalLegendText.Foreground = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseArrival]);
 
             CloseArrivalLegend.Child = CloseArrivalLegendText;
             MainPanel.Children.Add(CloseArrivalLegend);
@@ -324,7 +324,7 @@ namespace dorraTec
         private void CreateCloseArrivalWebLegend()
         {
             CloseArrivalWebLegend = new Border();
-            CloseArrivalWebLegend.Background = (Brush)YieldBrushes.obj().reservationRulesBackground;
+            CloseArrivalWebLegend.Background = YieldBrushes.obj().reservationRulesBackground;
             CloseArrivalWebLegend.ToolTip = Traduction.get("CloseArrivalTooltip");
             // The web and close-rate badges open the control panel via
             // MainPanel_MouseLeftButtonDown, which marks the event handled so parent cells do not
@@ -335,7 +335,7 @@ namespace dorraTec
             CloseArrivalWebLegend.BorderThickness = new Thickness(1);
             CloseArrivalWebLegend.SnapsToDevicePixels = true; CloseArrivalWebLegend.Focusable = false; CloseArrivalWebLegend.FocusVisualStyle = null;
             CloseArrivalWebLegend.Cursor = System.Windows.Input.Cursors.Hand;
-            CloseArrivalWebLegend.BorderBrush = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseArrivalWeb]);
+            CloseArrivalWebLegend.BorderBrush = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseArrivalWeb]);
 
             CloseArrivalWebLegendText = new TextBlock();
             CloseArrivalWebLegendText.Text = "A";
@@ -346,7 +346,7 @@ namespace dorraTec
             CloseArrivalWebLegendText.FontWeight = FontWeights.Bold;
             CloseArrivalWebLegendText.SnapsToDevicePixels = true;
             CloseArrivalWebLegendText.Focusable = false; CloseArrivalWebLegendText.FocusVisualStyle = null;
-            CloseArrivalWebLegendText.Foreground = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseArrivalWeb]);
+            CloseArrivalWebLegendText.Foreground = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseArrivalWeb]);
 
             CloseArrivalWebLegend.Child = CloseArrivalWebLegendText;
             MainPanel.Children.Add(CloseArrivalWebLegend);
@@ -355,7 +355,7 @@ namespace dorraTec
         private void CreateCloseDepartureWebLegend()
         {
             CloseDepartureWebLegend = new Border();
-            CloseDepartureWebLegend.Background = (Brush)YieldBrushes.obj().reservationRulesBackground;
+            CloseDepartureWebLegend.Background = YieldBrushes.obj().reservationRulesBackground;
             CloseDepartureWebLegend.ToolTip = Traduction.get("CloseDepartureTooltip");
             CloseDepartureWebLegend.MouseLeftButtonDown += new MouseButtonEventHandler(MainPanel_MouseLeftButtonDown);
             CloseDepartureWebLegend.Width = 12.5; CloseDepartureWebLegend.Height = 12;
@@ -363,7 +363,7 @@ namespace dorraTec
             CloseDepartureWebLegend.BorderThickness = new Thickness(1);
             CloseDepartureWebLegend.SnapsToDevicePixels = true; CloseDepartureWebLegend.Focusable = false; CloseDepartureWebLegend.FocusVisualStyle = null;
             CloseDepartureWebLegend.Cursor = System.Windows.Input.Cursors.Hand;
-            CloseDepartureWebLegend.BorderBrush = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseDepartureWeb]);
+            CloseDepartureWebLegend.BorderBrush = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseDepartureWeb]);
 
             CloseDepartureWebLegendText = new TextBlock();
             CloseDepartureWebLegendText.Text = "D";
@@ -374,7 +374,7 @@ namespace dorraTec
             CloseDepartureWebLegendText.FontWeight = FontWeights.Bold;
             CloseDepartureWebLegendText.SnapsToDevicePixels = true;
             CloseDepartureWebLegendText.Focusable = false; CloseDepartureWebLegendText.FocusVisualStyle = null;
-            CloseDepartureWebLegendText.Foreground = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseDepartureWeb]);
+            CloseDepartureWebLegendText.Foreground = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseDepartureWeb]);
 
             CloseDepartureWebLegend.Child = CloseDepartureWebLegendText;
             MainPanel.Children.Add(CloseDepartureWebLegend);
@@ -383,7 +383,7 @@ namespace dorraTec
         private void CreateCloseRateLegend()
         {
             CloseRateLegend = new Border();
-            CloseRateLegend.Background = (Brush)YieldBrushes.obj().reservationRulesBackground;
+            CloseRateLegend.Background = YieldBrushes.obj().reservationRulesBackground;
             CloseRateLegend.ToolTip = Traduction.get("CloseRateLabel");
             CloseRateLegend.Width = 12.5; CloseRateLegend.Height = 12;
             CloseRateLegend.Margin = new Thickness(2);
@@ -391,7 +391,7 @@ namespace dorraTec
             CloseRateLegend.MouseLeftButtonDown += new MouseButtonEventHandler(MainPanel_MouseLeftButtonDown);
             CloseRateLegend.SnapsToDevicePixels = true; CloseRateLegend.Focusable = false; CloseRateLegend.FocusVisualStyle = null;
             CloseRateLegend.Cursor = System.Windows.Input.Cursors.Hand;
-            CloseRateLegend.BorderBrush = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseRate]);
+            CloseRateLegend.BorderBrush = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseRate]);
 
             CloseRateLegendText = new TextBlock();
             CloseRateLegendText.Text = Traduction.get("CloseRateLegendText");
@@ -403,7 +403,7 @@ namespace dorraTec
             CloseRateLegendText.SnapsToDevicePixels = true;
             CloseRateLegendText.Focusable = false; CloseRateLegendText.FocusVisualStyle = null;
             CloseRateLegendText.Cursor = System.Windows.Input.Cursors.Hand;
-            CloseRateLegendText.Foreground = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseRate]);
+            CloseRateLegendText.Foreground = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.CloseRate]);
 
             CloseRateLegend.Child = CloseRateLegendText;
             MainPanel.Children.Insert(0, CloseRateLegend);
@@ -423,7 +423,7 @@ namespace dorraTec
         private void CreateMinMaxLosLegend(bool isMax, double min, double max)
         {
             MinMaxLosLegend = new StackPanel();
-            MinMaxLosLegend.Background = (Brush)YieldBrushes.obj().reservationRulesBackground;
+            MinMaxLosLegend.Background = YieldBrushes.obj().reservationRulesBackground;
 
             // The isMax layout opens the control panel, while the rate layout opens the rule
             // editor on MinLosRate. The handler is chosen once here and is not changed when the
@@ -447,7 +447,7 @@ namespace dorraTec
             stayLimitText.SnapsToDevicePixels = true;
             stayLimitText.Focusable = false; stayLimitText.FocusVisualStyle = null;
             stayLimitText.Cursor = System.Windows.Input.Cursors.Hand;
-            stayLimitText.Foreground = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.MinMaxLos]);
+            stayLimitText.Foreground = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.MinMaxLos]);
             
             // In rate layout there is no MaxLosText. Code reading MaxLosText must therefore guard
             // with isMax or with a null check.
@@ -461,7 +461,7 @@ namespace dorraTec
             {
                 // Pour les interfaces-taux, le cadre de bordure est plus explicites
                 Border br = new Border();
-                br.BorderBrush = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.MinMaxLos]);
+                br.BorderBrush = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.MinMaxLos]);
                 br.BorderThickness = new Thickness(1);
                 br.Margin = new Thickness(0, 0, 2, 0);
                 br.Child = stayLimitText;
@@ -488,7 +488,7 @@ namespace dorraTec
                 MaxLosText.SnapsToDevicePixels = true;
                 MaxLosText.Focusable = false; MaxLosText.FocusVisualStyle = null;
                 MaxLosText.Cursor = System.Windows.Input.Cursors.Hand;
-                MaxLosText.Foreground = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.MinMaxLos]);
+                MaxLosText.Foreground = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.MinMaxLos]);
                 minMaxStack.Children.Add(MaxLosText);
             }
 
@@ -507,7 +507,7 @@ namespace dorraTec
             MinLosText.SnapsToDevicePixels = true;
             MinLosText.Focusable = false; MinLosText.FocusVisualStyle = null;
             MinLosText.Cursor = System.Windows.Input.Cursors.Hand;
-            MinLosText.Foreground = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.MinMaxLos]);
+            MinLosText.Foreground = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.MinMaxLos]);
             SetMinMaxText(isMax, min, max);
             minMaxStack.Children.Add(MinLosText);
 
@@ -517,7 +517,7 @@ namespace dorraTec
         private void CreateNightsRequiredLegend()
         {
             NightsRequiredLegend = new Border();
-            NightsRequiredLegend.Background = (Brush)YieldBrushes.obj().reservationRulesBackground;
+            NightsRequiredLegend.Background = YieldBrushes.obj().reservationRulesBackground;
             NightsRequiredLegend.ToolTip = Traduction.get("RequiredNightTooltip");
             NightsRequiredLegend.PreviewMouseLeftButtonDown += new MouseButtonEventHandler(NightsRequiredLegend_PreviewMouseLeftButtonDown);
             NightsRequiredLegend.Cursor = System.Windows.Input.Cursors.Hand;
@@ -526,7 +526,7 @@ namespace dorraTec
             NightsRequiredLegend.Margin = new Thickness(2);
             NightsRequiredLegend.BorderThickness = new Thickness(0, 0, 0, 1);
             NightsRequiredLegend.SnapsToDevicePixels = true; NightsRequiredLegend.Focusable = false; NightsRequiredLegend.FocusVisualStyle = null;
-            NightsRequiredLegend.BorderBrush = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.RequiredNights]);
+            NightsRequiredLegend.BorderBrush = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.RequiredNights]);
 
             NightsRequiredLegendText = new TextBlock();
             NightsRequiredLegendText.Text = "N";
@@ -537,7 +537,7 @@ namespace dorraTec
             NightsRequiredLegendText.FontWeight = FontWeights.Bold;
             NightsRequiredLegendText.SnapsToDevicePixels = true;
             NightsRequiredLegendText.Focusable = false; NightsRequiredLegendText.FocusVisualStyle = null;
-            NightsRequiredLegendText.Foreground = (Brush)new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.RequiredNights]);
+            NightsRequiredLegendText.Foreground = new SolidColorBrush(Constant.ReservationRuleColors[Constant.ReservationRule.RequiredNights]);
 
             NightsRequiredLegend.Child = NightsRequiredLegendText;
             MainPanel.Children.Add(NightsRequiredLegend);

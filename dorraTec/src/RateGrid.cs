@@ -2417,14 +2417,14 @@ namespace dorraTec
                         // Ratios are taken in decimal and 0 is used when the divisor is 0. For
                         // example, revenue 9000 over 45 rooms sold gives an ADR of 200, and 45
                         // rooms over a capacity of 60 give 75 (percent).
-                        decimal ADR = totalRoomCount > 0 ? (decimal)endRevenue / (decimal)totalRoomCount : 0;
-                        decimal ADROneYearAgo = totalRoomCountOneYearAgo > 0 ? (decimal)endRevenueOneYearAgo / (decimal)totalRoomCountOneYearAgo : 0;
-                        decimal ADROneYearAgoFinal = totalRoomCountOneYearAgoFinal > 0 ? (decimal)endRevenueOneYearAgoFinal / (decimal)totalRoomCountOneYearAgoFinal : 0;
+                        decimal ADR = totalRoomCount > 0 ? endRevenue / (decimal)totalRoomCount : 0;
+                        decimal ADROneYearAgo = totalRoomCountOneYearAgo > 0 ? endRevenueOneYearAgo / (decimal)totalRoomCountOneYearAgo : 0;
+                        decimal ADROneYearAgoFinal = totalRoomCountOneYearAgoFinal > 0 ? endRevenueOneYearAgoFinal / (decimal)totalRoomCountOneYearAgoFinal : 0;
                         // Revenue spread over capacity rather than over rooms sold; it is stored
                         // in the slot after ADR.
-                        decimal OccADR = capacity > 0 ? (decimal)endRevenue / (decimal)capacity : 0;
-                        decimal OccADROneYearAgo = capacityOneYearAgo > 0 ? (decimal)endRevenueOneYearAgo / (decimal)capacityOneYearAgo : 0;
-                        decimal OccADROneYearAgoFinal = capacityOneYearAgoFinal > 0 ? (decimal)endRevenueOneYearAgoFinal / (decimal)capacityOneYearAgoFinal : 0;
+                        decimal OccADR = capacity > 0 ? endRevenue / (decimal)capacity : 0;
+                        decimal OccADROneYearAgo = capacityOneYearAgo > 0 ? endRevenueOneYearAgo / (decimal)capacityOneYearAgo : 0;
+                        decimal OccADROneYearAgoFinal = capacityOneYearAgoFinal > 0 ? endRevenueOneYearAgoFinal / (decimal)capacityOneYearAgoFinal : 0;
                         decimal OccPerc = capacity > 0 ? (decimal)(totalRoomCount * 100) / (decimal)capacity : 0;
                         decimal OccPercOneYearAgo = capacityOneYearAgo > 0 ? (decimal)(totalRoomCountOneYearAgo * 100) / (decimal)capacityOneYearAgo : 0;
                         decimal OccPercOneYearAgoFinal = capacityOneYearAgoFinal > 0 ? (decimal)(totalRoomCountOneYearAgoFinal * 100) / (decimal)capacityOneYearAgoFinal : 0;

@@ -2276,7 +2276,7 @@ namespace dorraTec
 			point.X += this.ActualWidth;
 			point.Y += this.ActualHeight;
 
-			PresentationSource source = PresentationSource.FromVisual( ( Visual ) this );
+			PresentationSource source = PresentationSource.FromVisual( this );
 			Point newPoint = source.CompositionTarget.TransformFromDevice.Transform( point );
 
 			DateTime day = GetColumnHeader( ).GetDay( );

@@ -66,7 +66,7 @@ namespace dorraTec
 
             // Only a value of exactly 1 shows "Closed". Null, 0 and any other value show "Open".
             // The same rule applies to the status, arrival and departure columns, old and new.
-            UsersDataTable.Rows.Add(recordNo, rateL1, rateGroup, rateName, statusDate, ((int?)thisStatus == 1 ? Traduction.get("Closed") : Traduction.get("Open")), ((int?)oldThisStatus == 1 ? Traduction.get("Closed") : Traduction.get("Open")),
+            UsersDataTable.Rows.Add(recordNo, rateL1, rateGroup, rateName, statusDate, (thisStatus == 1 ? Traduction.get("Closed") : Traduction.get("Open")), (oldThisStatus == 1 ? Traduction.get("Closed") : Traduction.get("Open")),
                 ((int?)closedToArrival == 1 ? Traduction.get("Closed") : Traduction.get("Open")), ((int?)oldClosedToArrival == 1 ? Traduction.get("Closed") : Traduction.get("Open")),
                 ((int?)closedToDeparture == 1 ? Traduction.get("Closed") : Traduction.get("Open")), ((int?)oldClosedToDeparture == 1 ? Traduction.get("Closed") : Traduction.get("Open")), minLos, oldMinLos, maxLos, oldMaxLos,
                 updatedBy, updateDate, ((DateTime)updateTime).ToString("H:mm:ss"));
