@@ -74,10 +74,10 @@ namespace dorraTec {
 
             PopulateCellControls();
 
-            // The label is shown only when a relative rate was given and relationType is not zero.
+            // The label is shown only when a relative rate was given and relationType is not Unknown.
             // With a null relative rate the else branch removes the label, so RoomRate is read
             // only when relativeRoomRate is not null.
-            if (isRelative) SetRelative((int)this.relationType != 0 && relativeRoomRate != null, relativeRoomRate.RoomRate);
+            if (isRelative) SetRelative(this.relationType != Constant.RelationTypes.Unknown && relativeRoomRate != null, relativeRoomRate.RoomRate);
             else SetRelative(false, "");
 
             isReference = false;
