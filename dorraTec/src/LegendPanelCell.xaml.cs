@@ -760,9 +760,9 @@ namespace dorraTec
             PresentationSource source = PresentationSource.FromVisual(this);
             Point deviceLayoutPos = source.CompositionTarget.TransformFromDevice.Transform(layoutPos);
 
-            RulesWizard rulesWiazrd = new RulesWizard(Constant.ReservationRule.CloseArrival, Util.FindVisualParent<RateGrid>(this), new List<IL1HeaderCell>(), l2HeaderCellList, deviceLayoutPos.X, deviceLayoutPos.Y);
-            rulesWiazrd.Owner = Application.Current.MainWindow;
-            rulesWiazrd.ShowDialog();
+            RulesWizard rulesWizard = new RulesWizard(Constant.ReservationRule.CloseArrival, Util.FindVisualParent<RateGrid>(this), new List<IL1HeaderCell>(), l2HeaderCellList, deviceLayoutPos.X, deviceLayoutPos.Y);
+            rulesWizard.Owner = Application.Current.MainWindow;
+            rulesWizard.ShowDialog();
         }
 
         private void MainPanel_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -792,9 +792,9 @@ namespace dorraTec
             PresentationSource source = PresentationSource.FromVisual(this);
             Point deviceLayoutPos = source.CompositionTarget.TransformFromDevice.Transform(layoutPos);
 
-            RulesWizard rulesWiazrd = new RulesWizard(Constant.ReservationRule.MinLosRate, Util.FindVisualParent<RateGrid>(this), new List<IL1HeaderCell>(), l2HeaderCellList, deviceLayoutPos.X, deviceLayoutPos.Y);
-            rulesWiazrd.Owner = Application.Current.MainWindow;
-            rulesWiazrd.ShowDialog();
+            RulesWizard rulesWizard = new RulesWizard(Constant.ReservationRule.MinLosRate, Util.FindVisualParent<RateGrid>(this), new List<IL1HeaderCell>(), l2HeaderCellList, deviceLayoutPos.X, deviceLayoutPos.Y);
+            rulesWizard.Owner = Application.Current.MainWindow;
+            rulesWizard.ShowDialog();
         }
 
         private void NightsRequiredLegend_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -807,9 +807,9 @@ namespace dorraTec
             PresentationSource source = PresentationSource.FromVisual(this);
             Point deviceLayoutPos = source.CompositionTarget.TransformFromDevice.Transform(layoutPos);
 
-            RulesWizard rulesWiazrd = new RulesWizard(Constant.ReservationRule.RequiredNights, Util.FindVisualParent<RateGrid>(this), new List<IL1HeaderCell>(), l2HeaderCellList, deviceLayoutPos.X, deviceLayoutPos.Y);
-            rulesWiazrd.Owner = Application.Current.MainWindow;
-            rulesWiazrd.ShowDialog();
+            RulesWizard rulesWizard = new RulesWizard(Constant.ReservationRule.RequiredNights, Util.FindVisualParent<RateGrid>(this), new List<IL1HeaderCell>(), l2HeaderCellList, deviceLayoutPos.X, deviceLayoutPos.Y);
+            rulesWizard.Owner = Application.Current.MainWindow;
+            rulesWizard.ShowDialog();
         }
 
         private void UserControl_IsEnabledChanged(object sender, DependencyPropertyChangedEventArgs e)

@@ -2528,16 +2528,16 @@ namespace dorraTec
                             // factor. Rows are changed in place, so the totals read below include
                             // the additions.
                             soldByRoomRate = Traitement.YieldStatistics.GetSoldCount((string)room[1]);
-                            foreach (List<object> soldCount9 in soldByRoomRate)
+                            foreach (List<object> link in soldByRoomRate)
                             {
                                 // Cast with (int): these entries must be boxed ints, or the cast
                                 // throws.
-                                allotCount = (int)room[3] * (int)soldCount9[1];
+                                allotCount = (int)room[3] * (int)link[1];
 
-                                foreach (List<object> room9 in stat)
+                                foreach (List<object> linkedRow in stat)
                                 {
-                                    if ((string)room9[1] == (string)soldCount9[0])
-                                        room9[3] = (int)room9[3] + allotCount;
+                                    if ((string)linkedRow[1] == (string)link[0])
+                                        linkedRow[3] = (int)linkedRow[3] + allotCount;
                                 }
                             }
                         }
