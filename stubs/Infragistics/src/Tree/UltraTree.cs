@@ -274,8 +274,7 @@ namespace Infragistics.Win.UltraWinTree
             set
             {
                 base.Bold = value;
-                Font font = ToFont(node.TreeView?.Font ?? Control.DefaultFont);
-                node.NodeFont = font;
+                node.NodeFont = ToFont(node.TreeView?.Font ?? Control.DefaultFont);
             }
         }
     }
