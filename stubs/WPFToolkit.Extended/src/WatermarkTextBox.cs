@@ -1,4 +1,4 @@
-// Stands in for Xceed's WatermarkTextBox here: a text box that shows its watermark while it is empty.
+// Stands in for Xceed's WatermarkTextBox here: a text box that keeps the watermark set on it (it does not draw it).
 using System.Windows;
 using System.Windows.Controls;
 
