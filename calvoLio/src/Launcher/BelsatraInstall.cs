@@ -136,8 +136,8 @@ namespace calvoLio.Launcher
       string path = ActionDetail.ToLowerInvariant().Replace("path:", "");
       path = path.Replace("[belsatrainstall]", "C:\\Program Files (x86)\\Allerel Software\\Belsatra");
 
-      string loPath = System.IO.Path.Combine(FTP.TempFolder, Name);
-      string deptPath = System.IO.Path.Combine(path, Name);
+      string localPath = System.IO.Path.Combine(FTP.TempFolder, Name);
+      string destinationPath = System.IO.Path.Combine(path, Name);
 
       try
       {
@@ -146,7 +146,7 @@ namespace calvoLio.Launcher
           return false;
         }
 
-        System.IO.File.Copy(loPath, deptPath, true);
+        System.IO.File.Copy(localPath, destinationPath, true);
       }
       catch
       {

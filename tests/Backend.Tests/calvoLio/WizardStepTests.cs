@@ -31,7 +31,7 @@ namespace Backend.Tests.calvoLio
             dsn = new DSNStruct(db.File, db.Dsn, "8.03.000");
             UpdaterWizard.Instance.SetDSNList(new List<DSNStruct> { dsn });
             Cleaner.IsDone = false;
-            LockDB.i = 0;
+            LockDB.suffixCounter = 0;
         }
 
         public void Dispose() => db.Dispose();

@@ -41,10 +41,10 @@ namespace calvoLio.UI.Wizard
             try
             {
                 DSNStruct dsn = Updater.Wizard.Instance.GetCurrentDSN();
-                string xDBName = LockDB.RenameDB(dsn);
-                // Copy taken because xDBName is reassigned below; the label must show the bare
+                string lockedDBName = LockDB.RenameDB(dsn);
+                // Copy taken because lockedDBName is reassigned below; the label must show the bare
                 // returned name, not the joined path.
-                string dbName = xDBName;
+                string dbName = lockedDBName;
                 Helpers.SynchronizedInvoke(DBMessages, () =>
                 {
                     DBMessages.Text = Traduction.Translate("DBRenamed") + dbName;
@@ -53,8 +53,8 @@ namespace calvoLio.UI.Wizard
 
                 // The returned name is joined to the original file's folder, e.g. D:\db\a.fdb
                 // renamed to b.fdb gives D:\db\b.fdb.
-                xDBName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(dsn.Database), xDBName);
-                LockDB.CreateDSN(dsn, xDBName);
+                lockedDBName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(dsn.Database), lockedDBName);
+                LockDB.CreateDSN(dsn, lockedDBName);
                 
                 Helpers.SynchronizedInvoke(this, () =>
                 {

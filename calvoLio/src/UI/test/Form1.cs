@@ -33,11 +33,11 @@ namespace calvoLio.UI.test
                 // Repaint now so the cleared boxes show while CheckUpdate blocks the UI thread.
                 this.Refresh();
 
-                Launcher.CheckUpdate.ERegistre xdr = new Launcher.CheckUpdate.ERegistre();
-                ResponseText.Text = xdr.CheckUpdate();
+                Launcher.CheckUpdate.ERegistre eRegistre = new Launcher.CheckUpdate.ERegistre();
+                ResponseText.Text = eRegistre.CheckUpdate();
                 // Request is read only after CheckUpdate returns, so if the call throws, both
                 // boxes stay empty.
-                RequestText.Text = xdr.Request;
+                RequestText.Text = eRegistre.Request;
             }
             catch (Exception ex)
             {

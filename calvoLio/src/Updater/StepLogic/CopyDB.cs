@@ -30,7 +30,7 @@ namespace calvoLio.Updater.StepLogic
         var databasePath = Path.GetDirectoryName(CurrentDSN.Database);
         var nameDB = Path.GetFileNameWithoutExtension(CurrentDSN.Database);
         // The shared counter is reset so the suffix numbering starts again for the copy name.
-        LockDB.i = 0;
+        LockDB.suffixCounter = 0;
         _DBCopy = LockDB.CheckFileName(databasePath, nameDB + Constant.CopySuffix + ".fdb", Constant.CopySuffix);
         File.Copy(CurrentDSN.LockedDB, _DBCopy);
 

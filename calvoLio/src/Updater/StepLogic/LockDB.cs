@@ -80,7 +80,7 @@ namespace calvoLio.Updater.StepLogic
 
     private static string _DBName;
     private static string _NewDSNName;
-    public static int i = 0;
+    public static int suffixCounter = 0;
     /// <summary>
     /// This adds _1, _2 and so on until the name is free, e.g. "HOTEL_LOCK.fdb" taken gives
     /// "HOTEL_LOCK_1.fdb". The counter is shared static state and always adds ".fdb", even for .gbk
@@ -92,8 +92,8 @@ namespace calvoLio.Updater.StepLogic
       if (!File.Exists(fullPath))
         return fullPath;
 
-      i++;
-      var newName = _DBName + option+"_" + i.ToString() + ".fdb";
+      suffixCounter++;
+      var newName = _DBName + option+"_" + suffixCounter.ToString() + ".fdb";
       return (CheckFileName(path, newName, option));
     }
 
@@ -102,9 +102,9 @@ namespace calvoLio.Updater.StepLogic
       _NewDSNName = CurrentDsn.DSN + Constant.LockName;
       // The DSN suffix reuses the counter from the last CheckFileName call, so it has to be called
       // right after RenameDB.
-      if (i > 0)
+      if (suffixCounter > 0)
       {
-        _NewDSNName = _NewDSNName + "_" + i.ToString();
+        _NewDSNName = _NewDSNName + "_" + suffixCounter.ToString();
       }
       try
       {
