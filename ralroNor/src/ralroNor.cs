@@ -550,8 +550,7 @@ namespace ralroNor
         /// <param name="logFilename">The Log File</param>
         private bool UpdateToNewVersion(FbCommand fbCmd, string changementSQLfilename, string logFilename)
         {
-            // Despite the name, true means success; it is the method's return value.
-            bool hasError = true;                                   // If an error were found, hasError is set to false
+            bool isSuccess = true;                                  // If an error were found, isSuccess is set to false
             TextWriter tw = null;
             int commentSentinelCounter = 0;
             CurrentLineNumber = 0;
@@ -632,17 +631,17 @@ namespace ralroNor
 
             catch (FbException ex)
             {
-                hasError = false;
+                isSuccess = false;
                 GenerateMessage(tw, ex);
             }
 
             catch (Exception ex)
             {
-                hasError = false;
+                isSuccess = false;
                 GenerateMessage(tw, ex);
             }
 
-            if (hasError && tw != null)
+            if (isSuccess && tw != null)
             {
                 // Only the last BALISE line seen is recorded, and only its first token holding
                 // "BALISE".
@@ -672,7 +671,7 @@ namespace ralroNor
             {
                 tw.Close();
             }
-            return hasError;
+            return isSuccess;
         }
         #endregion
     }

@@ -23,33 +23,33 @@ namespace ralroNor.Data
         {
             try
             {
-                string s1, s2, s3;
+                string easysoftIB6Driver, easysoftIB7Driver, firebirdDriver;
                                 // A missing driver entry gives "". A DSN with no driver value then
                                 // matches it, but it still adds nothing, because its database
                                 // value is also empty.
-                                s1 = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBCINST.INI\\Easysoft IB6 ODBC", "Driver", "");
-                                s2 = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBCINST.INI\\Easysoft IB7 ODBC", "Driver", "");
-                                s3 = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBCINST.INI\\Firebird/InterBase(r) driver", "Driver", "");
+                                easysoftIB6Driver = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBCINST.INI\\Easysoft IB6 ODBC", "Driver", "");
+                                easysoftIB7Driver = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBCINST.INI\\Easysoft IB7 ODBC", "Driver", "");
+                                firebirdDriver = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBCINST.INI\\Firebird/InterBase(r) driver", "Driver", "");
 
                 RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"Software\ODBC\ODBC.INI");
                 // A missing ODBC.INI key makes rk null. The NullReferenceException is caught below
                 // and reported in a message box, and the list stays empty.
-                string[] sa1 = rk.GetSubKeyNames();
+                string[] dsnNames = rk.GetSubKeyNames();
 
                 string strDriver;
-                foreach (string dsnName in sa1)
+                foreach (string dsnName in dsnNames)
                 {
                     strDriver = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBC.INI\\" + dsnName, "Driver", "");
                     string strDatabase = System.String.Empty;
-                    if (strDriver.Equals(s1))
+                    if (strDriver.Equals(easysoftIB6Driver))
                     {
                         strDatabase = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBC.INI\\" + dsnName, "Database", "");
                     }
-                    if (strDriver.Equals(s2))
+                    if (strDriver.Equals(easysoftIB7Driver))
                     {
                         strDatabase = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\ODBC\\ODBC.INI\\" + dsnName, "Database", "");
                     }
-                    if (strDriver.Equals(s3))
+                    if (strDriver.Equals(firebirdDriver))
                     {
                         // This driver stores the path under "Dbname"; the other two use
                         // "Database".
