@@ -389,7 +389,7 @@ namespace hMessagerie
             try
             {
                 OpenConnection();
-                string query = "select first 1 TRIM(CONTACTS.FIRST_NAME) || ' ' || TRIM(CONTACTS.LAST_NAME) as USER_NAME from CONTACTS where CONTACTS.CONTACT_CODE=" + Convert.ToInt32((object)contactRecordNo, CultureInfo.InvariantCulture).ToString();
+                string query = "select first 1 TRIM(CONTACTS.FIRST_NAME) || ' ' || TRIM(CONTACTS.LAST_NAME) as USER_NAME from CONTACTS where CONTACTS.CONTACT_CODE=" + contactRecordNo.ToString();
                 DataTable dTable = FetchData(query);
                 if (dTable.Rows.Count > 0)
                     name = Convert.ToString(dTable.Rows[0].ItemArray[0], CultureInfo.InvariantCulture);
@@ -476,7 +476,7 @@ namespace hMessagerie
                 // isReceivedArchive chooses which detail row is flagged. When it is true, the
                 // recipient's row (SEND_TO) is updated. When it is false, the sender's own row
                 // (SEND_FROM) is updated. Only that user's view of the message changes.
-                string query = "update BELSATRA_MESSAGE_DETAIL set IS_ARCHIVE=" + (isArchive ? "1" : "0") + " where MASTER_RECORD_NO=" + Convert.ToInt32((object)recordNo, CultureInfo.InvariantCulture).ToString() + " and " + (isReceivedArchive ? "SEND_TO=" : "SEND_FROM=") + user.ToString();
+                string query = "update BELSATRA_MESSAGE_DETAIL set IS_ARCHIVE=" + (isArchive ? "1" : "0") + " where MASTER_RECORD_NO=" + recordNo.ToString() + " and " + (isReceivedArchive ? "SEND_TO=" : "SEND_FROM=") + user.ToString();
                 using (FbCommand command = new FbCommand(query, connection))
                 {
                     command.ExecuteNonQuery();
@@ -495,7 +495,7 @@ namespace hMessagerie
                 OpenConnection();
                 // Only recipient rows can be marked read. The sender's row has SEND_TO null and
                 // never matches.
-                string query = "update BELSATRA_MESSAGE_DETAIL set IS_MESSAGE_READ=1 where MASTER_RECORD_NO=" + Convert.ToInt32((object)recordNo, CultureInfo.InvariantCulture).ToString() + " and SEND_TO is not null and SEND_TO=" + user.ToString();
+                string query = "update BELSATRA_MESSAGE_DETAIL set IS_MESSAGE_READ=1 where MASTER_RECORD_NO=" + recordNo.ToString() + " and SEND_TO is not null and SEND_TO=" + user.ToString();
                 using (FbCommand command = new FbCommand(query, connection))
                 {
                     command.ExecuteNonQuery();

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -61,7 +60,7 @@ namespace hMessagerie {
             img.Width = 16;
             img.Height = 16;
             // Name encodes the priority, e.g. 2 gives "i_2".
-            img.Name = "i_" + Convert.ToInt32(priority, CultureInfo.InvariantCulture).ToString();
+            img.Name = "i_" + priority.ToString();
 
             // Every row added after the first is linked to the first row as its parent. The first
             // row has none.

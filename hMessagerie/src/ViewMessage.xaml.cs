@@ -72,19 +72,19 @@ namespace hMessagerie {
         /// Reply to sender and to all other person in C.C.
         /// </summary>
         public static void ReplyAll() {
-            KeyValuePair<int, string> me = new KeyValuePair<int, string>(obj.sendFrom.Key, obj.sendFrom.Value);
+            KeyValuePair<int, string> sender = new KeyValuePair<int, string>(obj.sendFrom.Key, obj.sendFrom.Value);
             // The sender is added only when absent, so repeated calls add no duplicate; on a message
             // received from someone else, the current user leaves the list. The change stays in
             // obj.sendToUsers, and that same dictionary is passed to NewMessage.
             if (obj.messageListType==MessageList.MessageListType.MessageReceived) {
-                if (!obj.sendToUsers.ContainsKey(me.Key)) obj.sendToUsers.Add(me.Key, me.Value);
+                if (!obj.sendToUsers.ContainsKey(sender.Key)) obj.sendToUsers.Add(sender.Key, sender.Value);
 
-                if (me.Key != MainWindow.loginContactCode) {
+                if (sender.Key != MainWindow.loginContactCode) {
                     if (obj.sendToUsers.ContainsKey(MainWindow.loginContactCode))
                         obj.sendToUsers.Remove(MainWindow.loginContactCode);
                 }
             } else if (obj.messageListType==MessageList.MessageListType.MessageSent) {
-                if (!obj.sendToUsers.ContainsKey(me.Key)) obj.sendToUsers.Add(me.Key, me.Value);
+                if (!obj.sendToUsers.ContainsKey(sender.Key)) obj.sendToUsers.Add(sender.Key, sender.Value);
             }
 
             MainWindow.obj.MainPanel.Content = new NewMessage(
