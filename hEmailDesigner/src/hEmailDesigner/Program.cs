@@ -91,7 +91,7 @@ namespace hEmailDesigner
 
             int c;
 
-            string trucmuche;
+            string argumentName;
 
             String[] parameters = Environment.GetCommandLineArgs();
             // Under a debugger the real command line is replaced by fixed sample values.
@@ -126,9 +126,9 @@ namespace hEmailDesigner
                     c = s.IndexOf('=') + 1;
                     if (c > 0)
                     {
-                        trucmuche = s.Substring(0, c).ToLower();
+                        argumentName = s.Substring(0, c).ToLower();
 
-                        if (trucmuche.Equals("/cfgtype=")) CfgType = Convert.ToInt32(s.Substring(c, s.Length - c));
+                        if (argumentName.Equals("/cfgtype=")) CfgType = Convert.ToInt32(s.Substring(c, s.Length - c));
                     }
                 }
             }
