@@ -902,7 +902,7 @@ namespace hGuestProfile
                 // rewrites local image paths in the confirmation bodies to server URLs.
                 UploadImages();
                 //Save page confirmation HTML
-                CONFIGURATION_EMAIL confirmationPage = database.LoadAllObjects<CONFIGURATION_EMAIL>(a => a.REPORT_ID == -1 - this.subHotelNo).FirstOrDefault();
+                CONFIGURATION_EMAIL confirmationPage = database.LoadAllObjects<CONFIGURATION_EMAIL>(a => a.REPORT_ID == RapportPageConfirmation - this.subHotelNo).FirstOrDefault();
                 if (confirmationPage != null)
                 {
                     confirmationPage.BODY_LANGUAGE_HTML_1 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml1"));
@@ -912,7 +912,7 @@ namespace hGuestProfile
                 }
                 else
                 {
-                    confirmationPage = new CONFIGURATION_EMAIL() { REPORT_ID = -1 - this.subHotelNo, BODY_LANGUAGE_HTML_1 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml1")), BODY_LANGUAGE_HTML_2 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml2")), BODY_LANGUAGE_HTML_3 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml3")), BODY_LANGUAGE_HTML_4 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml4")) };
+                    confirmationPage = new CONFIGURATION_EMAIL() { REPORT_ID = RapportPageConfirmation - this.subHotelNo, BODY_LANGUAGE_HTML_1 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml1")), BODY_LANGUAGE_HTML_2 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml2")), BODY_LANGUAGE_HTML_3 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml3")), BODY_LANGUAGE_HTML_4 = Encoding.Default.GetBytes(webPageConfig.GetFieldValue("bodyHtml4")) };
                 }
                 database.SaveObject<CLIENT_PROFILE_CONFIG>(confirmationPage, false);
 
@@ -972,7 +972,7 @@ namespace hGuestProfile
                     }
                 }
                 //Confirmation page
-                CONFIGURATION_EMAIL confirmationPage = database.LoadAllObjects<CONFIGURATION_EMAIL>(a => a.REPORT_ID == -1 - this.subHotelNo).FirstOrDefault();
+                CONFIGURATION_EMAIL confirmationPage = database.LoadAllObjects<CONFIGURATION_EMAIL>(a => a.REPORT_ID == RapportPageConfirmation - this.subHotelNo).FirstOrDefault();
                 Dictionary<string, string> languages = LoadLanguages();
                 // Only as many bodies as configured languages are compared; the legal-conditions
                 // page is not checked here.

@@ -78,27 +78,26 @@ namespace hGuestProfile
             int i = 0;
             foreach (var host in new System.Windows.Forms.Integration.WindowsFormsHost[] { this.WinFormsControlHost1, this.WinFormsControlHost2, this.WinFormsControlHost3, this.WinFormsControlHost4 })
             {
-                WinFormHtmlEditor hemes = new WinFormHtmlEditor();
-                hemes = host.Child as WinFormHtmlEditor;
-                hemes.Charset = charset;
-                hemes.DefaultFontFamily = "Segoe UI";
-                hemes.DefaultFontSizeInPt = "12pt";
-                hemes.CmbFontSize.SelectedItem = "12pt";
+                WinFormHtmlEditor editor = host.Child as WinFormHtmlEditor;
+                editor.Charset = charset;
+                editor.DefaultFontFamily = "Segoe UI";
+                editor.DefaultFontSizeInPt = "12pt";
+                editor.CmbFontSize.SelectedItem = "12pt";
                 // This applies any value that SetFieldValue stored while the control was not loaded.
                 // An applied slot is cleared, so a later Loaded keeps the editor's current content.
                 if (bodyHtml[i] != null)
-                    hemes.DocumentHtml = bodyHtml[i];
+                    editor.DocumentHtml = bodyHtml[i];
                 bodyHtml[i++] = null;
-                hemes.BtnBold.Checked = true;
-                hemes.DefaultForeColor = System.Drawing.Color.FromArgb(63, 62, 61);  // grey
+                editor.BtnBold.Checked = true;
+                editor.DefaultForeColor = System.Drawing.Color.FromArgb(63, 62, 61);  // grey
 
-                ((System.Windows.Forms.ToolStripControlHost)hemes.ToolbarItemOverrider.ToolbarItems.FontName).Focus();
-                hemes.ToolbarItemOverrider.ToolbarItems.FontSize.Focus();
-                hemes.ToolbarItemOverrider.ToolbarItems.TitleInsert.Focus();
+                ((System.Windows.Forms.ToolStripControlHost)editor.ToolbarItemOverrider.ToolbarItems.FontName).Focus();
+                editor.ToolbarItemOverrider.ToolbarItems.FontSize.Focus();
+                editor.ToolbarItemOverrider.ToolbarItems.TitleInsert.Focus();
 
-                hemes.Focus();
+                editor.Focus();
 
-                this.htmlEditors.Add(hemes);
+                this.htmlEditors.Add(editor);
             }
         }
 
@@ -125,7 +124,7 @@ namespace hGuestProfile
 
         private void WinFormHtmlEditor_HtmlChanged(object sender, EventArgs e)
         {
-            WinFormHtmlEditor hemes = sender as WinFormHtmlEditor;
+            WinFormHtmlEditor editor = sender as WinFormHtmlEditor;
         }
 
         private void Language_CheckedChange(object sender, RoutedEventArgs e)
