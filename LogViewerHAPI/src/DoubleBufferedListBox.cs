@@ -30,22 +30,22 @@ namespace LogViewerHAPI
 
             // Lines are fixed-width: columns 3 to 7 hold the hotel and columns 14 to 16 the
             // protocol. A line shorter than 17 characters throws when a filter is set.
-            bool isValidHotel = true;
-            string strAux = Items[e.Index].ToString();
+            bool isShown = true;
+            string line = Items[e.Index].ToString();
             if (selectedHotel != null)
             {
-                string aux = strAux.Substring(3, 5).Trim();
-                isValidHotel &= selectedHotel.Contains(aux);
+                string hotel = line.Substring(3, 5).Trim();
+                isShown &= selectedHotel.Contains(hotel);
             }
             if (selectedProtocol != null)
             {
-                string aux = strAux.Substring(14, 3).Trim();
-                isValidHotel &= selectedProtocol.Contains(aux);
+                string protocol = line.Substring(14, 3).Trim();
+                isShown &= selectedProtocol.Contains(protocol);
             }
 
             // Filtered-out lines get height 0 so they take no space; a null filter list lets every
             // line through.
-            e.ItemHeight = isValidHotel ? 13 : 0;
+            e.ItemHeight = isShown ? 13 : 0;
         }
 
         /// <summary>
