@@ -36,18 +36,18 @@ namespace hFileDialog
         {
             // registryPath must contain a backslash, or Substring throws. "A\B\FileName" gives key
             // "A\B" and name "\FileName". SetValue strips that leading backslash.
-            var squarePos = registryPath.LastIndexOf(@"\", StringComparison.OrdinalIgnoreCase);
-            var dictPath = registryPath.Substring(0, squarePos);
-            var name = registryPath.Substring(squarePos, registryPath.Length - squarePos);
-            MyRegistryManagement.SetValue(dictPath, name, value, registryHive);
+            var backslashPos = registryPath.LastIndexOf(@"\", StringComparison.OrdinalIgnoreCase);
+            var keyPath = registryPath.Substring(0, backslashPos);
+            var name = registryPath.Substring(backslashPos, registryPath.Length - backslashPos);
+            MyRegistryManagement.SetValue(keyPath, name, value, registryHive);
         }
 
         public static string ReadRegistry(string registryPath, string defaultValue = "", RegistryHive registryHive = RegistryHive.LocalMachine)
         {
-            var squarePos = registryPath.LastIndexOf(@"\", StringComparison.OrdinalIgnoreCase);
-            var dictPath = registryPath.Substring(0, squarePos);
-            var name = registryPath.Substring(squarePos, registryPath.Length - squarePos);
-            return MyRegistryManagement.ReadValue<string>(dictPath, name, defaultValue, registryHive);
+            var backslashPos = registryPath.LastIndexOf(@"\", StringComparison.OrdinalIgnoreCase);
+            var keyPath = registryPath.Substring(0, backslashPos);
+            var name = registryPath.Substring(backslashPos, registryPath.Length - backslashPos);
+            return MyRegistryManagement.ReadValue<string>(keyPath, name, defaultValue, registryHive);
         }
     }
 }
