@@ -964,11 +964,10 @@ namespace WebGroupConfig.UI
         /// </summary>
         public static object GetPropValue(object src, string propName, WebGroupErrorMessageCommonConstant.TypeWebGroupGeneralConstant typeConstant)
         {
-            object propEnum = src.GetType().GetProperty(propName).GetValue(src, null);
-            object propFinal = new object();
-            propFinal = propEnum;
+            object propValue = src.GetType().GetProperty(propName).GetValue(src, null);
+            object propFinal = propValue;
             if (typeConstant == WebGroupErrorMessageCommonConstant.TypeWebGroupGeneralConstant.validationConstantBoolean)
-                propFinal = (bool)propEnum ? "1" : "0";
+                propFinal = (bool)propValue ? "1" : "0";
             return propFinal != null && !propFinal.ToString().Equals("http://") ? propFinal : string.Empty;
         }
         public static void SetPropValue(object src, string propName, string propValue, WebGroupErrorMessageCommonConstant.TypeWebGroupGeneralConstant typeConstant)

@@ -848,9 +848,9 @@ namespace WebGroupConfig.UI
         private void SaveCancelConditions()
         {
             var resources = (WebGroupGeneralConstant)Enum.Parse(typeof(WebGroupGeneralConstant), "UseBlockCancellationPolicy");
-            var test = GeneralProperties.GetPropValue(this.generalPropertiesWebGroup, resources.ToString(), TypeWebGroupGeneralConstants[resources]).ToString();
+            var useBlockCancellationPolicy = GeneralProperties.GetPropValue(this.generalPropertiesWebGroup, resources.ToString(), TypeWebGroupGeneralConstants[resources]).ToString();
             this.cancelConditionsParameters = this.GetCancelConditionsParameters();
-            this.controller.SaveGeneralConfig("UseBlockCancellationPolicy", test);
+            this.controller.SaveGeneralConfig("UseBlockCancellationPolicy", useBlockCancellationPolicy);
             this.controller.SaveCancelConditions(this.cancelConditionsParameters);
             this.ValidateStatus();
         }
