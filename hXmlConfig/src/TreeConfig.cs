@@ -75,20 +75,20 @@ namespace hXmlConfig
             XmlPropertyGrid tag = node.Tag as XmlPropertyGrid;
             if (tag != null)
             {
-                XmlNode o = tag.XmlChildNode.Clone();
+                XmlNode copy = tag.XmlChildNode.Clone();
                 // The deep clone is appended at the end of the XML parent, and the new tree node
                 // goes at the end of the tree parent, so both keep the same order.
                 if ((tag.XmlChildNode.ParentNode != null) && node.Parent.HasNodes)
                 {
                     // Defaults are applied before the copy is attached and saved, so the file
                     // never holds an unchanged duplicate.
-                    this.UpdateDefaultValues(o);
-                    tag.XmlChildNode.ParentNode.AppendChild(o);
-                    UltraTreeNode node3 = node.Parent.Nodes.Add(Guid.NewGuid().ToString(), node.Text);
-                    XmlPropertyGrid grid2 = new XmlPropertyGrid(node3, o);
-                    node3.Tag = grid2;
-                    grid2.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.GeneralNotifyPropertyChange);
-                    this.AddTreeViewChildNodes(node3.Nodes, o);
+                    this.UpdateDefaultValues(copy);
+                    tag.XmlChildNode.ParentNode.AppendChild(copy);
+                    UltraTreeNode copyNode = node.Parent.Nodes.Add(Guid.NewGuid().ToString(), node.Text);
+                    XmlPropertyGrid grid = new XmlPropertyGrid(copyNode, copy);
+                    copyNode.Tag = grid;
+                    grid.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.GeneralNotifyPropertyChange);
+                    this.AddTreeViewChildNodes(copyNode.Nodes, copy);
                     this.SaveXml();
                 }
             }
