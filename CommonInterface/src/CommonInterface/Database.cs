@@ -202,7 +202,7 @@ namespace CommonInterface
                     databaseConnection.Open();
 
                     DateTime currentDate = DateTime.Now;
-                    string sqlCommciatesnd = "insert into TALMEVAN_ERROR values(0," +
+                    string sqlCommand = "insert into TALMEVAN_ERROR values(0," +
                                            Convert.ToString(configurationDatabase.SourceId, CultureInfo.InvariantCulture) + ",'','" +
                                            (configurationDatabase.Code.Trim().Length > 50 ? configurationDatabase.Code.Trim().Substring(0, 50) : configurationDatabase.Code.Trim()).Replace("'", "''") + "','" + 
                                            currentDate.ToString("yyyy-MM-dd") + "','" + 
@@ -211,7 +211,7 @@ namespace CommonInterface
                                            configurationDatabase.TextMessage.Trim().Replace("'", "''") +
                                            "','','',NULL,NULL,0,0,NULL,NULL,0,0)";
 
-                    using (FbCommand databaseCommand = new FbCommand(sqlCommciatesnd, databaseConnection))
+                    using (FbCommand databaseCommand = new FbCommand(sqlCommand, databaseConnection))
                     {
                         databaseCommand.ExecuteNonQuery();
                     }

@@ -19,7 +19,7 @@ namespace Communication
         private IPEndPoint broadcastIpEndPoint;
         private InterfaceStatus.Status lastStatus;
         private bool stop;
-        private Socket updClient;
+        private Socket udpSocket;
 
         public UDPClient(List<Configuration> configs)
         {
@@ -58,7 +58,7 @@ namespace Communication
                     lock (configs)
                     {
                         foreach (Configuration info in configs)
-                            updClient.SendTo(System.Text.Encoding.UTF8.GetBytes(ComposeBroadcastMessage(info)), broadcastIpEndPoint);
+                            udpSocket.SendTo(System.Text.Encoding.UTF8.GetBytes(ComposeBroadcastMessage(info)), broadcastIpEndPoint);
                     }
                     for (int i = 0; i < (1000 * broadcastDelaySeconds) && !stop; i += 100)
                         Thread.Sleep(100);
@@ -73,8 +73,8 @@ namespace Communication
 
         private void OpenConnection()
         {
-            if (updClient == null || !updClient.Connected)
-                updClient = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { EnableBroadcast = true };
+            if (udpSocket == null || !udpSocket.Connected)
+                udpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { EnableBroadcast = true };
             broadcastIpEndPoint = new IPEndPoint(broadcastAddress, Convert.ToInt32(registry.GetLogUdpPort(), CultureInfo.InvariantCulture));
         }
 
