@@ -157,13 +157,13 @@ order by sd.record_no, sdr.record_no", configInterface.Declaration.InterfaceNumb
                 
                 innerCnn.Open();
 
-                string command2 = string.Format(@"insert into sl1_data_result
+                string command = string.Format(@"insert into sl1_data_result
 select first 1 null, {0}, {1}, {2}, current_date, current_time
 from sl1_data sd
 where sd.record_no = {0}", commandIdentifier, (int)item.Declaration.SystemType, (int)commandResult);
                 
 
-                using (FbCommand cmd = new FbCommand(command2, innerCnn))
+                using (FbCommand cmd = new FbCommand(command, innerCnn))
                 {
                     cmd.ExecuteNonQuery();
                 }

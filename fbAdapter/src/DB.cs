@@ -285,8 +285,8 @@ namespace fbAdapter
                                         // 13:30:00.
                                         if (dr[dc.ColumnName].GetType().Name.ToLower()=="timespan")
                                         {
-                                            var timespan2 = DateTime.MinValue.AddTicks(((TimeSpan)dr[dc.ColumnName]).Ticks);
-                                            t.GetType().GetProperty(dc.ColumnName).SetValue(t, timespan2, null);
+                                            var dateTime = DateTime.MinValue.AddTicks(((TimeSpan)dr[dc.ColumnName]).Ticks);
+                                            t.GetType().GetProperty(dc.ColumnName).SetValue(t, dateTime, null);
                                         }
                                         else
                                         {

@@ -227,7 +227,7 @@ namespace hNBackup.TaskScheduler
                 return;
 
             string computerName = (string.IsNullOrWhiteSpace(job.ComputerName) ? string.Empty : job.ComputerName + ":") + "service_mgr ";
-            string admingPingpongInformation = "-user USER_PLACEHOLDER -password PASSWORD_PLACEHOLDER ";
+            string credentials = "-user USER_PLACEHOLDER -password PASSWORD_PLACEHOLDER ";
             // Quotes are stripped from the values because each one is wrapped in quotes here; an
             // inner quote would split the argument.
             string parameters = "-action_nbak -nbk_level " + job.Level.ToString() + " -dbname \"" + RemoveQuotes(job.DBName) + "\" -nbk_file \"" + RemoveQuotes(backupFilename) + "\" ";
@@ -239,7 +239,7 @@ namespace hNBackup.TaskScheduler
             // one per started job.
             IProcess process = processList[processList.Count - 1];
             process.StartInfo = new ProcessStartInfo(exeFilename);
-            process.StartInfo.Arguments = computerName + admingPingpongInformation + parameters;
+            process.StartInfo.Arguments = computerName + credentials + parameters;
             // Standard error must be redirected for OnProcessExited to read it, and
             // UseShellExecute must be false for redirection.
             process.StartInfo.RedirectStandardError = true;
