@@ -45,9 +45,9 @@ namespace SL1
         {
             VoiceMailMsgQueue voiceMailMsgQueue = new VoiceMailMsgQueue();
 
-            if (ci.commandNumber == 136)
+            if (ci.commandNumber == (int)Commands.RequestMailboxUpdate_136)
                 voiceMailMsgQueue.NackCount = new int[3];
-            else if(ci.commandNumber == 137)
+            else if(ci.commandNumber == (int)Commands.RemoveMaxPeriodSet_137)
                 voiceMailMsgQueue.NackCount = new int[4];
             else
                 voiceMailMsgQueue.NackCount = new int[1];
