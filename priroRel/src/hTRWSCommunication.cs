@@ -125,12 +125,10 @@ namespace priroRel
         /// <exception cref="ObjectDisposedException" />
         private string GetResponseTask(string hTRWSRequest)
         {
-            var hTRWSResponse = string.Empty;
             // A new client is created for each request, so no connection is reused between
             // transactions.
             var tlsTCPAsyncClient = new TlsTcpAsyncClient(_simpleLog, _host, _port);
-            hTRWSResponse = DecryptResponse(tlsTCPAsyncClient.SendRequest(hTRWSRequest),tlsTCPAsyncClient);
-            return hTRWSResponse;
+            return DecryptResponse(tlsTCPAsyncClient.SendRequest(hTRWSRequest),tlsTCPAsyncClient);
         }
 
         private readonly string _host;
