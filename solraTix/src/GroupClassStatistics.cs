@@ -56,7 +56,6 @@ namespace solraTix
             //// Translate the form
             TranslateForm();
 
-            //// Step 1
             dateTimeStart.Checked = true;
             dateTimeEnd.Checked = true;
             // The start date cannot be later than yesterday, and the end date starts on that same
@@ -80,7 +79,6 @@ namespace solraTix
         /// </summary>
         private void RevenueByGroup_Load(object sender, EventArgs e)
         {
-            //// Step 1
             tabChart.SelectedTab = tabChart.TabPages[INSTRUCTION_TAB];
         }
         private void ButtonDrawChart_Click(object sender, EventArgs e)
