@@ -116,7 +116,7 @@ namespace solraTix
 
         private void RevenueByGroup_Load(object sender, EventArgs e)
         {
-            tabChart.SelectedTab = tabChart.TabPages[0];
+            tabChart.SelectedTab = tabChart.TabPages[INSTRUCTION_TAB];
         }
         private void ButtonShow_Click(object sender, EventArgs e)
         {

@@ -77,7 +77,7 @@ namespace solraTix
 
         private void RevenueByGroup_Load(object sender, EventArgs e)
         {
-            tabChartNights.SelectedTab = tabChartNights.TabPages[0];
+            tabChartNights.SelectedTab = tabChartNights.TabPages[INSTRUCTION_TAB];
         }
 
         private void ButtonShow_Click(object sender, EventArgs e)
@@ -136,7 +136,7 @@ namespace solraTix
                 CommonFunctionsGroup.PopulateTotalDataGridViewForAnnualStatistics(dataGridView, dataGridViewTotal, dateTimeStart.Value.Year);
 
                 // Index 1 is the Results tab.
-                tabChartNights.SelectedTab = tabChartNights.TabPages[1];
+                tabChartNights.SelectedTab = tabChartNights.TabPages[REVENUE_TAB];
 
                 // If a chart rebuild is already running, this request is dropped rather than
                 // queued.

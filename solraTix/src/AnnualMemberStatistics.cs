@@ -153,7 +153,7 @@ namespace solraTix
 
         private void RevenueByGroup_Load(object sender, EventArgs e)
         {
-            tabChartNights.SelectedTab = tabChartNights.TabPages[0];
+            tabChartNights.SelectedTab = tabChartNights.TabPages[INSTRUCTION_TAB];
         }
 
         #endregion
@@ -224,7 +224,7 @@ namespace solraTix
 
                 // Totals are recomputed after column visibility is applied.
                 CommonFunctionsGroup.PopulateTotalDataGridViewForAnnualStatistics(dataGridView, dataGridViewTotal, dateTimeStart.Value.Year);
-                tabChartNights.SelectedTab = tabChartNights.TabPages[1];
+                tabChartNights.SelectedTab = tabChartNights.TabPages[REVENUE_TAB];
 
                 // Charts are filled off the UI thread after each Show; a run already in progress
                 // is not restarted.
@@ -431,7 +431,7 @@ namespace solraTix
                 // While the worker runs, its own LoadCharts call fills the charts, so the call is
                 // made here only when the worker is idle.
                 if (!backgroundWorkerChart.IsBusy) LoadCharts();
-                tabChartNights.SelectedTab = tabChartNights.TabPages[2];
+                tabChartNights.SelectedTab = tabChartNights.TabPages[CHART_NIGHTS_TAB];
 
             }
             catch (Exception exception)
@@ -626,7 +626,7 @@ namespace solraTix
             try
             {
                 if (!backgroundWorkerChart.IsBusy) LoadCharts();
-                tabChartNights.SelectedTab = tabChartNights.TabPages[3];
+                tabChartNights.SelectedTab = tabChartNights.TabPages[CHART_AVERAGERATE_TAB];
             }
             catch (Exception exception)
             {

@@ -39,7 +39,7 @@ namespace solraTix
 
         private void RevenueByGroup_Load(object sender, EventArgs e)
         {
-            tabChart.SelectedTab = tabChart.TabPages[0];
+            tabChart.SelectedTab = tabChart.TabPages[INSTRUCTION_TAB];
         }
 
         private void ButtonDrawChart_Click(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace solraTix
                     gridDataSource.Rows.Add(items);
                 }
 
-                tabChart.SelectedTab = tabChart.TabPages[1];
+                tabChart.SelectedTab = tabChart.TabPages[REVENUE_TAB];
 
                 // The designer disables these buttons; they are enabled only after a load
                 // succeeds. An exception skips this step.

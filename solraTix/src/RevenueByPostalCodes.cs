@@ -103,7 +103,7 @@ namespace solraTix
 
 		private void RevenueByPostalCodes_Load(object sender, EventArgs e)
         {
-	        tabChart.SelectedTab = tabChart.TabPages[0];
+	        tabChart.SelectedTab = tabChart.TabPages[INSTRUCTION_TAB];
 		}
 
 		/// <summary>
