@@ -655,7 +655,7 @@ namespace solraTix
 					}
 					else
 						//En-tête de colonne vers Excel
-						worksheet.Cells[1, i - not_visible + 1] = new ExcelLibrary.SpreadSheet.Cell((string)dataGridView.Columns[i].HeaderText);
+						worksheet.Cells[1, i - not_visible + 1] = new ExcelLibrary.SpreadSheet.Cell(dataGridView.Columns[i].HeaderText);
 				}
 				cur_row++;
 
@@ -1041,7 +1041,7 @@ namespace solraTix
 					}
 					else
 						//En-tête de colonne vers Excel
-						worksheet.Cells[1, i - not_visible + 1] = new ExcelLibrary.SpreadSheet.Cell((string)dataGridView.DisplayLayout.Bands[0].Columns[i].Header.Caption);
+						worksheet.Cells[1, i - not_visible + 1] = new ExcelLibrary.SpreadSheet.Cell(dataGridView.DisplayLayout.Bands[0].Columns[i].Header.Caption);
 				}
 				cur_row++;
 
