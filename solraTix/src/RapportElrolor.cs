@@ -1234,11 +1234,11 @@ namespace solraTix
 			comboBoxes[s, ndx].FormattingEnabled = true;
 			// ListType is the section plus one and ListNumber is the slot plus one, e.g. Contact
 			// slot 2 gives ListType 2 and ListNumber 3.
-			object[] u =
+			object[] values =
 				userFields.Lists.Where(obj => obj.ListType == (s + 1) && obj.ListNumber == (ndx + 1))
 					.Select(obj => obj.ItemValue)
 					.ToArray();
-			comboBoxes[s, ndx].Items.AddRange(u);
+			comboBoxes[s, ndx].Items.AddRange(values);
 			comboBoxes[s, ndx].Location = new Point(panelX, comboboxY[ndx]);
 			comboBoxes[s, ndx].Margin = new Padding(3, 8, 3, 3);
 			comboBoxes[s, ndx].MaxDropDownItems = 8;
@@ -1258,15 +1258,15 @@ namespace solraTix
 		{
 			var u = (int)currentSection;
 			if (tableLayoutPanels == null) tableLayoutPanels = new TableLayoutPanel[2, 4];
-			var x = userFields.Lists.Where(obj => obj.ListType == (u + 1) && obj.ListNumber == (ndx + 1))
+			var values = userFields.Lists.Where(obj => obj.ListType == (u + 1) && obj.ListNumber == (ndx + 1))
 				.Select(obj => obj.ItemValue)
 				.ToArray();
 		    // The panel gets one column per list item, but at most four radio buttons are created
-		    // (mn = min(count, 4)).
-		    var mc = x.Count();
+		    // (buttonCount = min(valueCount, 4)).
+		    var valueCount = values.Count();
 			tableLayoutPanels[u, ndx] = new TableLayoutPanel();
 			currentTablePanel.Controls.Add(tableLayoutPanels[u, ndx], 3, 1 + ndx);
-			tableLayoutPanels[u, ndx].ColumnCount = mc;
+			tableLayoutPanels[u, ndx].ColumnCount = valueCount;
 			tableLayoutPanels[u, ndx].Dock = DockStyle.Fill;
 			tableLayoutPanels[u, ndx].Enabled = false;
 			tableLayoutPanels[u, ndx].Location = new Point(tableLayoutPanelX, tableLayoutPanelY[ndx]);
@@ -1277,15 +1277,15 @@ namespace solraTix
 			tableLayoutPanels[u, ndx].RowStyles.Add(new RowStyle(SizeType.Percent, 100));
 			tableLayoutPanels[u, ndx].Size = new Size(345, 36);
 			tableLayoutPanels[u, ndx].TabIndex = nextTabIndex++;
-		    var mn = Math.Min(mc, 4);
-			// The third dimension of radioButtons follows the mn of the latest call, so it is
+		    var buttonCount = Math.Min(valueCount, 4);
+			// The third dimension of radioButtons follows the buttonCount of the latest call, so it is
 			// resized on each later call.
-			if (radioButtons == null) radioButtons = new RadioButton[2, 4, mn];
+			if (radioButtons == null) radioButtons = new RadioButton[2, 4, buttonCount];
             else
             {
-                radioButtons = Helpers.ResizeArray(radioButtons, 2, 4, mn);
+                radioButtons = Helpers.ResizeArray(radioButtons, 2, 4, buttonCount);
             }
-			for (var n = 0; n < mn; n++)
+			for (var n = 0; n < buttonCount; n++)
 			{
 				radioButtons[u, ndx, n] = new RadioButton();
 				tableLayoutPanels[u, ndx].Controls.Add(radioButtons[u, ndx, n], n, 0);
@@ -1302,7 +1302,7 @@ namespace solraTix
 				// parent panel.
 				radioButtons[u, ndx, n].TabIndex = n;
 				radioButtons[u, ndx, n].TabStop = true;
-				radioButtons[u, ndx, n].Text = x[n];
+				radioButtons[u, ndx, n].Text = values[n];
 				radioButtons[u, ndx, n].UseVisualStyleBackColor = true;
 			}
 			return tableLayoutPanels[u, ndx];

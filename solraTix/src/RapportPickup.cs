@@ -1435,10 +1435,10 @@ namespace solraTix
                 row++;
             }
 
-            DataTable result2 = Sql.fetchContacts();
+            DataTable contacts = Sql.fetchContacts();
 
             row = 0;
-            foreach (DataRow r in result2.Rows)
+            foreach (DataRow r in contacts.Rows)
             {
 
                 // Columns 1 and 2 are joined with a space, so a null part leaves a leading or
@@ -1769,12 +1769,12 @@ namespace solraTix
                 // whose state was changed by the "Select All" cascade without reaching the grid.
                 for (int i = 0; i < checkedListBoxShowColumns.Items.Count; i++)
                 {
-                    string item1 = checkedListBoxShowColumns.Items[i] as string;
+                    string columnKey = checkedListBoxShowColumns.Items[i] as string;
 
-                    foreach (UltraDataColumn item2 in gridDataSource.Band.Columns)
+                    foreach (UltraDataColumn column in gridDataSource.Band.Columns)
                     {
-                        if (item2.Key == item1)
-                            ultraGrid1.DisplayLayout.Bands[0].Columns[item2.Key].Hidden = !checkedListBoxShowColumns.GetItemChecked(i);
+                        if (column.Key == columnKey)
+                            ultraGrid1.DisplayLayout.Bands[0].Columns[column.Key].Hidden = !checkedListBoxShowColumns.GetItemChecked(i);
                     }
                 }
                 
