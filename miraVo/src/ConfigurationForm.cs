@@ -210,15 +210,15 @@ namespace miraVo
                                 }
                                 else if (c2 is ComboBox)
                                 {
-                                    var c2_ = (ComboBox) c2;
+                                    var comboBox = (ComboBox) c2;
                                     // Each item's text is used as the key and is replaced by its
                                     // translation. Running this again would look up the translated
                                     // text instead.
-                                    for (var i = 0; i < c2_.Items.Count; i++)
+                                    for (var i = 0; i < comboBox.Items.Count; i++)
                                     {
-                                        word = Traduction.get(c2_.Items[i].ToString());
+                                        word = Traduction.get(comboBox.Items[i].ToString());
                                         if (word.Length > 0)
-                                            c2_.Items[i] = word;
+                                            comboBox.Items[i] = word;
                                     }
                                 }
 
@@ -229,14 +229,14 @@ namespace miraVo
                     }
                     else if (c is ComboBox)
                     {
-                        var c_ = (ComboBox) c;
+                        var comboBox = (ComboBox) c;
                         // Each item's text is used as the key and is replaced by its translation.
                         // Running this again would look up the translated text instead.
-                        for (var i = 0; i < c_.Items.Count; i++)
+                        for (var i = 0; i < comboBox.Items.Count; i++)
                         {
-                            word = Traduction.get(c_.Items[i].ToString());
+                            word = Traduction.get(comboBox.Items[i].ToString());
                             if (word.Length > 0)
-                                c_.Items[i] = word;
+                                comboBox.Items[i] = word;
                         }
                     }
                 }

@@ -242,9 +242,9 @@ namespace miraVo
         private void LoadCharges()
         {
             SQLDiscountCharge sqlDiscount = new SQLDiscountCharge();
-            List<DiscountChargeData> chagrges = sqlDiscount.GetCharges(pool);
+            List<DiscountChargeData> poolCharges = sqlDiscount.GetCharges(pool);
 
-            foreach (DiscountChargeData charge in chagrges) {
+            foreach (DiscountChargeData charge in poolCharges) {
                 if (crudeOperation == Constant.CrudeOperation.copy)
                     AddListViewItem(0, 0, charge.description, charge.chargeType, charge.amount);
                 else

@@ -63,7 +63,7 @@ namespace miraVo.SQL
             // the first row returned for that contact.
             List<RoomOwnerData> result = new List<RoomOwnerData>();
             int i = 0;
-            bool add = false;
+            bool alreadyListed = false;
 
             try
             {
@@ -94,13 +94,13 @@ namespace miraVo.SQL
                     }
 
                     // This does a linear scan, so the cost grows quadratically with the number of
-                    // owned rooms. The flag means "already present", despite its name.
-                    add = false;
+                    // owned rooms.
+                    alreadyListed = false;
                     foreach (RoomOwnerData rd in result)
                         if (rd.contactCode == data.contactCode)
-                            add = true;
+                            alreadyListed = true;
 
-                    if (!add)
+                    if (!alreadyListed)
                         result.Add(data);
                 }
             }
