@@ -319,8 +319,8 @@ namespace miraVo
                 this.factors[this.listViewFactors.SelectedIndices[0]].unitCode = unitCode.Trim();
                 ListViewItem item = this.listViewFactors.Items[this.listViewFactors.SelectedIndices[0]];
                 item.Text = unitCode.Trim();
-                RoomOwnerData itemFactor = sqlRoomOwner.GetRoomOwner(unitCode.Trim());
-                item.SubItems[1].Text = itemFactor.firstName.Trim() + " " + itemFactor.lastName.Trim();
+                RoomOwnerData roomOwner = sqlRoomOwner.GetRoomOwner(unitCode.Trim());
+                item.SubItems[1].Text = roomOwner.firstName.Trim() + " " + roomOwner.lastName.Trim();
             }
         }
 
@@ -334,7 +334,7 @@ namespace miraVo
                 float itemValue = Convert.ToSingle(Math.Round(this.numericUpDownFactor.Value, 4, MidpointRounding.AwayFromZero));
                 ListViewItem item = this.listViewFactors.Items[this.listViewFactors.SelectedIndices[0]];
                 item.SubItems[2].Text = string.Format("{0:0.####}", itemValue) + "%";
-                this.factors[this.listViewFactors.SelectedIndices[0]].factor = Convert.ToSingle(itemValue);
+                this.factors[this.listViewFactors.SelectedIndices[0]].factor = itemValue;
                 ShowTotal();
             }
         }
