@@ -6,7 +6,7 @@ namespace hMessagerie {
     /// Defines the settings for the view-model.
     /// </summary>
     public class DistributionListViewModel {
-        #region C3P0
+        #region Table and constructor
 
         public static DataTable UsersDataTable { get; set; }
 

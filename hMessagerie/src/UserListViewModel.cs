@@ -7,7 +7,7 @@ namespace hMessagerie {
     /// Defines the settings for the view-model.
     /// </summary>
     public class UserListViewModel {
-        #region C3P0
+        #region Table and constructor
 
         public static DataTable UsersDataTable { get; set; }
 
