@@ -771,7 +771,7 @@ namespace hGuestProfile
         /// sub-hotel number, so each sub-hotel has its own record; for example base -500 with
         /// sub-hotel 2 reads REPORT_ID -502.
         /// </summary>
-        private List<string> LoadBodyHtml(int reportId = -1)
+        private List<string> LoadBodyHtml(int reportId = RapportPageConfirmation)
         {
             List<string> bodyHtmlList = new List<string>();
             CONFIGURATION_EMAIL configurationEmail;
