@@ -2,9 +2,9 @@ namespace Database
 {
 /// <summary>
 /// Field accessors of CONFIGURATION that no other piece holds: the tax period, user field data type, decimal, list and
-/// required-field slots that the properties in CONFIGURATION.2, .3 and .4 read and write. Same form as the other
+/// required-field slots that the properties in the CONFIGURATION.Properties pieces read and write. Same form as the other
 /// pieces: the backing field directly while the object is not managed, else the state manager at the field's
-/// registry index (CONFIGURATION.28).
+/// registry index (CONFIGURATION.Registry.cs).
 /// </summary>
 public partial class CONFIGURATION
 {
