@@ -57,28 +57,28 @@ namespace hAPIFendevan.FendevanCancelCheckin
             var reservation = Common.Helpers.GetReservation(cancelCheckinRequest.ReservationNumber, _database, _informationContractLog, _logManager, _hotelInfo);
             // The interface row with protocol 41 must exist, since its DESK_FOLIO_CODE becomes
             // UPDATE_BY on the saved reservation.
-            var dbInterface = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var dbInterface = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             // The audit date counts as "today" so the check follows the hotel day; DateTime.Now is
             // used only when no configuration row exists.
             var today = _database.LoadAllObjects<CONFIGURATION>().FirstOrDefault()?.AUDIT_DATE ?? DateTime.Now;
 
             if (reservation == null)
             {
-                cancelCheckinResponse.ErrorId = 208;
+                cancelCheckinResponse.ErrorId = (int)FendevanErrors.ReservationNotFound;
                 cancelCheckinResponse.Message = "Reservation not found.";
                 return cancelCheckinResponse;
             }
 
             if (dbInterface == null)
             {
-                cancelCheckinResponse.ErrorId = 209;
+                cancelCheckinResponse.ErrorId = (int)FendevanErrors.InterfaceFendevanNotfound;
                 cancelCheckinResponse.Message = "Cancel checkin not allowed. The interface Fendevan not found.";
                 return cancelCheckinResponse;
             }
 
             if (reservation.DBMasterDetailRecord.RESERVATION_TYPE != (short)4)
             {
-                cancelCheckinResponse.ErrorId = 215;
+                cancelCheckinResponse.ErrorId = (int)FendevanErrors.CancelCheckinNotAllowed;
                 cancelCheckinResponse.Message = "Cancel checkin not allowed. The reservation must be inhouse (4)";
                 return cancelCheckinResponse;
             }
@@ -87,7 +87,7 @@ namespace hAPIFendevan.FendevanCancelCheckin
             // an audit date at midnight and is refused.
             if (reservation.DBMasterDetailRecord.CHECK_IN_DATE != today)
             {
-                cancelCheckinResponse.ErrorId = 215;
+                cancelCheckinResponse.ErrorId = (int)FendevanErrors.CancelCheckinNotAllowed;
                 cancelCheckinResponse.Message = "Cancel checkin not allowed. The reservation checkin date " + reservation.DBMasterDetailRecord.CHECK_IN_DATE + " is different from hotel audit date : " + today;
                 return cancelCheckinResponse;
             }
@@ -96,7 +96,7 @@ namespace hAPIFendevan.FendevanCancelCheckin
             // changed under that lock.
             if (!string.IsNullOrEmpty(reservation.DBMasterDetailRecord.WORKSTATION))
             {
-                cancelCheckinResponse.ErrorId = 215;
+                cancelCheckinResponse.ErrorId = (int)FendevanErrors.CancelCheckinNotAllowed;
                 cancelCheckinResponse.Message = "Cancel checkin not allowed. The reservation is locked by workstation " + reservation.DBMasterDetailRecord.WORKSTATION;
                 return cancelCheckinResponse;
             }
@@ -130,7 +130,7 @@ namespace hAPIFendevan.FendevanCancelCheckin
                 // it stays in-house.
                 if (exception != null)
                 {
-                    cancelCheckinResponse.ErrorId = 205;
+                    cancelCheckinResponse.ErrorId = (int)FendevanErrors.SendToMsBridgeFailed;
                     cancelCheckinResponse.Message = "Cancel checkin not allowed. hBridge error " + exception.ToString();
                     return cancelCheckinResponse;
                 }
@@ -141,7 +141,7 @@ namespace hAPIFendevan.FendevanCancelCheckin
                 // lets the revert go ahead.
                 if (sendInterfaceCommandResponse?.Result == "Error")
                 {
-                    cancelCheckinResponse.ErrorId = 206;
+                    cancelCheckinResponse.ErrorId = (int)FendevanErrors.SendInterfaceCommandFailed;
                     cancelCheckinResponse.Message = "Cancel checkin not allowed. Received failed from hBridge";
                     return cancelCheckinResponse;
                 }

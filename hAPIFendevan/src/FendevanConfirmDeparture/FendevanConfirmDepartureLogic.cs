@@ -48,7 +48,7 @@ namespace hAPIFendevan.FendevanConfirmDeparture
 
             //Host Desk
             var deskDb = _database.LoadAllObjects<INTERFACE>(
-                    i => i.PROTOCOL == 41)
+                    i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan)
                     .FirstOrDefault();
             //Remove the desk folio from sending subfolios
             request.FoliosToBeSentByEmail.Remove(deskDb?.INVENTORY_CODE_1);
@@ -141,7 +141,7 @@ namespace hAPIFendevan.FendevanConfirmDeparture
                 {
                     // 205 marks a failed call to hBridge, 206 an error result returned by it; both
                     // leave the check-out saved.
-                    response.ErrorId = 205;
+                    response.ErrorId = (int)FendevanErrors.SendToMsBridgeFailed;
                     response.Message = exception.ToString();
                 }
                 else
@@ -150,7 +150,7 @@ namespace hAPIFendevan.FendevanConfirmDeparture
                     // A reply that does not parse to a result is not treated as an error.
                     if (SendInterfaceCommandResponse.FromJson(hBridgeResponse)?.Result == "Error")
                     {
-                        response.ErrorId = 206;
+                        response.ErrorId = (int)FendevanErrors.SendInterfaceCommandFailed;
                         response.Message = "Received failed from hBridge";
                     }
                 }

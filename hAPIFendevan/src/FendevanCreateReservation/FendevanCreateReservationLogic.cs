@@ -51,7 +51,7 @@ namespace hAPIFendevan.FendevanCreateReservation
             // The business date comes from the first CONFIGURATION row. With no row it falls back
             // to the machine clock, so the same-day check then compares against today.
             var auditDate = _database.LoadAllObjects<CONFIGURATION>()?.FirstOrDefault()?.AUDIT_DATE ?? DateTime.Now;
-            var interfaceInfo = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var interfaceInfo = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
 
             // The request is logged only after the CreditCard property is masked. Logging the raw
             // string here would write card data to the log.

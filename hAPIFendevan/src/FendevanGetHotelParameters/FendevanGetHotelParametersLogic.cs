@@ -25,7 +25,7 @@ namespace hAPIFendevan.FendevanGetHotelParameters
         {
             // FirstOrDefault yields null when no row has PROTOCOL 41, and the property reads below
             // would then throw; KioskPlannings checks for this case but this method does not.
-            var belsatraObject = _database.LoadAllObjects<Belsatra.INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var belsatraObject = _database.LoadAllObjects<Belsatra.INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             // The hotel name comes from the hotel setup for the hotel named in the contract log,
             // not from the INTERFACE row.
             var structureHotel = _database.GetHotelSetup(ConnectionString, _informationContractLog.Hotel);
@@ -78,7 +78,7 @@ namespace hAPIFendevan.FendevanGetHotelParameters
         internal KioskPlannings KioskPlannings()
         {
             var kiosksPlanningsToReturn = new KioskPlannings();
-            var belsatraObject = _database.LoadAllObjects<Belsatra.INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var belsatraObject = _database.LoadAllObjects<Belsatra.INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             // With no PROTOCOL 41 row the result is an empty KioskPlannings, with no intervals
             // added and no ClosedIsEnabled set.
             if (belsatraObject == null) return new KioskPlannings();

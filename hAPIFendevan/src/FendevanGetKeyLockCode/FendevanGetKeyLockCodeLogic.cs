@@ -36,10 +36,10 @@ namespace hAPIFendevan.FendevanGetKeyLockCode
             var response = new GetKeyLockCodeResponse { ErrorId = 0 };
             // Only the first interface with protocol 41 is used; further matching rows are
             // ignored.
-            var fendevanInterface = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var fendevanInterface = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             if (fendevanInterface == null)
             {
-                response.ErrorId = 209;
+                response.ErrorId = (int)FendevanErrors.InterfaceFendevanNotfound;
                 response.Message = "Get Key Lock Code not allowed. The interface Fendevan not found.";
 
                 return response;
@@ -49,7 +49,7 @@ namespace hAPIFendevan.FendevanGetKeyLockCode
             var ilco_kaba_Interface = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 32).FirstOrDefault();
             if (ilco_kaba_Interface == null)
             {
-                response.ErrorId = 219;
+                response.ErrorId = (int)FendevanErrors.InterfaceIlcoKabaEcodeNotfound;
                 response.Message = "Get Key Lock Code not allowed. The interface Ilco Kaba Ecode not found.";
 
                 return response;
@@ -62,7 +62,7 @@ namespace hAPIFendevan.FendevanGetKeyLockCode
 
             if (reservationItem == null)
             {
-                response.ErrorId = 208;
+                response.ErrorId = (int)FendevanErrors.ReservationNotFound;
                 response.Message = "Get Key Lock Code not allowed.The reservation not found.";
 
                 return response;
@@ -90,7 +90,7 @@ namespace hAPIFendevan.FendevanGetKeyLockCode
             // An empty or whitespace-only field counts the same as a missing one.
             if (string.IsNullOrWhiteSpace(response.KeyLockCode))
             {
-                response.ErrorId = 220;
+                response.ErrorId = (int)FendevanErrors.GetkeylockFailed;
                 response.Message = "Get Key Lock Code failed. No Key lock code found";
             }
             else

@@ -111,7 +111,7 @@ namespace hAPIFendevan.FendevanGetRoomTypesImmediateAvailability
             response.BusinessDate = _hotelInfo.DBConfigurationRecord.AUDIT_DATE.Value;
             // This may be null when no interface uses protocol 41, and ComputeRoomCharge then
             // uses the default rate code.
-            INTERFACE interfaceInfo = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            INTERFACE interfaceInfo = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             // A single record is reused for every room type. ComputeRoomCharge overwrites all the
             // stay fields on each call.
             var masterDetail = new MASTER_DETAIL { RECORD_NO = 1, MASTER_CODE = 1, ITEM_NUMBER = 1 };
@@ -189,7 +189,7 @@ namespace hAPIFendevan.FendevanGetRoomTypesImmediateAvailability
                     string errorMessage;
                     if (!ComputeRoomCharge(request, roomTypeResult.RoomTypeCode, masterDetail, interfaceInfo, out firstNightPrice, out entireStayPrice, out errorMessage))
                     {
-                        response.ErrorId = 218;
+                        response.ErrorId = (int)FendevanErrors.GetRoomTypesImmediateAvailabilityFailed;
                         response.Message = "Get Room Types Immediate Availability Failed. " + errorMessage;
                         _logManager.AddLogMessage("ComputeRoomCharge. Error : " + errorMessage);
                         continue;

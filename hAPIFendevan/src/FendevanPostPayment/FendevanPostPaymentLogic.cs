@@ -375,7 +375,7 @@ namespace hAPIFendevan.FendevanPostPayment
                             // text followed by ';'.
                             postPaymentResponse.Message = _informationContractLog.ErrorCode +
                                                           _informationContractLog.ErrorList.Aggregate(receivedString.ReceiptString.RCP + ";" + receivedString.ReceiptString.DSP, (current, error) => current + (error.ErrorText + ";"));
-                            postPaymentResponse.ErrorId = 203;
+                            postPaymentResponse.ErrorId = (int)FendevanErrors.BankingMerchand;
                             break;
 
                         case priroRel.ResponseCode.State.Error:
@@ -684,7 +684,7 @@ namespace hAPIFendevan.FendevanPostPayment
             else
             {
                 // Error
-                postPaymentResponse.ErrorId = 203;
+                postPaymentResponse.ErrorId = (int)FendevanErrors.BankingMerchand;
                 postPaymentResponse.Message = paysafeResponse;
                 throw new Exception(paysafeResponse);
             }

@@ -34,7 +34,7 @@ namespace hAPIFendevan.FendevanPostProducts
             reservation = Helpers.GetReservation(postProductsRequest.ReservationNumber, _database, _informationContractLog, _logManager, _hotelInfo);
             // The desk folio code on every posted line comes from the first interface with
             // protocol 41.
-            var deskInterface = _database.LoadAllObjects<Belsatra.INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var deskInterface = _database.LoadAllObjects<Belsatra.INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             if (reservation != null)
             {
                 var resCo = reservation.DBMasterDetailRecord.CHECK_OUT_DATE.Value;

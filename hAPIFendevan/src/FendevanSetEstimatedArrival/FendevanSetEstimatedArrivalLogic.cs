@@ -33,7 +33,7 @@ namespace hAPIFendevan.FendevanSetEstimatedArrival
         {
             bool response = false;
             var reservation = Common.Helpers.GetReservation(reservationNumber, _database, _informationContractLog, _logManager, _hotelInfo);
-            var fendevanInterface = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var fendevanInterface = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             if (reservation != null && !( (int?)reservation.DBMasterDetailRecord.RESERVATION_TYPE == 9 || (int?)reservation.DBMasterDetailRecord.RESERVATION_TYPE == 16 || (int?)reservation.DBMasterDetailRecord.RESERVATION_TYPE == 1009 || (int?)reservation.DBMasterDetailRecord.RESERVATION_TYPE == 4) )
             {
                 reservation.DBMasterDetailRecord.CHECK_IN_TIME_EXPECTED = timeOfArrival;

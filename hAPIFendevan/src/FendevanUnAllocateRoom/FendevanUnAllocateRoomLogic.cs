@@ -40,18 +40,18 @@ namespace hAPIFendevan.FendevanUnAllocateRoom
             };
             UnAllocateRoomRequest unAllocateRoomRequest = JsonConvert.DeserializeObject<UnAllocateRoomRequest>(unAllocateRoomRequestString);
             ReservationItem reservationItem = Common.Helpers.GetReservation(unAllocateRoomRequest.ReservationNumber, _database, _informationContractLog, _logManager, _hotelInfo);
-            INTERFACE fendevanInterface = _database.LoadAllObjects<INTERFACE>((INTERFACE i) => i.PROTOCOL == 41).FirstOrDefault();
+            INTERFACE fendevanInterface = _database.LoadAllObjects<INTERFACE>((INTERFACE i) => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             // Falls back to the current time when no configuration row or audit date exists.
             DateTime DBAuditDate = (_database.LoadAllObjects<CONFIGURATION>(null, null).FirstOrDefault()?.AUDIT_DATE).GetValueOrDefault(DateTime.Now);
             if (reservationItem == null)
             {
-                unAllocateRoomResponse.ErrorId = 208;
+                unAllocateRoomResponse.ErrorId = (int)FendevanErrors.ReservationNotFound;
                 unAllocateRoomResponse.Message = "The reservation not found.";
                 return unAllocateRoomResponse;
             }
             if (fendevanInterface == null)
             {
-                unAllocateRoomResponse.ErrorId = 209;
+                unAllocateRoomResponse.ErrorId = (int)FendevanErrors.InterfaceFendevanNotfound;
                 unAllocateRoomResponse.Message = "UnAllocate Room not allowed. The interface Fendevan not found.";
                 return unAllocateRoomResponse;
             }
@@ -59,14 +59,14 @@ namespace hAPIFendevan.FendevanUnAllocateRoom
             // their own message.
             if ((int?)reservationItem.DBMasterDetailRecord.RESERVATION_TYPE == 4)
             {
-                unAllocateRoomResponse.ErrorId = 216;
+                unAllocateRoomResponse.ErrorId = (int)FendevanErrors.UnAllocateRoomNotAllowed;
                 unAllocateRoomResponse.Message = unAllocateRoomResponse.Message = "UnAllocate Room not allowed. The reservation status is inhouse.";
                 return unAllocateRoomResponse;
             }
             // Only reservation types 6 and 17 may give up their room.
             if ((int?)reservationItem.DBMasterDetailRecord.RESERVATION_TYPE != 6 && (int?)reservationItem.DBMasterDetailRecord.RESERVATION_TYPE != 17)
             {
-                unAllocateRoomResponse.ErrorId = 216;
+                unAllocateRoomResponse.ErrorId = (int)FendevanErrors.UnAllocateRoomNotAllowed;
                 unAllocateRoomResponse.Message = "UnAllocate Room not allowed. The reservation must have reserved status." + "The actual status is " + reservationItem.DBMasterDetailRecord.RESERVATION_TYPE;
                 return unAllocateRoomResponse;
             }
@@ -75,14 +75,14 @@ namespace hAPIFendevan.FendevanUnAllocateRoom
                 unAllocateRoomResponse.Message = "UnAllocate Room not allowed. None room has been allocated before";
                 // This is a warning, not an error, so ErrorId stays 0 when there is no room to
                 // release.
-                unAllocateRoomResponse.WarningId = 216;
+                unAllocateRoomResponse.WarningId = (int)FendevanErrors.UnAllocateRoomNotAllowed;
                 return unAllocateRoomResponse;
             }
             // A reservation held open by a workstation is left alone so that edit is not
             // overwritten.
             if (!string.IsNullOrEmpty(reservationItem.DBMasterDetailRecord.WORKSTATION))
             {
-                unAllocateRoomResponse.ErrorId = 216;
+                unAllocateRoomResponse.ErrorId = (int)FendevanErrors.UnAllocateRoomNotAllowed;
                 unAllocateRoomResponse.Message = "UnAllocate Room not allowed. The reservation is locked by workstation " + reservationItem.DBMasterDetailRecord.WORKSTATION;
                 return unAllocateRoomResponse;
             }

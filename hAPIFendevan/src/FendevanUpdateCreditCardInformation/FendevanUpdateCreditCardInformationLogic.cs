@@ -47,7 +47,7 @@ namespace hAPIFendevan.FendevanUpdateCreditCardInformation
             InterfaceItem __interfaceItem2 = new InterfaceItem(_logManager, _database);
             __interfaceItem2.Get(Protocol.BELSATRA_ADMIN_PROTOCOL);
             ReservationItem reservationItem = Common.Helpers.GetReservation(request.ReservationNumber, _database, _informationContractLog, _logManager, _hotelInfo);
-            INTERFACE fendevanInterface = _database.LoadAllObjects<INTERFACE>((INTERFACE i) => i.PROTOCOL == 41).FirstOrDefault();
+            INTERFACE fendevanInterface = _database.LoadAllObjects<INTERFACE>((INTERFACE i) => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             if (request.CreditCard.ExpireDate.Contains("/"))
             {
                 string[] ccDate = request.CreditCard.ExpireDate.Split('/');

@@ -99,7 +99,7 @@ namespace hAPIFendevan.FendevanUpdateNumberOfPersons
 
             ReservationItem reservation = Common.Helpers.GetReservation(reservationNumber, _database, _informationContractLog, _logManager, _hotelInfo);
 
-            var interfaceBelsatra = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var interfaceBelsatra = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             // ErrorId starts at 1 and only becomes 0 after a successful save, so a missing
             // reservation, an unlisted reservation type or a room type change all report 1.
             result.ErrorId = 1;

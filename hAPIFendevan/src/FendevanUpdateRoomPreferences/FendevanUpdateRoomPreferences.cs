@@ -90,7 +90,7 @@ namespace hAPIFendevan.FendevanUpdateRoomPreferences
             var request = JsonConvert.DeserializeObject<UpdateRoomPreferencesRequest>(updateRoomPreferencesRequestString);
             // The interface row with protocol 41 supplies the desk folio code recorded as creator;
             // if no such row exists, CREATED_BY stays null.
-            var interfaceBelsatra = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == 41).FirstOrDefault();
+            var interfaceBelsatra = _database.LoadAllObjects<INTERFACE>(i => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             var result = new UpdateRoomPreferencesResponse {ErrorId = 0};
             DateTime auditDate = _database.GetHotelSetup(_informationContractLog.HotelInfo.ConnectionString, _informationContractLog.Hotel)?.AuditDate ?? DateTime.Now;
             ReservationItem reservation = Common.Helpers.GetReservation(request.ReservationNumber, _database, _informationContractLog, _logManager, _hotelInfo);
