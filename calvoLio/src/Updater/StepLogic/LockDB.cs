@@ -126,19 +126,19 @@ namespace calvoLio.Updater.StepLogic
       try
       {
         RegistryKey localKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-        RegistryKey firebirdVersion64 = localKey.OpenSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances\");
-        if (firebirdVersion64 == null)
+        RegistryKey instancesKey = localKey.OpenSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances\");
+        if (instancesKey == null)
         {
           localKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
-          firebirdVersion64 = localKey.OpenSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances\");
-          if (firebirdVersion64 == null)
+          instancesKey = localKey.OpenSubKey(@"SOFTWARE\Firebird Project\Firebird Server\Instances\");
+          if (instancesKey == null)
           {
             throw new Exception("Impossible de trouver Firebird");
           }
         }
-        if (firebirdVersion64 == null) throw new Exception("Cannot get path of Firebird from registry");
+        if (instancesKey == null) throw new Exception("Cannot get path of Firebird from registry");
         // DefaultInstance is taken as the Firebird folder that holds aliases.conf.
-        aliasPath = firebirdVersion64.GetValue("DefaultInstance").ToString();
+        aliasPath = instancesKey.GetValue("DefaultInstance").ToString();
       }
       catch
       {
