@@ -79,17 +79,17 @@ namespace solraTix
                         // 2 (column 3 is January). The last column is handled in the else branch,
                         // because DaysInMonth throws for a month above 12. This makes the layout
                         // exactly 3 leading columns, 12 month columns and one year column.
-                        var incrDaysOfYear = DateTime.DaysInMonth(year, (i - 2));
-                        incrDaysInYear += incrDaysOfYear;
+                        var daysInMonth = DateTime.DaysInMonth(year, (i - 2));
+                        incrDaysInYear += daysInMonth;
 
-                        if (incrDaysOfYear != 0)
+                        if (daysInMonth != 0)
                         {
                             if (totalValues[0, i] != 0)
                             {
                                 // Row 1 holds row 0 per day. For example 620 in a 31-day month
                                 // gives 20. Row 1 gets nothing from the source in the loop above,
                                 // so this division is its only value.
-                                totalValues[1, i] = totalValues[0, i] / incrDaysOfYear;
+                                totalValues[1, i] = totalValues[0, i] / daysInMonth;
                             }
                         }
                     }
