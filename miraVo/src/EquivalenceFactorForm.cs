@@ -408,8 +408,7 @@ namespace miraVo
             string automaticTradution = "";
             this.Text = Traduction.get("un facteur d'équivalence");
 
-            Control.ControlCollection liste_control = this.Controls;
-            foreach (Control c_control in liste_control)
+            foreach (Control c_control in this.Controls)
             {
                 // Text boxes are skipped so user input is not overwritten. Other controls keep
                 // their designer text when no translation is found.
