@@ -31,7 +31,7 @@ namespace Hobic
             {
                 // A comPort of "fil", ignoring case and surrounding spaces, selects the drop-file
                 // reader. All other values are taken as a serial port name.
-                if (info.comPort.ToLower().Trim() == "fil")                   
+                if (info.comPort.ToLower().Trim() == DatabaseHobic.fileProtocol)                   
                      interfaces.Add(new HobicFileLoop(interfaceBase, info));
                 else
                    interfaces.Add(new HobicSerialLoop(interfaceBase, info));
