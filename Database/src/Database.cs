@@ -254,7 +254,6 @@ namespace Database
         /// </summary>
         public KeyValuePair<DateTime?, DateTime?> GetRoomRateRange(int rrRecordNo, int rgRecordNo)
         {
-            KeyValuePair<DateTime?, DateTime?> mindateMaxdate = new KeyValuePair<DateTime?, DateTime?>();
             string sql = "select FIRST 1 * from room_rates_detail" +
                 " where RR_RECORD_NO=" + rrRecordNo.ToString(CultureInfo.InvariantCulture) +
                 " and RG_RECORD_NO=" + rgRecordNo.ToString(CultureInfo.InvariantCulture) +
@@ -272,8 +271,7 @@ namespace Database
             // get a pair of nulls for an empty range, not an exception.
             DateTime? theMin = (list == null || list.Count <= 0) ? null : (DateTime?)((list as IList)[0] as ROOM_RATES_DETAIL).THIS_DATE;
             DateTime? theMax = (listMax == null || listMax.Count <= 0) ? null : (DateTime?)((listMax as IList)[0] as ROOM_RATES_DETAIL).THIS_DATE;
-            mindateMaxdate = new KeyValuePair<DateTime?, DateTime?>(theMin, theMax);
-            return mindateMaxdate;
+            return new KeyValuePair<DateTime?, DateTime?>(theMin, theMax);
         }
 
         /// <summary>
@@ -764,7 +762,7 @@ where rrdl1.LOG_DATE >= '{sdate}' and rrdl1.LOG_DATE < '{edate}' order by rrdl1.
                                 roomRatesDetailStatus.CNR_RECORD_NO,
                                 roomRatesDetailStatus.MRD_RECORD_NO,
                                 roomRatesDetailStatus.THIS_DATE,
-                                (int?)roomRatesDetailStatus.THIS_STATUS,
+                                roomRatesDetailStatus.THIS_STATUS,
                                 roomRatesDetailStatus.MAXIMUM_RESERVATIONS,
                                 roomRatesDetailStatus.MIN_LOS,
                                 roomRatesDetailStatus.MAX_LOS,
@@ -1349,13 +1347,13 @@ where rrdl1.LOG_DATE >= '{sdate}' and rrdl1.LOG_DATE < '{edate}' order by rrdl1.
                         se.FREQUENCY,
                         se.DURATION_DAY,
                         se.DURATION_MONTH,
-                        (short)(se.PERIOD_APPLICABLE_TYPE),
-                        (short?)(se.PERIOD_APPLICABLE_START_DAY),
-                        (short?)(se.PERIOD_APPLICABLE_WEEK_DAY),
-                        (short?)(se.PERIOD_APPLICABLE_MONTH),
-                        (short?)(se.PERIOD_APPLICABLE_WEEK_BITMAP),
+                        se.PERIOD_APPLICABLE_TYPE,
+                        se.PERIOD_APPLICABLE_START_DAY,
+                        se.PERIOD_APPLICABLE_WEEK_DAY,
+                        se.PERIOD_APPLICABLE_MONTH,
+                        se.PERIOD_APPLICABLE_WEEK_BITMAP,
                         se.START_DATE,
-                        (short)se.END_DATE_TYPE,
+                        se.END_DATE_TYPE,
                         se.NUMBER_OCCURENCES,
                         se.END_DATE,
                         se.CREATE_DATE,
