@@ -534,10 +534,10 @@ namespace Database
                         // status row for its rate, group and date. The Count guard only skips the
                         // lookup when the dictionary is completely empty, so the status table must
                         // have a row for every detail date in the range.
-                        RoomRatesDetailStatus rrd = listStatus[ConstructKey(roomRatesDetail.RR_RECORD_NO, roomRatesDetail.RG_RECORD_NO, roomRatesDetail.THIS_DATE)];
+                        RoomRatesDetailStatus loadedStatus = listStatus[ConstructKey(roomRatesDetail.RR_RECORD_NO, roomRatesDetail.RG_RECORD_NO, roomRatesDetail.THIS_DATE)];
                         // Copies the status into the shorter constructor. A null ClosedToDeparture
                         // becomes 0, so callers never see null for that field here.
-                        rrs = new RoomRatesDetailStatus(rrd.RecordNo, (int)rrd.ThisStatus, rrd.MaximumReservation, rrd.MinLos, rrd.MaxLos, rrd.ClosedToArrival, rrd.ClosedToDeparture.HasValue ? rrd.ClosedToDeparture.Value : (short)0, rrd.UpdateBy);
+                        rrs = new RoomRatesDetailStatus(loadedStatus.RecordNo, (int)loadedStatus.ThisStatus, loadedStatus.MaximumReservation, loadedStatus.MinLos, loadedStatus.MaxLos, loadedStatus.ClosedToArrival, loadedStatus.ClosedToDeparture.HasValue ? loadedStatus.ClosedToDeparture.Value : (short)0, loadedStatus.UpdateBy);
                     }
 
                     MyRoomRatesDetail.Add(new RoomRatesDetail(roomRatesDetail.RECORD_NO,
