@@ -26,12 +26,12 @@ namespace Belsatra.Model
         /// Per database, this maps an entity type to the queryable set on the cached context.
         /// LoadAllObjects reads it.
         /// </summary>
-        private static readonly ConcurrentDictionary<string, Hashtable> hashTable = new ConcurrentDictionary<string, Hashtable>();
+        private static readonly ConcurrentDictionary<string, Hashtable> tableHashTables = new ConcurrentDictionary<string, Hashtable>();
         /// <summary>
         /// Per database, this maps an entity type to its table's column metadata. LimitString reads
         /// it to find string lengths.
         /// </summary>
-        private static readonly ConcurrentDictionary<string, Hashtable> metaTableHashTable1 = new ConcurrentDictionary<string, Hashtable>();
+        private static readonly ConcurrentDictionary<string, Hashtable> metaTableHashTables = new ConcurrentDictionary<string, Hashtable>();
 
         private EntitiesModel dbContext;
 
@@ -871,7 +871,7 @@ namespace Belsatra.Model
         private static void AddHashTable(string databaseName, Hashtable hashTableDB)
         {
             // An existing map for the database is replaced as a whole.
-            hashTable.AddOrUpdate(databaseName, hashTableDB
+            tableHashTables.AddOrUpdate(databaseName, hashTableDB
                 , (key, existingVal) =>
                 {
                     existingVal = hashTableDB;
@@ -882,7 +882,7 @@ namespace Belsatra.Model
         private static void AddMetaTableHashTable(string databaseName, Hashtable hashTableDB)
         {
             // An existing map for the database is replaced as a whole.
-            metaTableHashTable1.AddOrUpdate(databaseName, hashTableDB
+            metaTableHashTables.AddOrUpdate(databaseName, hashTableDB
                 , (key, existingVal) =>
                 {
                     existingVal = hashTableDB;
@@ -896,7 +896,7 @@ namespace Belsatra.Model
         private static Hashtable GetTableHashTable(string databaseName)
         {
             Hashtable myHashTable;
-            hashTable.TryGetValue(databaseName, out myHashTable);
+            tableHashTables.TryGetValue(databaseName, out myHashTable);
             return myHashTable;
         }
 
@@ -906,7 +906,7 @@ namespace Belsatra.Model
         private static Hashtable GetMetaTableHashTable(string databaseName)
         {
             Hashtable metaTableHashTable;
-            metaTableHashTable1.TryGetValue(databaseName, out metaTableHashTable);
+            metaTableHashTables.TryGetValue(databaseName, out metaTableHashTable);
             return metaTableHashTable;
         }
 
