@@ -186,8 +186,7 @@ namespace Belsatra.Model
 
         public List<CONTACT> GetContactsBinary()
         {
-            var lstContactBinary = dbContext.GetContactsBinary();
-            return lstContactBinary;
+            return dbContext.GetContactsBinary();
         }
 
         /// <summary>
@@ -553,26 +552,22 @@ namespace Belsatra.Model
 
         private DateTime ConvertNull(DateTime? field)
         {
-            var result = field ?? DateTime.MinValue;
-            return result;
+            return field ?? DateTime.MinValue;
         }
 
         private int ConvertNull(int? field)
         {
-            var result = field ?? 0;
-            return result;
+            return field ?? 0;
         }
 
         private short ConvertNull(Int16? field)
         {
-            var result = field ?? 0;
-            return result;
+            return field ?? 0;
         }
 
         private string ConvertNull(string field)
         {
-            var result = field ?? string.Empty;
-            return result;
+            return field ?? string.Empty;
         }
 
         /// <summary>
@@ -677,11 +672,7 @@ namespace Belsatra.Model
         {
             // An existing entry for the name is replaced by the new context.
             connectionStringHashTable.AddOrUpdate(databaseName, context
-                , (key, existingVal) =>
-                      {
-                          existingVal = context;
-                          return existingVal;
-                      });
+                , (key, existingVal) => context);
         }
 
         private static EntitiesModel GetConnectionString(string databaseName)
@@ -872,22 +863,14 @@ namespace Belsatra.Model
         {
             // An existing map for the database is replaced as a whole.
             tableHashTables.AddOrUpdate(databaseName, hashTableDB
-                , (key, existingVal) =>
-                {
-                    existingVal = hashTableDB;
-                    return existingVal;
-                });
+                , (key, existingVal) => hashTableDB);
         }
 
         private static void AddMetaTableHashTable(string databaseName, Hashtable hashTableDB)
         {
             // An existing map for the database is replaced as a whole.
             metaTableHashTables.AddOrUpdate(databaseName, hashTableDB
-                , (key, existingVal) =>
-                {
-                    existingVal = hashTableDB;
-                    return existingVal;
-                });
+                , (key, existingVal) => hashTableDB);
         }
 
         /// <summary>
