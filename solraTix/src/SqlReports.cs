@@ -21,9 +21,9 @@ namespace solraTix
         /// </summary>
         public static DataTable PostalCodeData(bool onlyPostalCode, DateTime start, DateTime end, solraTixForm.DateType dateType, solraTixForm.RentalType rentalType, string prefix, IEnumerable codes, decimal topX)
         {
-            string start_ = (prefix ?? string.Empty).Trim().ToUpperInvariant();
+            string postalCodePrefix = (prefix ?? string.Empty).Trim().ToUpperInvariant();
             IEnumerable<Stay> stays = ReadStays(start, end, dateType, rentalType, codes)
-                .Where(stay => stay.PostalCode.StartsWith(start_, StringComparison.Ordinal) && (!onlyPostalCode || stay.PostalCode.Length > 0));
+                .Where(stay => stay.PostalCode.StartsWith(postalCodePrefix, StringComparison.Ordinal) && (!onlyPostalCode || stay.PostalCode.Length > 0));
             DataTable table = new DataTable { Locale = CultureInfo.InvariantCulture };
             table.Columns.Add("postal_code", typeof(string));
             table.Columns.Add("number_reservations", typeof(int));
