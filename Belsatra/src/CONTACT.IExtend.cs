@@ -49,9 +49,9 @@ namespace Belsatra
 			
 			
 
-			if (CONTACT_TYPE == null || CONTACT_TYPE == 0) CONTACT_TYPE = 4; //This is the default value
+			if (CONTACT_TYPE == null || CONTACT_TYPE == 0) CONTACT_TYPE = (short)LormeRa.ConstantContact.Type.Guest; //This is the default value
 			if (GENDER == null || GENDER == 0) GENDER = 2; //This is the default value
-			if (STATUS == null || STATUS == 0) STATUS = 1; //This is the default value
+			if (STATUS == null || STATUS == 0) STATUS = (short)LormeRa.ConstantContact.Status.ACTIVE_RECORD; //This is the default value
 			
 			
 			return true;
