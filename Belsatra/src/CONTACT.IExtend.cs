@@ -86,18 +86,18 @@ namespace Belsatra
 			if (CONTACT_TYPE == null) return false;
 			
 			// Sum of all enum values
-			int enumLenght=0;
+			int enumSum=0;
 			try
 			{
 				// If the Type values are 1, 2 and 4, the bound is 7. If summing fails, the bound
 				// stays 0 and only type 0 passes.
 				foreach (object en in Enum.GetValues(typeof(LormeRa.ConstantContact.Type)))
-					enumLenght += (int)((LormeRa.ConstantContact.Type)en);
+					enumSum += (int)((LormeRa.ConstantContact.Type)en);
 			}
 			catch{ }
 			
 			// Tum id'lerin toplamindan maximum degeri bulunuyorusa hata veriyor
-			if ( CONTACT_TYPE < 0 || CONTACT_TYPE > enumLenght ) return true;
+			if ( CONTACT_TYPE < 0 || CONTACT_TYPE > enumSum ) return true;
 			else return false;
 		}
 		#endregion
