@@ -223,9 +223,9 @@ namespace CommonDatabase
                         InventoryItemList[InventoryItemList.Count - 1].AddInventoryRecord(myInventoryList[0]);
                     }
 
-                    var temp = ConcatTaxes(myMasterLine);
+                    var taxAmount = ConcatTaxes(myMasterLine);
                     ManuallyCharge.AddChargeAmount(myMasterLine.AMOUNT.GetValueOrDefault());
-                    ManuallyCharge.AddTaxAmount(temp);
+                    ManuallyCharge.AddTaxAmount(taxAmount);
                     
                     // Only the built-in French and English defaults use this; any language other
                     // than "fr" gets English.
@@ -295,22 +295,22 @@ namespace CommonDatabase
                             myMasterLine.CHARGE_TYPE.ToString(), // ChargeType
                             true, // Status of the transaction (void or not)
                             myMasterLine.AMOUNT.GetValueOrDefault(), // Amount
-                            temp, // Amount tax
+                            taxAmount, // Amount tax
                             0.0M, // Derivative charge amount
                             0.0M, // Derivative charge amount and tax
                             GetCTSATaxList(myMasterLine)));
                 }
                 else
                 {
-                    var temp = ConcatTaxes(myMasterLine);
+                    var taxAmount = ConcatTaxes(myMasterLine);
                     ManuallyCharge.AddDerivativeChargeAmount(myMasterLine.AMOUNT.GetValueOrDefault());
-                    ManuallyCharge.AddDerivativeTaxAmount(temp);
+                    ManuallyCharge.AddDerivativeTaxAmount(taxAmount);
                     // A derivative line is added to the last charge item already built, so it
                     // depends on load order placing it right after its parent. If no item has been
                     // added yet, Count - 1 is -1 and indexing throws.
                     ManuallyCharge.ChargeItem[ManuallyCharge.ChargeItem.Count - 1].DerivativeChargeAmount +=
                         myMasterLine.AMOUNT.GetValueOrDefault();
-                    ManuallyCharge.ChargeItem[ManuallyCharge.ChargeItem.Count - 1].DerivativeChargeTaxAmount += temp;
+                    ManuallyCharge.ChargeItem[ManuallyCharge.ChargeItem.Count - 1].DerivativeChargeTaxAmount += taxAmount;
                     var taxList = GetCTSATaxList(myMasterLine);
                     // Only tax codes the parent item already has get the derivative's tax; any
                     // other codes are not added to the item's TaxList, though their sum is still
