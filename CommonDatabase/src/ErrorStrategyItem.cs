@@ -423,7 +423,7 @@ namespace CommonDatabase
 
       List<ERROR_STRATEGy> strategies = Database.LoadAllObjects<ERROR_STRATEGy>( item => item.RECORD_NO == record_noERROR_STRATEGIES );
 
-      var merrorStrategyItem = strategies.Count > 0 ? (ERROR_STRATEGy)strategies[0] : null;
+      var merrorStrategyItem = strategies.Count > 0 ? strategies[0] : null;
 
       // An unknown record number throws instead of returning null.
       if ( strategies.Count <= 0 )

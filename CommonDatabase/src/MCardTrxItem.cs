@@ -21,7 +21,7 @@ namespace CommonDatabase
         /// Starts as Update, so a loaded or attached record is saved as an update; only Insert
         /// switches this to Insert.
         /// </summary>
-        private RequestEnum request = (RequestEnum)RequestEnum.Update;
+        private RequestEnum request = RequestEnum.Update;
 
         public MCardTrxItem()
         {

@@ -21,7 +21,7 @@ namespace CommonDatabase
         /// Starts as Update, so a record that was loaded or attached is saved as an update; only
         /// Insert switches this to Insert.
         /// </summary>
-        private RequestEnum request = (RequestEnum)RequestEnum.Update;
+        private RequestEnum request = RequestEnum.Update;
 
         public TaxCfgItem()
         {

@@ -70,7 +70,7 @@ namespace Structure
             set
             {
                 // Stored as the numeric enum value in invariant culture, not as the enum name.
-                this._OnlyForXmlAgeRange = ((int)(ConstantOTAv2.AgeRange)value).ToString(CultureInfo.InvariantCulture);
+                this._OnlyForXmlAgeRange = ((int)value).ToString(CultureInfo.InvariantCulture);
             }
         }
 

@@ -335,7 +335,7 @@ namespace hAPIWooCommerce
             myMasterLineAchat.DBMasterLineRecord.POSTED_DATE ?? DateTime.Now, order.CreatedAt.AddYears(1), false,
             order.LineItems[0].Name, order.Id.ToString(), myMasterLineAchat.DBMasterLineRecord.INVENTORY_CODE,
             myMasterLineAchat.DBMasterLineRecord.RECORD_NO, 0, order.Note,
-             interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE, database.GetDBServerDateTime(), (decimal)order.Total);
+             interfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE, database.GetDBServerDateTime(), order.Total);
             myGiftCertificate.DBGiftCertificateRecord.IsModified = true;
             myGiftCertificate.Save(true);
            

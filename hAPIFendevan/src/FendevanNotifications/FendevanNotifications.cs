@@ -217,7 +217,7 @@ namespace hAPIFendevan.FendevanNotifications
                     .Select(a => new
                     {
                         a,
-                        checkInTime = (DateTime)(a.a.reservItem.DBMasterDetailRecord.CHECK_IN_TIME ?? DateTime.MinValue)
+                        checkInTime = a.a.reservItem.DBMasterDetailRecord.CHECK_IN_TIME ?? DateTime.MinValue
                     })
                     .Select(a => new FendevanNotificationItem
                 {

@@ -132,14 +132,14 @@ namespace hAPIReservation.CommonContract
         public OTAHotelResNotifRQ GetOTAHotelResNotifRQ (string xmlHotelString, string xmlRequestString)
         {
             //Extract xml to object reservation class 
-            xmlHotelRequest = (DataRequest)LormeRa.XMLManager.ReadXML<DataRequest>(xmlHotelString);         
+            xmlHotelRequest = LormeRa.XMLManager.ReadXML<DataRequest>(xmlHotelString);         
 
             //Validations HotelInfo; except Belsatra Related Information
             xmlHotelRequest.Validate();
             if (xmlHotelRequest != null && xmlHotelRequest.Hotel != null)
                 CommonDatabase.CommonContract.SetDefaultSubHotelNo(xmlHotelRequest.Hotel.Interface);
 
-            OTAHotelResNotifRQ _OTAHotelResNotifRQ = (OTAHotelResNotifRQ)LormeRa.XMLManager.ReadXML<OTAHotelResNotifRQ>(xmlRequestString);
+            OTAHotelResNotifRQ _OTAHotelResNotifRQ = LormeRa.XMLManager.ReadXML<OTAHotelResNotifRQ>(xmlRequestString);
 
             // The fallback applies only when the UniqueId is present, flagged as specified,
             // carries an IdContext and has a non-blank Id.
@@ -164,7 +164,7 @@ namespace hAPIReservation.CommonContract
             DateTime inicioImpact = DateTime.Now;
 
             //Convert request to xml structure 
-            xmlHotelRequest = (DataRequest)LormeRa.XMLManager.ReadXML<DataRequest>(xmlHotelString);
+            xmlHotelRequest = LormeRa.XMLManager.ReadXML<DataRequest>(xmlHotelString);
             //Validations HotelInfo; except Belsatra Related Information
             xmlHotelRequest.Validate();
             if (xmlHotelRequest != null && xmlHotelRequest.Hotel != null)
