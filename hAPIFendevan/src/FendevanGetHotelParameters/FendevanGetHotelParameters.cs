@@ -60,10 +60,9 @@ namespace hAPIFendevan.FendevanGetHotelParameters
                     new FendevanGetHotelParametersLogic(_database, _logManager, _informationContractLog).
                     GetHotelParameters(_hotelInfo.ConnectionString);
 
-                var result = ariaResortInfo;
-                object obj = result;
+                object obj = ariaResortInfo;
                 XMLManager.SanitizeObject(ref obj, "?");
-                return JsonConvert.SerializeObject(result);
+                return JsonConvert.SerializeObject(ariaResortInfo);
             }
             catch (Exception e)
             {

@@ -65,7 +65,6 @@ namespace hAPIFendevan.FendevanPostPayment
             // ErrorId starts at 1, so any path that does not explicitly set 0 reports a failure,
             // including a reservation that is missing or of a type not listed below.
             response.ErrorId = 1;
-            var postPaymentResponse = response;
 
             // Deserialize request
             var postPaymentRequest = JsonConvert.DeserializeObject<PostPaymentRequest>(postPaymentJsonRequest);
@@ -132,10 +131,10 @@ namespace hAPIFendevan.FendevanPostPayment
                 {
                     if (fendevanSendCommand.IsPaysafeSettlementConvertToTenderRetailSale)
                     {
-                        DoTenderRetailOperation(postPaymentRequest, fendevanSendCommand, postPaymentResponse);
+                        DoTenderRetailOperation(postPaymentRequest, fendevanSendCommand, response);
                         // The void is attempted only after the terminal sale is approved, so a
                         // declined sale leaves the pre-authorization in place.
-                        if (postPaymentResponse.ErrorId == 0) // 0= OK otherwise 203
+                        if (response.ErrorId == 0) // 0= OK otherwise 203
                         {
                             // Since we convert the settlement to a tender and retail sale, we must void this pre-auth to release the authorization amount.
 
@@ -170,12 +169,12 @@ namespace hAPIFendevan.FendevanPostPayment
 
                         _logManager.LogProblem(_informationContractLog, string.Empty, "Pre-auth capture paysafeResponseString = " + paysafeResponseString, Constant.ErrorOrigin.BML);
 
-                        GetPaymentFromPaysafe(postPaymentRequest, postPaymentResponse, paysafeResponseString, reservation);
+                        GetPaymentFromPaysafe(postPaymentRequest, response, paysafeResponseString, reservation);
                     }
                 }
                 else
                 {
-                    DoTenderRetailOperation(postPaymentRequest, fendevanSendCommand, postPaymentResponse);
+                    DoTenderRetailOperation(postPaymentRequest, fendevanSendCommand, response);
                 }
             }
 
