@@ -42,10 +42,10 @@ namespace hAPIFendevan.FendevanUpdateCreditCardInformation
         {
             UpdateCreditCardInformationRequest request = JsonConvert.DeserializeObject<UpdateCreditCardInformationRequest>(CreditCardInfo);
             HotelSetup hotelSetup = _database.GetHotelSetup(_informationContractLog.HotelInfo.ConnectionString, _informationContractLog.Hotel);
-            InterfaceItem __interfaceItem = new InterfaceItem(_logManager, _database);
-            __interfaceItem.Get(Protocol.CET_WEB_SERVICES_GIATA);
-            InterfaceItem __interfaceItem2 = new InterfaceItem(_logManager, _database);
-            __interfaceItem2.Get(Protocol.BELSATRA_ADMIN_PROTOCOL);
+            InterfaceItem giataInterfaceItem = new InterfaceItem(_logManager, _database);
+            giataInterfaceItem.Get(Protocol.CET_WEB_SERVICES_GIATA);
+            InterfaceItem adminInterfaceItem = new InterfaceItem(_logManager, _database);
+            adminInterfaceItem.Get(Protocol.BELSATRA_ADMIN_PROTOCOL);
             ReservationItem reservationItem = Common.Helpers.GetReservation(request.ReservationNumber, _database, _informationContractLog, _logManager, _hotelInfo);
             INTERFACE fendevanInterface = _database.LoadAllObjects<INTERFACE>((INTERFACE i) => i.PROTOCOL == (int)LormeRa.Constant.Protocol.Fendevan).FirstOrDefault();
             if (request.CreditCard.ExpireDate.Contains("/"))
@@ -65,12 +65,12 @@ namespace hAPIFendevan.FendevanUpdateCreditCardInformation
                 request.CreditCard.ExpireDate = "20" + request.CreditCard.ExpireDate.Substring(2, 2) + "-" + request.CreditCard.ExpireDate.Substring(0, 2) + "-01";
             }
             CreditCardItem ctd = new CreditCardItem(_database, _logManager, _informationContractLog);
-            ctd.Get(request.CreditCard.CardNumber, request.CreditCard.ExpireDate, request.CreditCard.HolderName, __interfaceItem2, false);
+            ctd.Get(request.CreditCard.CardNumber, request.CreditCard.ExpireDate, request.CreditCard.HolderName, adminInterfaceItem, false);
             // A record number of zero means no stored card matched, so the card is inserted before
             // it is linked to the reservation.
             if (ctd.DBCreditCardRecord.MC_RECORD_NO == 0)
             {
-                ctd.DBCreditCardRecord.CREATED_BY = __interfaceItem2.DBInterfaceRecord.DESK_FOLIO_CODE;
+                ctd.DBCreditCardRecord.CREATED_BY = adminInterfaceItem.DBInterfaceRecord.DESK_FOLIO_CODE;
                 ctd.DBCreditCardRecord.IsModified = true;
                 // This overwrites the value set two lines above, so the stored creator is the code
                 // of the protocol-41 interface.
