@@ -227,8 +227,7 @@ namespace MailingGroup
 				mailingGroupRecordToUpdate = mailingGroupItem;
 			else
 			{
-				var _mailingGroupRecordToUpdate = new MailingGroupItem(logManager, database, informationContractLog);
-				mailingGroupRecordToUpdate = _mailingGroupRecordToUpdate;
+				mailingGroupRecordToUpdate = new MailingGroupItem(logManager, database, informationContractLog);
 			}
 			return mailingGroupRecordToUpdate;
 		}

@@ -162,8 +162,7 @@ namespace hAPIReservation.CommonContract
             xmlInterfaceLogRequest = XMLManager.ReadXML<Structure.InterfaceLogRequest>(xmlRequestString);
             xmlInterfaceLogRequest.Validate();
 
-            Structure.Interface interfaceLogRequest = xmlInterfaceLogRequest.Interface;
-            CommonDatabase.CommonContract.SetDefaultSubHotelNo(interfaceLogRequest);
+            CommonDatabase.CommonContract.SetDefaultSubHotelNo(xmlInterfaceLogRequest.Interface);
         }
 
         private void ValidateAuthentication()
