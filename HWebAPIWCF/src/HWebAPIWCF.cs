@@ -610,8 +610,8 @@ namespace HWebAPIWCF
             try
             {
                 hAPIFendevan.FendevanNotifications.Database.FendevanNotificationResponse notifications = (new hAPIFendevan.FendevanNotifications.FendevanNotifications(this.database, logManager, commonFile, commonRegistry)).GetNotifications(dataRequestXml);
-                object crmObject = notifications;
-                LormeRa.XMLManager.SanitizeObject(ref crmObject);
+                object sanitizedNotifications = notifications;
+                LormeRa.XMLManager.SanitizeObject(ref sanitizedNotifications);
                 return notifications;
             }
             catch (Exception ex)
