@@ -566,18 +566,18 @@ namespace hAPIFendevan.FendevanCreateReservation
             }
             // The charges are read from the saved master row, so its rate, dates and nights must
             // already be stored.
-            var hbCHRg3Item = _database.FendevanGetCharges(_hotelInfo, _database, _logManager, _informationContractLog, masterDetail);
-            if (hbCHRg3Item.RoomCharge.ChargeItem == null || hbCHRg3Item.RoomCharge.ChargeItem.Count == 0)
+            var charges = _database.FendevanGetCharges(_hotelInfo, _database, _logManager, _informationContractLog, masterDetail);
+            if (charges.RoomCharge.ChargeItem == null || charges.RoomCharge.ChargeItem.Count == 0)
             {
                 errorMessage = "No price found";
                 return false;
             }
-            if (hbCHRg3Item.RoomCharge.ChargeItem.Count != masterDetail.NUMBER_NIGHTS)
+            if (charges.RoomCharge.ChargeItem.Count != masterDetail.NUMBER_NIGHTS)
             {
-                errorMessage = "hBridge returns only " + hbCHRg3Item.RoomCharge.ChargeItem.Count + " daily prices for the " + masterDetail.NUMBER_NIGHTS + " nights";
+                errorMessage = "hBridge returns only " + charges.RoomCharge.ChargeItem.Count + " daily prices for the " + masterDetail.NUMBER_NIGHTS + " nights";
                 return false;
             }
-            foreach (var dayCharge in hbCHRg3Item.RoomCharge.ChargeItem)
+            foreach (var dayCharge in charges.RoomCharge.ChargeItem)
             {
                 try
                 {
