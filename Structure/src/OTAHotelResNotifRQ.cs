@@ -144,9 +144,9 @@ namespace Structure
             List<HotelReservation> hotelReservationsList = hotelReservations;
             // These two values are passed to the HotelReservation constructor in this order, so
             // the order must stay matched to its parameters.
-            string createDateTime = "true";
-            string resStatus_b = "2013-06-17T12:27:15+00:00";
-            string source = "Talmevan";
+            string roomStayReservation = "true";
+            string createDateTime = "2013-06-17T12:27:15+00:00";
+            string creatorId = "Talmevan";
             UniqueId uniqueId = new UniqueId("14", "Pou793536oHCDEMO", null);
             List<RoomStay> roomStays = new List<RoomStay>();
 
@@ -192,9 +192,9 @@ namespace Structure
 
             // One reservation holds both room stays. Guest reference "1" in the first stay points
             // to the ResGuest with the same reference here.
-            hotelReservationsList.Add(new HotelReservation(createDateTime,
-                                                           resStatus_b,
-                                                           source,
+            hotelReservationsList.Add(new HotelReservation(roomStayReservation,
+                                                           createDateTime,
+                                                           creatorId,
                                                            uniqueId,
                                                            roomStays,
                                                            new List<ResGuest>()
@@ -254,8 +254,8 @@ namespace Structure
             List<HotelReservation> hotelReservationsList = hotelReservations;
             // The same creation time as the top-level timestamp, without a zone offset, like the
             // rest of this sample.
-            string resStatus_b = "2013-06-17T12:27:15";
-            string source = "Talmevan";
+            string createDateTime = "2013-06-17T12:27:15";
+            string creatorId = "Talmevan";
             // Unlike the first sample, ID_Context is set here, so the attribute is written.
             UniqueId uniqueId = new UniqueId("14","Pou793536oHCDEMO","CrsConfirmNumber");
             List<RoomStay> roomStays = new List<RoomStay>();
@@ -431,11 +431,11 @@ namespace Structure
                                         )
                             );
 
-            // The creation time is null here, so that attribute is left out, while the first
+            // RoomStayReservation is null here, so that attribute is left out, while the first
             // sample sets it.
             hotelReservationsList.Add(new HotelReservation(null,
-                                                           resStatus_b,
-                                                           source,
+                                                           createDateTime,
+                                                           creatorId,
                                                            uniqueId,
                                                            roomStays,
                                                            services,
