@@ -54,9 +54,9 @@ namespace SL1
             Mitel3300MsgQueue vm = new Mitel3300MsgQueue();
             // The NackCount length must equal the number of frames the matching bundle builder
             // returns: 3 for command 136, 2 for 137, and 1 otherwise. Result is sized from it.
-            if (ci.commandNumber == 136)
+            if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.CHKINBDL)
                 vm.NackCount = new int[3];
-            else if (ci.commandNumber == 137)
+            else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.CHKOUTBDL)
                 vm.NackCount = new int[2];
             else
                 vm.NackCount = new int[1];
@@ -88,32 +88,32 @@ namespace SL1
                         throw new Exception(DictionaryMessages.GetMessage(DictionaryMessages.ErrorMessageId.InvalidExtension, strDn));
                     }
 
-                    if (ci.commandNumber == 8)
+                    if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.CHKIN)
                         vm.ByteMsg = Mitel3300Msg.Check(LormeRa.ConstantSL1.CheckType.CheckIn, dn);
-                    else if (ci.commandNumber == 9)
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.CHKOUT)
                         vm.ByteMsg = Mitel3300Msg.Check(LormeRa.ConstantSL1.CheckType.CheckOut, dn);
-                    else if (ci.commandNumber == 16)
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.MWINd)
                         vm.ByteMsg = Mitel3300Msg.MessageWaiting(true, dn);
-                    else if (ci.commandNumber == 17)
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.MWOUTd)
                         vm.ByteMsg = Mitel3300Msg.MessageWaiting(false, dn);
-                    else if (ci.commandNumber == 22)
-                        vm.ByteMsg = Mitel3300Msg.Name(2, ci.displayName, dn);
-                    else if (ci.commandNumber == 23)
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.CHGNAM)
+                        vm.ByteMsg = Mitel3300Msg.Name((int)LormeRa.ConstantSL1.NameOpCode.CheckIn, ci.displayName, dn);
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.LAPRI)
                         vm.ByteMsg = Mitel3300Msg.Language(Mitel3300MsgQueue.GetLanguageCode(ci.language), dn);
-                    else if (ci.commandNumber == 32)
-                        vm.ByteMsg = Mitel3300Msg.VipStatus(1, true, dn);
-                    else if (ci.commandNumber == 33)
-                        vm.ByteMsg = Mitel3300Msg.VipStatus(1, false, dn);
-                    else if (ci.commandNumber == 34)
-                        vm.ByteMsg = Mitel3300Msg.StationRestriction(2, dn);
-                    else if (ci.commandNumber == 35)
-                        vm.ByteMsg = Mitel3300Msg.StationRestriction(1, dn);
-                    else if (ci.commandNumber == 36)
-                        vm.ByteMsg = Mitel3300Msg.StationRestriction(0, dn);
-                    else if (ci.commandNumber == 136)
-                        vm.ByteMsg = Mitel3300Msg.CheckInNameBundle(2, ci.displayName, Mitel3300MsgQueue.GetLanguageCode(ci.language), dn);
-                    else if (ci.commandNumber == 137)
-                        vm.ByteMsg = Mitel3300Msg.CheckOutBundle(2, dn);
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.VIPd)
+                        vm.ByteMsg = Mitel3300Msg.VipStatus((int)LormeRa.ConstantSL1.VipStatusCode.VIP, true, dn);
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.VIPOFFd)
+                        vm.ByteMsg = Mitel3300Msg.VipStatus((int)LormeRa.ConstantSL1.VipStatusCode.VIP, false, dn);
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.DNDd)
+                        vm.ByteMsg = Mitel3300Msg.StationRestriction((int)LormeRa.ConstantSL1.StationRestrictionCode.TelephoneFullyRestricted, dn);
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.BARRESd)
+                        vm.ByteMsg = Mitel3300Msg.StationRestriction((int)LormeRa.ConstantSL1.StationRestrictionCode.TelephoneBarred, dn);
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.OCCd)
+                        vm.ByteMsg = Mitel3300Msg.StationRestriction((int)LormeRa.ConstantSL1.StationRestrictionCode.TelephoneNormal, dn);
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.CHKINBDL)
+                        vm.ByteMsg = Mitel3300Msg.CheckInNameBundle((int)LormeRa.ConstantSL1.NameOpCode.CheckIn, ci.displayName, Mitel3300MsgQueue.GetLanguageCode(ci.language), dn);
+                    else if (ci.commandNumber == (int)LormeRa.ConstantSL1.CommandNumber.CHKOUTBDL)
+                        vm.ByteMsg = Mitel3300Msg.CheckOutBundle((int)LormeRa.ConstantSL1.NameOpCode.CheckIn, dn);
 
                     if (vm.ByteMsg != null)
                         frames.AddRange(vm.ByteMsg);
