@@ -45,7 +45,7 @@ namespace Backend.Tests
         /// server, which holds back every fourth refused login 8 s, so that a run's first tab after dozens of dropped
         /// databases waited minutes in that check.
         /// </summary>
-        static readonly IDictionary BelsatraContexts = (IDictionary)typeof(global::Belsatra.Model.Database).GetField("connectionStringHashTable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        static readonly IDictionary BelsatraContexts = (IDictionary)typeof(global::Belsatra.Model.Database).GetField("contextHashTable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
         /// <summary>Belsatra and the message texts (which the web API and the configuration tabs point at their database) forget the dropped database.</summary>
         public void Dispose()

@@ -21,7 +21,7 @@ namespace Belsatra.Model
         /// Each is keyed by the database name that GetDatabaseName takes from the connection
         /// string, so two connection strings naming the same database share one entry.
         /// </summary>
-        private static readonly ConcurrentDictionary<string, EntitiesModel> connectionStringHashTable = new ConcurrentDictionary<string, EntitiesModel>();
+        private static readonly ConcurrentDictionary<string, EntitiesModel> contextHashTable = new ConcurrentDictionary<string, EntitiesModel>();
         /// <summary>
         /// Per database, this maps an entity type to the queryable set on the cached context.
         /// LoadAllObjects reads it.
@@ -103,7 +103,7 @@ namespace Belsatra.Model
         /// </summary>
         public void CloseConnection()
         {
-            foreach (EntitiesModel myDb in connectionStringHashTable.Values)
+            foreach (EntitiesModel myDb in contextHashTable.Values)
             {
                 myDb.DisposeDatabase(@"ApplicationShutdown");
                 myDb.Dispose();
@@ -589,7 +589,7 @@ namespace Belsatra.Model
 
             // Nothing is cached and there is no context yet, so a new context is built and
             // registered.
-            if (context == null && connectionStringHashTable.Count == 0)
+            if (context == null && contextHashTable.Count == 0)
             {
                 NewEntitiesModel(connectionString, ref context);
                 context.Name = myDatabaseName;
@@ -597,7 +597,7 @@ namespace Belsatra.Model
             }
             else
             {
-                var connection = GetConnectionString(myDatabaseName);
+                var connection = GetContext(myDatabaseName);
                 if (connection == null)
                 {
                     // No context is cached for this database, so a fresh one is built for it.
@@ -668,17 +668,17 @@ namespace Belsatra.Model
             }
         }
 
-        private static void AddConnectionString(string databaseName, EntitiesModel context)
+        private static void AddContext(string databaseName, EntitiesModel context)
         {
             // An existing entry for the name is replaced by the new context.
-            connectionStringHashTable.AddOrUpdate(databaseName, context
+            contextHashTable.AddOrUpdate(databaseName, context
                 , (key, existingVal) => context);
         }
 
-        private static EntitiesModel GetConnectionString(string databaseName)
+        private static EntitiesModel GetContext(string databaseName)
         {
             EntitiesModel connection;
-            connectionStringHashTable.TryGetValue(databaseName, out connection);
+            contextHashTable.TryGetValue(databaseName, out connection);
             return connection;
         }
 
@@ -688,10 +688,10 @@ namespace Belsatra.Model
         private static void CleanUpContext()
         {
             var lstDeadDB = new BlockingCollection<string>();
-            var lstKeys = connectionStringHashTable.Keys;
+            var lstKeys = contextHashTable.Keys;
             foreach (var key in lstKeys)
             {
-                var context = GetConnectionString(key);
+                var context = GetContext(key);
                 if (IsConnectionBroken(context))
                     lstDeadDB.TryAdd(key);
             }
@@ -699,7 +699,7 @@ namespace Belsatra.Model
             foreach (var key in lstDeadDB)
             {
                 EntitiesModel myDeadContext;
-                connectionStringHashTable.TryRemove(key, out myDeadContext);
+                contextHashTable.TryRemove(key, out myDeadContext);
             }
         }
 
@@ -746,7 +746,7 @@ namespace Belsatra.Model
             {
                 Log.Write(ex);
             }
-            var currentContext = GetConnectionString(currentContextName);
+            var currentContext = GetContext(currentContextName);
             if (currentContext != null) currentContext = context;
         }
 
@@ -856,7 +856,7 @@ namespace Belsatra.Model
             }
             AddMetaTableHashTable(myDatabaseName, metaTableHashtableDB);
             
-            AddConnectionString(myDatabaseName, context);
+            AddContext(myDatabaseName, context);
         }
 
         private static void AddHashTable(string databaseName, Hashtable hashTableDB)
