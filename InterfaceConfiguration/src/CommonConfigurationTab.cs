@@ -327,7 +327,7 @@ namespace InterfaceConfiguration
                     // The log port cell is filled only for protocols that keep a port (see
                     // ScanConfiguration), and the hotel cells are left empty for CommonEmail.
                     bool emailGroup = (item.Protocol == (int)Protocol.CommonEmail);
-                    bool achGroup = !emailGroup
+                    bool hasLogPort = !emailGroup
                         && item.Protocol != (int)Protocol.HDistribution
                         && item.Protocol != (int)Protocol.PlayGround
                         && item.Protocol != (int)Protocol.SupportEmail
@@ -341,7 +341,7 @@ namespace InterfaceConfiguration
                     // Values must follow the order of the columns added to GridDataSource in
                     // InitializeComponent.
                     GridDataSource.Rows.Add(new object[] { item.FormattedProtocol,
-                                            (!achGroup) ? (int?)null : item.LogPortList[0],
+                                            (!hasLogPort) ? (int?)null : item.LogPortList[0],
                                             item.SupportEmail.Address,
                                             item.SupportEmail.DisplayName,
                                             (emailGroup) ? null : item.HotelEmail.Address,
