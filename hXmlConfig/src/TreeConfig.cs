@@ -29,25 +29,25 @@ namespace hXmlConfig
                 // Every tree node gets a new GUID as its key, so keys stay distinct even for
                 // copies made by duplication.
                 Guid guid = Guid.NewGuid();
-                UltraTreeNode node2;
+                UltraTreeNode treeNode;
                 // Text nodes are shown by their value in normal weight, and elements are shown by
                 // their name.
                 if (node.NodeType == XmlNodeType.Text)
                 {
-                    node2 = parent_nodes.Add(guid.ToString(), node.Value);
-                    node2.Override.NodeAppearance.FontData.Bold = DefaultableBoolean.False;
-                    XmlPropertyGrid grid = new XmlPropertyGrid(node2, node);
-                    node2.Tag = grid;
+                    treeNode = parent_nodes.Add(guid.ToString(), node.Value);
+                    treeNode.Override.NodeAppearance.FontData.Bold = DefaultableBoolean.False;
+                    XmlPropertyGrid grid = new XmlPropertyGrid(treeNode, node);
+                    treeNode.Tag = grid;
                     grid.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.GeneralNotifyPropertyChange);
                 }
                 else
                 {
-                    node2 = parent_nodes.Add(guid.ToString(), node.Name);
-                    XmlPropertyGrid grid2 = new XmlPropertyGrid(node2, node);
-                    node2.Tag = grid2;
-                    grid2.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.GeneralNotifyPropertyChange);
+                    treeNode = parent_nodes.Add(guid.ToString(), node.Name);
+                    XmlPropertyGrid grid = new XmlPropertyGrid(treeNode, node);
+                    treeNode.Tag = grid;
+                    grid.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.GeneralNotifyPropertyChange);
                 }
-                this.AddTreeViewChildNodes(node2.Nodes, node);
+                this.AddTreeViewChildNodes(treeNode.Nodes, node);
             }
         }
 
@@ -58,13 +58,13 @@ namespace hXmlConfig
             UltraTreeNode node = FindHotelInTree(parent_nodes, serialNumber.ToString(CultureInfo.InvariantCulture));
             if (((node != null) && (node.Parent != null)) && (node.Parent.Parent != null))
             {
-                foreach (UltraTreeNode node2 in node.Parent.Parent.Nodes)
+                foreach (UltraTreeNode hotelNode in node.Parent.Parent.Nodes)
                 {
                     // Every sibling of the matched hotel is hidden, whatever its name. When
                     // nothing matches, nothing is hidden.
-                    if (node2 != node.Parent)
+                    if (hotelNode != node.Parent)
                     {
-                        node2.Visible = false;
+                        hotelNode.Visible = false;
                     }
                 }
             }
@@ -96,22 +96,22 @@ namespace hXmlConfig
 
         private static UltraTreeNode FindHotelInTree(TreeNodesCollection parent_nodes, string textToFind)
         {
-            UltraTreeNode node2 = null;
-            foreach (UltraTreeNode node3 in parent_nodes)
+            UltraTreeNode found = null;
+            foreach (UltraTreeNode child in parent_nodes)
             {
                 // A hotel is found by the text of the first child under a "HotelNo" node. The
                 // search is depth-first and returns the first match.
-                if (node3.Text.Equals("HotelNo") && (node3.HasNodes && node3.Nodes[0].Text.Equals(textToFind)))
+                if (child.Text.Equals("HotelNo") && (child.HasNodes && child.Nodes[0].Text.Equals(textToFind)))
                 {
-                    return node3;
+                    return child;
                 }
-                node2 = FindHotelInTree(node3.Nodes, textToFind);
-                if (node2 != null)
+                found = FindHotelInTree(child.Nodes, textToFind);
+                if (found != null)
                 {
-                    return node2;
+                    return found;
                 }
             }
-            return node2;
+            return found;
         }
 
         private void GeneralNotifyPropertyChange(object sender, System.ComponentModel.PropertyChangedEventArgs e)
