@@ -50,7 +50,7 @@ namespace calvoLio.Updater.StepLogic
       {
           var dsnDB = CurrentDSN.LockedDB;
           var Root = Path.GetPathRoot(dsnDB);
-          var totalSpace = new FileInfo(dsnDB).Length;
+          var lockedDBSize = new FileInfo(dsnDB).Length;
           var freeSpace = (long)0;
 
           foreach (DriveInfo driveInfo in DriveInfo.GetDrives())
@@ -60,7 +60,7 @@ namespace calvoLio.Updater.StepLogic
 
           // Free space must be strictly larger than the locked file. A drive that is not found
           // counts as 0 free bytes, so the result is false.
-          if (freeSpace > totalSpace) return true;
+          if (freeSpace > lockedDBSize) return true;
           else return false;
       }
       catch (Exception e)
