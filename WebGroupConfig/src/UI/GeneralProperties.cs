@@ -974,30 +974,30 @@ namespace WebGroupConfig.UI
         {
             if (string.IsNullOrWhiteSpace(propValue))
                 return;
-            object propIndice = new object();
+            object typedValue = new object();
             // Only the exact text "1" gives true. "0", "true" and "yes" all give false.
             if (typeConstant == WebGroupErrorMessageCommonConstant.TypeWebGroupGeneralConstant.validationConstantBoolean)
-                propIndice = (string.IsNullOrWhiteSpace(propValue) || !propValue.Equals("1")) ? false : true;
+                typedValue = (string.IsNullOrWhiteSpace(propValue) || !propValue.Equals("1")) ? false : true;
             else if (typeConstant == WebGroupErrorMessageCommonConstant.TypeWebGroupGeneralConstant.validationConstantInteger)
             {
                 // Text that is not a number, or that overflows Int32, becomes 0. For ModuleBitmap,
                 // 0 turns every module off, Group included.
                 try
                 {
-                    propIndice = Convert.ToInt32(propValue);
+                    typedValue = Convert.ToInt32(propValue);
                 }
                 catch (Exception)
                 {
-                    propIndice = 0;
+                    typedValue = 0;
                 }
             }
             else if (typeConstant == WebGroupErrorMessageCommonConstant.TypeWebGroupGeneralConstant.validationConstantString)
             {
-                propIndice = propValue;
+                typedValue = propValue;
             }
             // String values still pass through the property setters. An invalid image name, e-mail
             // or URL shows an error box and keeps the current value instead of throwing.
-            src.GetType().GetProperty(propName).SetValue(src, propIndice, null);
+            src.GetType().GetProperty(propName).SetValue(src, typedValue, null);
         }
         #endregion // Private methods
 
