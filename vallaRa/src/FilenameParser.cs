@@ -49,9 +49,9 @@ namespace vallaRa
                     continue;
                 else if (!string.IsNullOrWhiteSpace(value.Operation))
                 {
-                    var dataType = ConstantCRM.StringToDataType[value.DataType.ToUpperInvariant()] as Type;
+                    var dataType = ConstantCRM.StringToDataType[value.DataType.ToUpperInvariant()];
                     var operatorOperation =
-                        (ConstantCRM.ExpressionOperator) ConstantCRM.StringToExpressionOperator[
+                        ConstantCRM.StringToExpressionOperator[
                             value.Operation.ToUpperInvariant()];
 
                     // An operation applies to the previous operand and replaces the last output

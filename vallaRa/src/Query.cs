@@ -197,7 +197,7 @@ namespace vallaRa
                 ? ConstantCRM.StringToDataType[value.DataType.ToUpperInvariant()]
                 : null;
             Operation = !string.IsNullOrWhiteSpace(value.Operation)
-                ? (ConstantCRM.ExpressionOperator) ConstantCRM.StringToExpressionOperator[value.Operation.ToUpperInvariant()]
+                ? ConstantCRM.StringToExpressionOperator[value.Operation.ToUpperInvariant()]
                 : ConstantCRM.ExpressionOperator.UNKNOWN;
             Value = value.Value;
         }
