@@ -778,33 +778,32 @@ namespace dorraTec
         /// </summary>
         private void SetControlsState()
         {
-            // Named soldGrid but true when the rate grid is shown. Rate-only controls are enabled
-            // only then.
-            Boolean soldGrid = !IsSoldGrid();
+            // Rate-only controls are enabled only when the rate grid is shown.
+            Boolean isRateGrid = !IsSoldGrid();
             SolidColorBrush brush = YieldBrushes.obj().controlDarkBrush;
 
-            RateType.IsEnabled          = soldGrid;
-            RateRulesDropDown.IsEnabled = soldGrid;
-            RateRulesView.IsEnabled     = soldGrid;
-            RateWizard.IsEnabled        = soldGrid;
-            EventsButton.IsEnabled      = soldGrid;
-            LogButton.IsEnabled         = soldGrid;
-            AdjustRateButton.IsEnabled  = soldGrid;
+            RateType.IsEnabled          = isRateGrid;
+            RateRulesDropDown.IsEnabled = isRateGrid;
+            RateRulesView.IsEnabled     = isRateGrid;
+            RateWizard.IsEnabled        = isRateGrid;
+            EventsButton.IsEnabled      = isRateGrid;
+            LogButton.IsEnabled         = isRateGrid;
+            AdjustRateButton.IsEnabled  = isRateGrid;
             // Leaving the rate grid hides the open price-change controls.
-            if (!soldGrid && AmountChange.Visibility == Visibility.Visible) ShowModifyControls(false);
+            if (!isRateGrid && AmountChange.Visibility == Visibility.Visible) ShowModifyControls(false);
 
             // Enabled pane: labels are black, with rate-only labels greyed when the sold grid is
             // shown. Disabled pane: everything is greyed.
             if (IsEnabled)
             {
                 PeriodItemLabel.Foreground = Brushes.Black;
-                RateTypeItemLabel.Foreground = soldGrid ? Brushes.Black : brush;
-                RateRulesDropDown.Foreground = soldGrid ? Brushes.Black : brush;
-                RateRulesViewLabel.Foreground = soldGrid ? Brushes.Black : brush;
+                RateTypeItemLabel.Foreground = isRateGrid ? Brushes.Black : brush;
+                RateRulesDropDown.Foreground = isRateGrid ? Brushes.Black : brush;
+                RateRulesViewLabel.Foreground = isRateGrid ? Brushes.Black : brush;
                 ToolsDropDownLabel.Foreground = Brushes.Black;
                 ReportDropDownLabel.Foreground = Brushes.Black;
-                AdjustRateButtonText.Foreground = soldGrid ? Brushes.Black : brush;
-                AdjustRateArrowText.Foreground = soldGrid ? Brushes.Black : brush;
+                AdjustRateButtonText.Foreground = isRateGrid ? Brushes.Black : brush;
+                AdjustRateArrowText.Foreground = isRateGrid ? Brushes.Black : brush;
                 return;
             }
 

@@ -1159,9 +1159,9 @@ namespace dorraTec
         {
             // Vertical offsets only; the grids are kept in step by comparing first, since setting
             // the same offset again would fire this event back and forth.
-            double rightLeft = e.VerticalOffset;
-            double dayHeaders = scrollViewerHeaders.VerticalOffset;
-            if (rightLeft != dayHeaders)
+            double offset = e.VerticalOffset;
+            double headersOffset = scrollViewerHeaders.VerticalOffset;
+            if (offset != headersOffset)
             {
                 scrollViewerHeaders.ScrollToVerticalOffset(e.VerticalOffset);
                 mainWindow.verticalScrollbar.ScrollToVerticalOffset(e.VerticalOffset);
@@ -1172,9 +1172,9 @@ namespace dorraTec
         private void scrollViewerHeaders_ScrollChanged(object sender, ScrollChangedEventArgs e)
         {
             // Mirror of scrollViewer_ScrollChanged for scrolls that start on the row headers.
-            double rightLeft = e.VerticalOffset;
-            double grid = scrollViewer.VerticalOffset;
-            if (rightLeft != grid)
+            double offset = e.VerticalOffset;
+            double gridOffset = scrollViewer.VerticalOffset;
+            if (offset != gridOffset)
             {
                 scrollViewer.ScrollToVerticalOffset(e.VerticalOffset);
                 mainWindow.verticalScrollbar.ScrollToVerticalOffset(e.VerticalOffset);

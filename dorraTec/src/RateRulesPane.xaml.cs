@@ -385,13 +385,13 @@ namespace dorraTec
 
             foreach (IRowCell rowCell in selectedCells)
             {
-                bool legendInterface = false;
+                bool isRateInterface = false;
                 IL3HeaderCell l3HeaderCell = rowCell.GetL3Header();
                 if (l3HeaderCell != null)
                 {
-                    legendInterface = Configuration.IsInterfaceRate(l3HeaderCell.GetRRRecordNo());
+                    isRateInterface = Configuration.IsInterfaceRate(l3HeaderCell.GetRRRecordNo());
                 }
-                if (legendInterface)
+                if (isRateInterface)
                 {
                     if (!rowCell.IsRule(Constant.ReservationRule.CloseArrivalWeb)) return false;
                     isOneInterface = true;
@@ -455,13 +455,13 @@ namespace dorraTec
 
             foreach (IRowCell rowCell in selectedCells)
             {
-                bool legendInterface = false;
+                bool isRateInterface = false;
                 IL3HeaderCell l3HeaderCell = rowCell.GetL3Header();
                 if (l3HeaderCell != null)
                 {
-                    legendInterface = Configuration.IsInterfaceRate(l3HeaderCell.GetRRRecordNo());
+                    isRateInterface = Configuration.IsInterfaceRate(l3HeaderCell.GetRRRecordNo());
                 }
-                if (legendInterface)
+                if (isRateInterface)
                 {
                     if (!rowCell.IsRule(Constant.ReservationRule.CloseDepartureWeb)) return false;
                     isOneInterface = true;
@@ -531,13 +531,13 @@ namespace dorraTec
             max = 0;
             foreach (IRowCell rowCell in selectedCells)
             {
-                bool legendInterface = false;
+                bool isRateInterface = false;
                 IL3HeaderCell l3HeaderCell = rowCell.GetL3Header();
                 if (l3HeaderCell != null)
                 {
-                    legendInterface = Configuration.IsInterfaceRate(l3HeaderCell.GetRRRecordNo());
+                    isRateInterface = Configuration.IsInterfaceRate(l3HeaderCell.GetRRRecordNo());
                 }
-                if (legendInterface)
+                if (isRateInterface)
                 {
                     isOneInterface = true;
 

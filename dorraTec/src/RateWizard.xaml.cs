@@ -980,8 +980,7 @@ namespace dorraTec
                 int user = MainWindow.user;
 
                 Constant.AmountType[] amountType = GetAmountType();
-                // Replace mode is passed to UpdateRate as isCumul.
-                bool isCumul = IsChecked(RateReplaceRadio);
+                bool isReplace = IsChecked(RateReplaceRadio);
                 bool[] checkDays = GetDaysChecked();
                 // The amount types give a percent flag per occupancy type, in the same seven-slot
                 // order as amountChange.
@@ -1031,7 +1030,7 @@ namespace dorraTec
                                 ratesTypeChanged[5] && (!isPercentage || percent[5]), ratesTypeChanged[6] && (!isPercentage || percent[6]));
 
                             RoomRateDetail.UpdateRate(rateTypeBitmap, new decimal[] { amountChange[0], amountChange[1], amountChange[2], amountChange[3], amountChange[4], amountChange[5], amountChange[6] },
-                                percent, isCumul, refDate, treeItem.RRRecordNo, treeItem.RGRecordNo, isPercentage, user);
+                                percent, isReplace, refDate, treeItem.RRRecordNo, treeItem.RGRecordNo, isPercentage, user);
 
                             // Once the reference rate has changed, the per-cell list is no longer
                             // extended. The reload then receives the reference flag instead.
