@@ -80,15 +80,13 @@ namespace dorraTec
         /// </summary>
         public FiltersPane(IRateGrid rateGrid)
         {
-            int number = 1;
             executeEvent = false;
             Visibility = Visibility.Collapsed;
             InitializeComponent();
 
             // Intervalles
-            AmountChange.Value = number;
-            decimal d = Decimal.Zero;
-            AmountChange.Value = d;
+            AmountChange.Value = 1;
+            AmountChange.Value = Decimal.Zero;
 
             // Traduction
             LoadTraduction();

@@ -380,7 +380,7 @@ namespace dorraTec
                 {
                     // The counter is padded to the width of the total so the message keeps the
                     // same length. With 250 logs, the seventh shows "  7 / 250".
-                    WaitWindow.obj().message = Traduction.get("WaitLoadingLogsRatesList") + (++indexRecord).ToString().PadLeft(wcount.ToString().Length) + " / " + wcount.ToString().ToString();
+                    WaitWindow.obj().message = Traduction.get("WaitLoadingLogsRatesList") + (++indexRecord).ToString().PadLeft(wcount.ToString().Length) + " / " + wcount.ToString();
 
                     RoomRatesDetailLogStructure log = rateLogs[i];
 
@@ -476,7 +476,7 @@ namespace dorraTec
                 {
                     RoomRatesDetailStatusLogStructure log = statusLogs[i];
 
-                    WaitWindow.obj().message = Traduction.get("WaitLoadingLogsStatusList") + (++indexRecord).ToString().PadLeft(wcount.ToString().Length) + " / " + wcount.ToString().ToString();
+                    WaitWindow.obj().message = Traduction.get("WaitLoadingLogsStatusList") + (++indexRecord).ToString().PadLeft(wcount.ToString().Length) + " / " + wcount.ToString();
 
                     Int32? thisStatus = 0;
                     // When there is no NewLog, these defaults fill the new-value columns: status
@@ -552,7 +552,7 @@ namespace dorraTec
                 {
                     RoomRateLogStructure log = rateStatusLogs[i];
 
-                    WaitWindow.obj().message = Traduction.get("WaitLoadingLogsStatusList") + (++indexRecord).ToString().PadLeft(wcount.ToString().Length) + " / " + wcount.ToString().ToString();
+                    WaitWindow.obj().message = Traduction.get("WaitLoadingLogsStatusList") + (++indexRecord).ToString().PadLeft(wcount.ToString().Length) + " / " + wcount.ToString();
 
                     Int16? daysOfWeekArrival = 0;
                     Int16? daysOfWeekRequire = 0;
@@ -610,7 +610,7 @@ namespace dorraTec
                 {
                     ConfigurationLogStructure log = belsaTrags[i];
 
-                    WaitWindow.obj().message = Traduction.get("WaitLoadingLogsStatusList") + (++indexRecord).ToString().PadLeft(wcount.ToString().Length) + " / " + wcount.ToString().ToString();
+                    WaitWindow.obj().message = Traduction.get("WaitLoadingLogsStatusList") + (++indexRecord).ToString().PadLeft(wcount.ToString().Length) + " / " + wcount.ToString();
 
                     // With no NewLog, the new reference is looked up as record 0.
                     Int32? referenceRrRecordNo = 0;
