@@ -162,13 +162,13 @@ namespace jalteVik
                                                             string complexKeyStr,
                                                             bool writable)
         {
-            //setup x (required for .Substring) and y (required for .IndexOf)
+            //setup segmentStart (required for .Substring) and backslashPos (required for .IndexOf)
 
-            int x = 0;
-            int y = 0;
-            string testKey = complexKeyStr;
+            int segmentStart = 0;
+            int backslashPos = 0;
+            string subKeyName = complexKeyStr;
             // Sets Regkey RETURN to Alias passed into function
-            RegistryKey keyTest = baseKey;
+            RegistryKey currentKey = baseKey;
             // Checks that the passed RegistryKey Alias is valid
             if (baseKey == null) return null;
 
@@ -179,34 +179,34 @@ namespace jalteVik
                 do
                 {
                     // Finds the position of the next "\"
-                    y = complexKeyStr.IndexOf("\\", x, StringComparison.InvariantCulture);
+                    backslashPos = complexKeyStr.IndexOf("\\", segmentStart, StringComparison.InvariantCulture);
 
                     // Checks if there are no more "\"
-                    if (y == -1)
+                    if (backslashPos == -1)
                     {
                         // If there are no more "\" then we Sub the rest of the string
-                        testKey = complexKeyStr.Substring(x);
+                        subKeyName = complexKeyStr.Substring(segmentStart);
                     }
                     else
                     {
                         // If there are more "\" then we Sub til the next "\"
-                        testKey = complexKeyStr.Substring(x, (y - x));
-                        // Advance "x" past the "\" for the next loop
-                        x = y + 1;
+                        subKeyName = complexKeyStr.Substring(segmentStart, (backslashPos - segmentStart));
+                        // Advance "segmentStart" past the "\" for the next loop
+                        segmentStart = backslashPos + 1;
                     }
 
                     // Open's the sub key
-                    if (!testKey.Equals(string.Empty) && keyTest != null) keyTest = keyTest.OpenSubKey(testKey, writable);
+                    if (!subKeyName.Equals(string.Empty) && currentKey != null) currentKey = currentKey.OpenSubKey(subKeyName, writable);
                 }
-                while (!(y == -1));
+                while (!(backslashPos == -1));
 
                 // Send's Nested key to return
-                return keyTest;
+                return currentKey;
             }
             else  // If string is null 
             {
                 // Send's simple Key to return
-                return keyTest;
+                return currentKey;
             }
         }
         /// <summary>
