@@ -621,13 +621,13 @@ namespace hConvertCreditCard {
 
         private void MaskCreditCardNumberInAuthorization() {
 
-            foreach (var x in AuthorizationItems) {
+            foreach (var authorizationItem in AuthorizationItems) {
 
                 // The try is per item, so one bad response does not stop the others. Failures only
                 // overwrite errorMessage and do not make the caller report an error.
                 try {
 
-                    int indexCRN = x.Authorization.IndexOf("CRN:");
+                    int indexCRN = authorizationItem.Authorization.IndexOf("CRN:");
 
                     if (indexCRN >= 0) {
 
@@ -636,7 +636,7 @@ namespace hConvertCreditCard {
                         // The card number runs from just after "CRN:" to the next FS separator
                         // (char 28). For example, "CRN:" at index 10 gives a start of 14, and an
                         // FS at 30 gives a 16-character number.
-                        int indexFS = x.Authorization.IndexOf((char)28, indexCRN);
+                        int indexFS = authorizationItem.Authorization.IndexOf((char)28, indexCRN);
 
                         // The test needs at least one character between the tag and the separator.
                         // An empty number is left alone.
@@ -645,7 +645,7 @@ namespace hConvertCreditCard {
                             // On a trouvé les index au début de 'CRN' et au caractère de fin.
                             // Donc, on obtient le PAN en claire, il faut récupérer le MC_RECORD_NO.
 
-                            string pan = x.Authorization.Substring(indexCRN, indexFS - indexCRN);
+                            string pan = authorizationItem.Authorization.Substring(indexCRN, indexFS - indexCRN);
 
                             // Numbers that already contain "****" are skipped, so a response
                             // masked by an earlier run is not masked again or re-tagged.
@@ -657,7 +657,7 @@ namespace hConvertCreditCard {
                                 Int32 mcRecordNo = this.GetMCRecordNo(pan);
 
                                 if (mcRecordNo == 0) {
-                                    mcRecordNo = x.MCRecordNo;
+                                    mcRecordNo = authorizationItem.MCRecordNo;
                                 }
 
                                 // With no card record from either source, the response is left
@@ -667,11 +667,11 @@ namespace hConvertCreditCard {
                                     string maskedPanCompacted = this.GetCreditCardNumberMasked(pan);
                                     // Replace changes every occurrence of the number in the
                                     // response, not just the one after "CRN:".
-                                    x.Authorization = x.Authorization.Replace(pan, maskedPanCompacted);
+                                    authorizationItem.Authorization = authorizationItem.Authorization.Replace(pan, maskedPanCompacted);
                                     // Each masked response gets a trailing
                                     // "m_card.mc_record_no=<n>" field framed by FS characters, so
                                     // the link to the card survives once the number is masked.
-                                    x.Authorization = x.Authorization + (char)28 + "m_card.mc_record_no=" + mcRecordNo.ToString() + (char)28;
+                                    authorizationItem.Authorization = authorizationItem.Authorization + (char)28 + "m_card.mc_record_no=" + mcRecordNo.ToString() + (char)28;
 
                                 }
 
