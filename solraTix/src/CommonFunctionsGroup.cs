@@ -51,20 +51,20 @@ namespace solraTix
                 {
                     // Column 1 must hold a 1-based row number from 1 to 8. Any other value indexes
                     // outside the arrays and throws, which ends in the error box below.
-                    int weekIndex = Convert.ToInt16(oRow.Cells[incrColumn].Value) - 1;
+                    int lineIndex = Convert.ToInt16(oRow.Cells[incrColumn].Value) - 1;
                     // The first source row seen for each row number gives that row its label.
-                    if (String.IsNullOrEmpty(nameList[weekIndex]))
+                    if (String.IsNullOrEmpty(nameList[lineIndex]))
                     {
-                        nameList[weekIndex] = Convert.ToString(oRow.Cells[2].Value);
+                        nameList[lineIndex] = Convert.ToString(oRow.Cells[2].Value);
                     }
 
                     // Rows 1 and 3 are derived further down from rows 0 and 2, so their source
                     // values are not summed.
-                    if (weekIndex != 1 && weekIndex != 3)
+                    if (lineIndex != 1 && lineIndex != 3)
                     {
                         for (int i = 3; i < dgvSource.Rows.Band.Columns.Count; i++)
                         {
-                            totalValues[weekIndex, i] += Convert.ToDecimal(oRow.Cells[i].Value);
+                            totalValues[lineIndex, i] += Convert.ToDecimal(oRow.Cells[i].Value);
                         }
                     }
                 }
