@@ -57,7 +57,7 @@ namespace solraTix
             // 0.00 rather than throwing. Example: 12500 revenue over 100 nights gives 125.00.
             return totalNuitsChambre == 0
                 ? 0.00m
-                : Math.Round(Convert.ToDecimal(totalRevenusChambre / totalNuitsChambre), 2);
+                : Math.Round(totalRevenusChambre / totalNuitsChambre, 2);
         }
     }
 
@@ -108,7 +108,7 @@ namespace solraTix
             // over 250 person nights gives 50.00.
             return totalNuitsPersonne == 0
                 ? 0.00m
-                : Math.Round(Convert.ToDecimal(totalRevenuChambre / totalNuitsPersonne), 2);
+                : Math.Round(totalRevenuChambre / totalNuitsPersonne, 2);
         }
     }
 
