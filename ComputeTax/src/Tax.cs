@@ -162,18 +162,18 @@ namespace ComputeTax
             List<TaxConfig> filterTCCfg1 = JsonConvert
                 .DeserializeObject<List<TaxConfig>>(JsonConvert.SerializeObject(filterTCCfg));
 
-            foreach (TaxConfig taxCont in filterProdCfg1)
+            foreach (TaxConfig productTax in filterProdCfg1)
             {
-                if (filterTCCfg1.Any(taxProd => taxProd.RecordNo == taxCont.RecordNo))
+                if (filterTCCfg1.Any(contactTax => contactTax.RecordNo == productTax.RecordNo))
                 {
-                    taxList.Add(taxCont);
+                    taxList.Add(productTax);
                 }
             }
 
-            List<int> ruleList = taxList.Select(t => t.RecordNo).ToList();
+            List<int> taxRecordNoList = taxList.Select(t => t.RecordNo).ToList();
             // Links to taxes outside this list are dropped, so a rule only accumulates on taxes
             // that are computed.
-            taxList.ForEach(tax => tax.Rules.ForEach(taxRule => taxRule.TaxRulesCumulatives.RemoveAll(cumulative => !ruleList.Contains(cumulative.TaxCfgRecordNo))));
+            taxList.ForEach(tax => tax.Rules.ForEach(taxRule => taxRule.TaxRulesCumulatives.RemoveAll(cumulative => !taxRecordNoList.Contains(cumulative.TaxCfgRecordNo))));
             // Taxes with fewer cumulative links come first, and each tax is then placed after the
             // taxes it builds on. The sort is stable, so ties keep RecordNo order.
             taxList = OrderByCumulativeDependency(taxList.OrderBy(a => a.Rules.SelectMany(rule => rule.TaxRulesCumulatives).Count()).ToList());
