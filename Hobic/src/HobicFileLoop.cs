@@ -39,7 +39,7 @@ namespace Hobic
             string telephoneNumber = string.Empty; 
             string callType = string.Empty;
 
-            string request = string.Empty;
+            string status = string.Empty;
 
             this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceHOBIC, Environment.NewLine, Environment.NewLine,
                 info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()), "",
@@ -52,7 +52,7 @@ namespace Hobic
 
             while (this.threadActive)
             {
-                this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref request);
+                this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref status);
 
                 bool fileExists = File.Exists(info.readFilename);
                 // The file is read only while the interface is active. Otherwise it is left for a
@@ -111,7 +111,7 @@ namespace Hobic
                     Thread.Sleep(100);
             }
 
-            this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref request);
+            this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref status);
             this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingHobic), "", LormeRa.Constant.ErrorType.INFORMATION);
 
             this.hobic.ClearInterface(info.InterfaceConfig);

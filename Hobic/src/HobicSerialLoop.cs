@@ -72,15 +72,15 @@ namespace Hobic
                         if (this.buffer.Length + 2 > info.chargePositionEnd)
                         {
                             char endchar = buffer[this.buffer.Length - 1];
-                            char lastchar = ' ';
+                            char previouschar = ' ';
                             // CR-LF needs the last two characters. On a one-character buffer a
                             // space stands in, so CR-LF can never match there.
-                            if (buffer.Length > 1) lastchar = buffer[this.buffer.Length - 2];
+                            if (buffer.Length > 1) previouschar = buffer[this.buffer.Length - 2];
 
                             // endLine must be exactly "CR", "CR-LF", "LF" or "FF". Any other value
                             // never completes a record, and the buffer keeps growing.
                             if ((info.endLine == "CR" && endchar == '\r') ||
-                                (info.endLine == "CR-LF" && lastchar == '\r' && endchar == '\n') ||
+                                (info.endLine == "CR-LF" && previouschar == '\r' && endchar == '\n') ||
                                 (info.endLine == "LF" && endchar == '\n') ||
                                  (info.endLine == "FF" && endchar == '\f'))
                             {
@@ -112,7 +112,7 @@ namespace Hobic
         /// </summary>
         void Start()
         {
-            string request = string.Empty;
+            string status = string.Empty;
             this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceHOBIC, Environment.NewLine, Environment.NewLine,
                 info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()), "",
                                                                                                                         LormeRa.Constant.ErrorType.INFORMATION);
@@ -120,7 +120,7 @@ namespace Hobic
             {
                 try
                 {
-                    this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref request);
+                    this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref status);
                     this.OpenSerialPort();
                 }
                 catch (Exception ex)
@@ -136,7 +136,7 @@ namespace Hobic
             }
 
             // Runs once the loop has ended. It logs the final status and releases the interface.
-            this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref request);
+            this.hobic.LogInterfaceStatus(info.InterfaceConfig, this.WriteLog, ref status);
             this.WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingHobic), "", LormeRa.Constant.ErrorType.INFORMATION);
             this.hobic.ClearInterface(info.InterfaceConfig);
         }
