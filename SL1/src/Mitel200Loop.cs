@@ -181,14 +181,14 @@ namespace SL1
 
         public void Start()
         {
-            string errorCode = string.Empty;
+            string lastState = string.Empty;
 
             WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceMitel, Environment.NewLine, Environment.NewLine,info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()));
             // Checks the interface status before each pass and skips the exchange while the status
             // is not Ok.
             while (tcpThreadActive)
             {
-                sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref errorCode);
+                sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref lastState);
                 if (sl1.interfaceStatus.LastStatus.Equals(InterfaceStatus.Status.Ok))
                     ProcessMitel();
 
@@ -198,7 +198,7 @@ namespace SL1
             }
 
             // Launch this function one more time to update the interface database to Down
-            sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref errorCode);
+            sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref lastState);
             WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingMitel));
             // Runs only after tcpThreadActive goes false, so the interface is cleared when the
             // loop exits.
@@ -322,12 +322,12 @@ namespace SL1
 
         public void StartNoEnq()
         {
-            string errorCode = string.Empty;
+            string lastState = string.Empty;
 
             WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceMitel, Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()));
             while (tcpThreadActive)
             {
-                sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref errorCode);
+                sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref lastState);
                 if (sl1.interfaceStatus.LastStatus.Equals(InterfaceStatus.Status.Ok))
                     ProcessMitelNoEnq();
                 
@@ -337,7 +337,7 @@ namespace SL1
             }
 
             // Launch this function one more time to update the interface database to Down
-            sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref errorCode);
+            sl1.LogInterfaceStatus(info.InterfaceConfig, new Interface.InterfaceLog(this.WriteLog), ref lastState);
             WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingMitel));
             sl1.ClearInterface(info.InterfaceConfig);
         }

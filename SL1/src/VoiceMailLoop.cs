@@ -58,13 +58,13 @@ namespace SL1
         /// </summary>
         public void Start()
         {
-            string errorMessageString = string.Empty;
+            string lastState = string.Empty;
             WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceVoiceMail,
                Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()),
                "", Constant.ErrorType.Information);
             while (tcpThreadActive)
             {
-                sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref errorMessageString);
+                sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref lastState);
                 //Receive
                 if(sl1.interfaceStatus.LastStatus.Equals(CommonInterface.InterfaceStatus.Status.Ok))
                     ProcessVoiceMail();
@@ -82,7 +82,7 @@ namespace SL1
 
             // Runs once after the loop ends. It logs the final status and clears the interface for
             // this configuration.
-            sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref errorMessageString);
+            sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref lastState);
             WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingVoiceMail), "",
                     Constant.ErrorType.Information);
             sl1.ClearInterface(info.InterfaceConfig);
@@ -202,13 +202,13 @@ namespace SL1
         /// </summary>
         public void StartNoEnq()
         {
-            string errorMessageString = string.Empty;
+            string lastState = string.Empty;
             WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InitializingInterfaceVoiceMail,
                Environment.NewLine, Environment.NewLine, info.timerSeconds.ToString(), Environment.NewLine, info.InterfaceConfig.Declaration.InterfaceNumber.ToString()),
                "", Constant.ErrorType.Information);
             while (tcpThreadActive)
             {
-                sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref errorMessageString);
+                sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref lastState);
                 //Receive
                 if (sl1.interfaceStatus.LastStatus.Equals(CommonInterface.InterfaceStatus.Status.Ok))
                     ProcessVoiceMailNoEnq();
@@ -218,7 +218,7 @@ namespace SL1
                 }
 
             }
-            sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref errorMessageString);
+            sl1.LogInterfaceStatus(info.InterfaceConfig, WriteLog, ref lastState);
             WriteLog(DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.ClosingVoiceMail), "",
                     Constant.ErrorType.Information);
             sl1.ClearInterface(info.InterfaceConfig);
