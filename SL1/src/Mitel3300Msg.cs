@@ -271,16 +271,16 @@ namespace SL1
             maidStatus = System.Convert.ToInt32(System.Convert.ToString(
                 System.Convert.ToChar(receiveBuffer[4], CultureInfo.InvariantCulture),
                 CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
-            string tempStr = string.Empty;
+            string strExtension = string.Empty;
             for (int i = 6; i < 11; i++)
             {
                 // Spaces are skipped wherever they appear, so "4 021" would read as 4021.
                 if (receiveBuffer[i] != Mitel3300Msg.SP)
-                    tempStr = tempStr + System.Convert.ToChar(receiveBuffer[i],
+                    strExtension = strExtension + System.Convert.ToChar(receiveBuffer[i],
                       CultureInfo.InvariantCulture).ToString();
             }
-            // If all five bytes are spaces, tempStr is empty and the conversion throws.
-            extension = System.Convert.ToInt32(tempStr, CultureInfo.InvariantCulture);
+            // If all five bytes are spaces, strExtension is empty and the conversion throws.
+            extension = System.Convert.ToInt32(strExtension, CultureInfo.InvariantCulture);
         }
 
         public static string StripAccents(string inString)

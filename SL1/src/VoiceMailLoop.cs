@@ -133,22 +133,22 @@ namespace SL1
                             // arrives behind other bytes in the same read still counts.
                             if (VoiceMailMsg.Compare(new byte[] { receiveBuffer[recBytes - 1] }, 1, VoiceMailMsg.ACK))
                             {
-                                VoiceMailMsgQueue temp = VoiceMailMsgQueue.Peek();
+                                VoiceMailMsgQueue cmdQueue = VoiceMailMsgQueue.Peek();
                                 // IndexMsg points to the next part of a multi-part bundle that has
                                 // not yet been acknowledged. Each cycle sends exactly one part.
-                                byte[] message = temp.ByteMsg[temp.IndexMsg];
+                                byte[] message = cmdQueue.ByteMsg[cmdQueue.IndexMsg];
                                 Send(message, message.Length);//Send msg
                                 recBytes = Receive(receiveBuffer, info.ackReceptionTimeout);//Waiting for ACK
                                 if (recBytes > 0)
                                 {
                                     if (VoiceMailMsg.Compare(new byte[] { receiveBuffer[recBytes - 1] }, 1, VoiceMailMsg.ACK))
                                     {
-                                        temp.Result[temp.IndexMsg] = CommonInterface.Types.CommandResult.Ok;
+                                        cmdQueue.Result[cmdQueue.IndexMsg] = CommonInterface.Types.CommandResult.Ok;
                                         // The command leaves the queue only after its last part is
                                         // ACKed or given up on. A cycle with no reply leaves
                                         // IndexMsg unchanged, and the same part is sent again on
                                         // the next cycle.
-                                        if (++temp.IndexMsg == temp.ByteMsg.Length)
+                                        if (++cmdQueue.IndexMsg == cmdQueue.ByteMsg.Length)
                                             PopMessage();
                                     }
                                     else if (VoiceMailMsg.Compare(receiveBuffer, recBytes, VoiceMailMsg.NACK))
@@ -157,11 +157,11 @@ namespace SL1
                                         // NACKs in total (counts 0, 1 and 2). After that it is
                                         // skipped, and its Result stays at its default rather than
                                         // Ok.
-                                        if (temp.NackCount[temp.IndexMsg] < 2) //Resend message 
-                                            temp.NackCount[temp.IndexMsg]++;
+                                        if (cmdQueue.NackCount[cmdQueue.IndexMsg] < 2) //Resend message 
+                                            cmdQueue.NackCount[cmdQueue.IndexMsg]++;
                                         else
                                         {
-                                            if (++temp.IndexMsg == temp.ByteMsg.Length)
+                                            if (++cmdQueue.IndexMsg == cmdQueue.ByteMsg.Length)
                                                 PopMessage();
                                         }
                                     }
@@ -254,25 +254,25 @@ namespace SL1
 
                     if (VoiceMailMsgQueue.isNextMessage() == true)
                     {
-                        VoiceMailMsgQueue temp = VoiceMailMsgQueue.Peek();
-                        byte[] message = temp.ByteMsg[temp.IndexMsg];
+                        VoiceMailMsgQueue cmdQueue = VoiceMailMsgQueue.Peek();
+                        byte[] message = cmdQueue.ByteMsg[cmdQueue.IndexMsg];
                         Send(message, message.Length);//Send msg
                         recBytes = Receive(receiveBuffer, info.ackReceptionTimeout);//Waiting for ACK
                         if (recBytes > 0)
                         {
                             if (VoiceMailMsg.Compare(new byte[] { receiveBuffer[recBytes - 1] }, 1, VoiceMailMsg.ACK))
                             {
-                                temp.Result[temp.IndexMsg] = CommonInterface.Types.CommandResult.Ok;
-                                if (++temp.IndexMsg == temp.ByteMsg.Length)
+                                cmdQueue.Result[cmdQueue.IndexMsg] = CommonInterface.Types.CommandResult.Ok;
+                                if (++cmdQueue.IndexMsg == cmdQueue.ByteMsg.Length)
                                     PopMessage();
                             }
                             else if (VoiceMailMsg.Compare(receiveBuffer, recBytes, VoiceMailMsg.NACK))
                             {
-                                if (temp.NackCount[temp.IndexMsg] < 2) //Resend message 
-                                    temp.NackCount[temp.IndexMsg]++;
+                                if (cmdQueue.NackCount[cmdQueue.IndexMsg] < 2) //Resend message 
+                                    cmdQueue.NackCount[cmdQueue.IndexMsg]++;
                                 else
                                 {
-                                    if (++temp.IndexMsg == temp.ByteMsg.Length)
+                                    if (++cmdQueue.IndexMsg == cmdQueue.ByteMsg.Length)
                                         PopMessage();
                                 }
                             }
@@ -735,11 +735,11 @@ namespace SL1
     /// XOR of frame bytes 1 to 14, which are the function code, data and ETX. STX is left out.
     /// </summary>
     private static byte CalculateLRC(Byte[] bytes) {
-        byte temp = 0;
+        byte lrc = 0;
         for (int i = 1; i < 1 + 14; i++) {
-            temp = (byte)(temp ^ bytes[i]);
+            lrc = (byte)(lrc ^ bytes[i]);
         }
-        return temp;
+        return lrc;
 
     }
 
