@@ -113,14 +113,14 @@ order by sd.record_no, sdr.record_no", configInterface.Declaration.InterfaceNumb
 
                 if (dataTable.Rows.Count == 1)
                 {
-                    DataRow Command = dataTable.Rows[0];
+                    DataRow commandRow = dataTable.Rows[0];
 
                     command = new CommandSL1();
 
-                    command.commandIdentifier = Convert.ToInt32((Command["RECORD_NO"]));
-                    command.commandNumber = Convert.ToInt32(Command["COMMAND_NUMBER"]);
-                    String DirectoryNumber1 = Command["DIRECTORY_NUMBER_1"] != null ? Convert.ToString(Command["DIRECTORY_NUMBER_1"]) : string.Empty;
-                    String DirectoryNumber2 = Command["DIRECTORY_NUMBER_2"] != null ? Convert.ToString(Command["DIRECTORY_NUMBER_2"]) : string.Empty;
+                    command.commandIdentifier = Convert.ToInt32((commandRow["RECORD_NO"]));
+                    command.commandNumber = Convert.ToInt32(commandRow["COMMAND_NUMBER"]);
+                    String DirectoryNumber1 = commandRow["DIRECTORY_NUMBER_1"] != null ? Convert.ToString(commandRow["DIRECTORY_NUMBER_1"]) : string.Empty;
+                    String DirectoryNumber2 = commandRow["DIRECTORY_NUMBER_2"] != null ? Convert.ToString(commandRow["DIRECTORY_NUMBER_2"]) : string.Empty;
                     if (!string.IsNullOrEmpty(DirectoryNumber1) && !string.IsNullOrEmpty(DirectoryNumber2))
                         command.directoryNumbers = new string[] { DirectoryNumber1, DirectoryNumber2 };
                     else if (!string.IsNullOrEmpty(DirectoryNumber1))
@@ -129,18 +129,18 @@ order by sd.record_no, sdr.record_no", configInterface.Declaration.InterfaceNumb
                         command.directoryNumbers = new string[] { DirectoryNumber2};
                     else
                         command.directoryNumbers = new string[] {};
-                    command.displayName = Command["CALL_PARTY_NAME_DISPLAY"] != null ? Convert.ToString(Command["CALL_PARTY_NAME_DISPLAY"]) : string.Empty;
+                    command.displayName = commandRow["CALL_PARTY_NAME_DISPLAY"] != null ? Convert.ToString(commandRow["CALL_PARTY_NAME_DISPLAY"]) : string.Empty;
                     string[] nameArray = command.displayName.Split(new char[] { ',' });
                     if(nameArray != null)
                     {
                         command.lastName = (nameArray.Length >= 1) ? nameArray[0] : string.Empty;
                         command.firstName = (nameArray.Length == 2) ? nameArray[1] : string.Empty;
                     }
-                    command.expectedNameLength = Command["EXPECTED_NAME_LENGTH"] != DBNull.Value ? Convert.ToInt32(Command["EXPECTED_NAME_LENGTH"]) : 0;
-                    command.language = Command["LANGUAGE"] != null ? Convert.ToString(Command["LANGUAGE"]) : string.Empty;
-                    command.maidCode = Command["MAID_CODE"] != null ? Convert.ToString(Command["MAID_CODE"]) : string.Empty;
-                    command.readMail = Command["READ_MAIL"] != DBNull.Value ? Convert.ToInt32(Command["READ_MAIL"]) : 0;
-                    command.unreadMail = Command["UNREAD_MAIL"] != DBNull.Value ? Convert.ToInt32(Command["UNREAD_MAIL"]) : 0;
+                    command.expectedNameLength = commandRow["EXPECTED_NAME_LENGTH"] != DBNull.Value ? Convert.ToInt32(commandRow["EXPECTED_NAME_LENGTH"]) : 0;
+                    command.language = commandRow["LANGUAGE"] != null ? Convert.ToString(commandRow["LANGUAGE"]) : string.Empty;
+                    command.maidCode = commandRow["MAID_CODE"] != null ? Convert.ToString(commandRow["MAID_CODE"]) : string.Empty;
+                    command.readMail = commandRow["READ_MAIL"] != DBNull.Value ? Convert.ToInt32(commandRow["READ_MAIL"]) : 0;
+                    command.unreadMail = commandRow["UNREAD_MAIL"] != DBNull.Value ? Convert.ToInt32(commandRow["UNREAD_MAIL"]) : 0;
                 }
 
                 dataTable.Dispose();
