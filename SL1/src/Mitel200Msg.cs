@@ -237,7 +237,7 @@ namespace SL1
 
             string ext = string.Empty;
             for (int i = 6; i < 11; i++)
-                if (receiveBuffer[i] != 0x20)
+                if (receiveBuffer[i] != SP)
                     ext += (Convert.ToChar(receiveBuffer[i], CultureInfo.InvariantCulture)).ToString();
             extension = Convert.ToInt32(ext.Trim(), CultureInfo.InvariantCulture);
         }

@@ -139,13 +139,13 @@ namespace SL1
         public static int GetLanguageCode(string strLanguage)
         {
             if (strLanguage.ToLowerInvariant().Trim() == "en")
-                return 0;
+                return (int)LormeRa.ConstantSL1.LanguageCode.English;
             else if (strLanguage.ToLowerInvariant().Trim() == "fr")
-                return 1;
+                return (int)LormeRa.ConstantSL1.LanguageCode.French;
             else if (strLanguage.ToLowerInvariant().Trim() == "es")
-                return 3;
+                return (int)LormeRa.ConstantSL1.LanguageCode.Spanish;
             else
-                return 0;
+                return (int)LormeRa.ConstantSL1.LanguageCode.English;
 
 
         }
