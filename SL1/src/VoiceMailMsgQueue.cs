@@ -71,7 +71,7 @@ namespace SL1
                 {
                     throw new System.Exception(CommonDatabase.DictionaryMessages.GetMessage(CommonDatabase.DictionaryMessages.ErrorMessageId.InvalidExtension, directoryNumber));
                 }
-                if (ci.commandNumber == 25)
+                if (ci.commandNumber == (int)Commands.SystemResynchronization)
                 {
                     voiceMailMsgQueue.ByteMsg = VoiceMailMsg.Resynchronize();
                 }
@@ -91,7 +91,7 @@ namespace SL1
                 {
                     voiceMailMsgQueue.ByteMsg = VoiceMailMsg.Fcos(GetFcosCode(ci.language), directoryNumberInt);
                 }
-                else if (ci.commandNumber == 28)
+                else if (ci.commandNumber == (int)Commands.PMSQueryMWStatus)
                 {
                     voiceMailMsgQueue.ByteMsg = VoiceMailMsg.QueryMWStatus(directoryNumberInt);
                 }
