@@ -43,7 +43,7 @@ namespace hDatabaseErrorCheck
 
         public static string GetEmailTo()
         {
-            string url = EMAIL_SUPPORT;
+            string emailTo = EMAIL_SUPPORT;
             object obj = string.Empty;
             string text = string.Empty;
 
@@ -52,13 +52,13 @@ namespace hDatabaseErrorCheck
                 RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\" + WIN64_FALLBACK + @"Allerel Software\DatabaseErrorCheck", false);
                 obj = regKey.GetValue("EmailTo");
                 if (obj != null)
-                    url = obj.ToString();
+                    emailTo = obj.ToString();
             }
             catch (Exception e1)
             {
             }
 
-            return url;
+            return emailTo;
         }
 
         /// <summary>

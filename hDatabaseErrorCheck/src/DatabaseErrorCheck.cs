@@ -76,7 +76,7 @@ namespace hDatabaseErrorCheck
         private string GetFirebirdPath()
         {
             string methodName = className + "GetFirebirdPath";
-            RegistryKey my64RegistryHive = null;
+            RegistryKey myRegistryHive = null;
             RegistryKey myRegistryKey = null;
             string myKeyPath = @"SOFTWARE\Firebird Project\Firebird Server\Instances";
             string firebirdPath = string.Empty;
@@ -86,12 +86,12 @@ namespace hDatabaseErrorCheck
                 // The 64-bit view is opened explicitly so a 32-bit process still finds a 64-bit
                 // Firebird install.
                 if (Environment.Is64BitOperatingSystem)
-                    my64RegistryHive = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry64);
+                    myRegistryHive = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry64);
                 else
-                    my64RegistryHive = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry32);
+                    myRegistryHive = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry32);
 
-                if (my64RegistryHive != null)
-                    myRegistryKey = my64RegistryHive.OpenSubKey(myKeyPath);
+                if (myRegistryHive != null)
+                    myRegistryKey = myRegistryHive.OpenSubKey(myKeyPath);
 
                 if (myRegistryKey == null)
                 {
@@ -112,8 +112,8 @@ namespace hDatabaseErrorCheck
                 if (myRegistryKey != null)
                     myRegistryKey.Close();
 
-                if (my64RegistryHive != null)
-                    my64RegistryHive.Close();
+                if (myRegistryHive != null)
+                    myRegistryHive.Close();
             }
 
             // Empty when the key or value is missing.
