@@ -60,10 +60,10 @@ namespace Communication
                 try
                 {
                     Thread.Sleep(10);
-                    Socket tmpSocket = tcpServer.Accept();
+                    Socket clientSocket = tcpServer.Accept();
                     lock (tcpClients)
-                        tcpClients.Add(tmpSocket, new TCPClientItem());
-                    (new Thread(StartClientLoop)).Start(tmpSocket);
+                        tcpClients.Add(clientSocket, new TCPClientItem());
+                    (new Thread(StartClientLoop)).Start(clientSocket);
                     int i = 0;
                     lock (tcpClients)
                     while (i < tcpClients.Count)
@@ -175,11 +175,11 @@ namespace Communication
                 lock (tcpClients)
                 for (int i = tcpClients.Count - 1; i >= 0; i--)
                 {
-                    Socket tmpSocket = tcpClients.ElementAt(i).Key;
-                    if (tmpSocket != null)
+                    Socket clientSocket = tcpClients.ElementAt(i).Key;
+                    if (clientSocket != null)
                     {
-                        tcpClients.Remove(tmpSocket);
-                        CloseConnection(tmpSocket);
+                        tcpClients.Remove(clientSocket);
+                        CloseConnection(clientSocket);
                     }
                 }
 
