@@ -190,7 +190,7 @@ namespace BelsatraWebServices
                 string endTagPrintInvoice = "</H_PrintInvoiceRS>";
 
                 byte[] bytes = new byte[BUFFER_SIZE];
-                Encoding encoding1 = System.Text.Encoding.GetEncoding("iso-8859-1");
+                Encoding isoEncoding = System.Text.Encoding.GetEncoding("iso-8859-1");
                 Encoding encoding = System.Text.Encoding.UTF8;
 
                 String tagToWaitFor = String.Empty;
@@ -236,7 +236,7 @@ namespace BelsatraWebServices
                     {
                         // The request is sent as ISO-8859-1, so characters outside that set cannot
                         // be sent as they are.
-                        byte[] inBytes = encoding1.GetBytes(inXml);
+                        byte[] inBytes = isoEncoding.GetBytes(inXml);
                         using (NetworkStream stream = client.GetStream())
                         {
                             // The same timeout applies to each read and write, not to the whole
@@ -256,7 +256,7 @@ namespace BelsatraWebServices
                                 // Each chunk is read as ISO-8859-1 and converted to UTF-8, so
                                 // every received byte maps to one character and a chunk boundary
                                 // never splits a character.
-                                byte[] newBytes = Encoding.Convert(encoding1, encoding, bytes, 0, i);
+                                byte[] newBytes = Encoding.Convert(isoEncoding, encoding, bytes, 0, i);
                                 sb.Append(System.Text.Encoding.UTF8.GetString(newBytes, 0, newBytes.Length));
                                 // The end-of-reply checks run only when no more bytes are waiting,
                                 // so a reply arriving in several chunks is tested once it appears
