@@ -112,7 +112,7 @@ namespace CommonDatabase
             var isValidateToChangeRoomType = true;
             // A reservation type of 17 takes the update path: the booker, hold settings and
             // package are overwritten, and the Cancelled, NoShow and InHouse checks are skipped.
-            if ((int?)DBMasterDetailRecord.RESERVATION_TYPE == 17)
+            if ((int?)DBMasterDetailRecord.RESERVATION_TYPE == (Int16)ReservationType.AllotmentHold)
             {
                 request = RequestEnum.Update;
                 DBMasterDetailRecord.RESERVATION_BY = updateBy;
@@ -185,7 +185,7 @@ namespace CommonDatabase
 
             // Any type other than 17 makes this method do nothing and leaves IsModified and the
             // request state untouched, so a later Save may skip the record.
-            if ((int?)DBMasterDetailRecord.RESERVATION_TYPE == 17)
+            if ((int?)DBMasterDetailRecord.RESERVATION_TYPE == (Int16)ReservationType.AllotmentHold)
             {
                 request = RequestEnum.Update;
                 DBMasterDetailRecord.RESERVATION_BY = updateBy;

@@ -421,8 +421,8 @@ namespace hAPIFendevan.FendevanCreateReservation
             masterDetail.PROPORTIONS_4 = 0m;
             masterDetail.NUMBER_KEYS = default(short?);
             masterDetail.NUMBER_AUTOMOBILES = default(short?);
-            masterDetail.TELEPHONE_RATE = 1;
-            masterDetail.TELEPHONE_LEVEL = 34;
+            masterDetail.TELEPHONE_RATE = (short)Models.TelephoneRateEnum.Local;
+            masterDetail.TELEPHONE_LEVEL = (short)Models.TelephoneLevelEnum.LocalInternational;
             masterDetail.MOVE_DATE = default(DateTime?);
             masterDetail.MOVE_TIME = default(DateTime?);
             masterDetail.DEPOSIT_CODE = default(int?);

@@ -159,28 +159,28 @@ namespace hAPIFendevan.FendevanPostPayment
                             // Company numbers not listed leave the card type empty on the receipt.
                             switch (mCard.COMPANY_NO)
                             {
-                                case 1:
+                                case Constant.CreditCardCompanyCode.AMEX:
                                     pPR.TransactionResult.CreditCard.Type = "AMEX";
                                     break;
-                                case 2:
+                                case Constant.CreditCardCompanyCode.CB:
                                     pPR.TransactionResult.CreditCard.Type = "Carte Blanche";
                                     break;
-                                case 3:
+                                case Constant.CreditCardCompanyCode.DC:
                                     pPR.TransactionResult.CreditCard.Type = "Diner's Club";
                                     break;
-                                case 4:
+                                case Constant.CreditCardCompanyCode.DI:
                                     pPR.TransactionResult.CreditCard.Type = "Discover";
                                     break;
-                                case 5:
+                                case Constant.CreditCardCompanyCode.ER:
                                     pPR.TransactionResult.CreditCard.Type = "En Route";
                                     break;
-                                case 6:
+                                case Constant.CreditCardCompanyCode.JC:
                                     pPR.TransactionResult.CreditCard.Type = "JCB";
                                     break;
-                                case 7:
+                                case Constant.CreditCardCompanyCode.MS:
                                     pPR.TransactionResult.CreditCard.Type = "MasterCard";
                                     break;
-                                case 8:
+                                case Constant.CreditCardCompanyCode.VI:
                                     pPR.TransactionResult.CreditCard.Type = "Visa";
                                     break;
                             }
