@@ -256,9 +256,9 @@ namespace HWebAPIWCF
             try
             {
                 string xml = (new hAPIReservation.CommonContract.InterfaceLogRequest(database, logManager, commonFile, commonRegistry, connectionString)).GetInterfaceLogLine(interfaceLogRequestXml);
-                object crmObject = xml;
-                LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return (string)crmObject;
+                object sanitizedXml = xml;
+                LormeRa.XMLManager.SanitizeObject(ref sanitizedXml);
+                return (string)sanitizedXml;
             }
             catch (Exception ex)
             {
@@ -274,9 +274,9 @@ namespace HWebAPIWCF
                 readerWriterLock = OpenLockByDataRequest(dataRequestXml);
 
                 string xml = (new hAPIReservation.CommonContract.GetAvailability(database, logManager, commonFile, commonRegistry)).ComputeAvailability(dataRequestXml);
-                object crmObject = xml;
-                LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return (string)crmObject;
+                object sanitizedXml = xml;
+                LormeRa.XMLManager.SanitizeObject(ref sanitizedXml);
+                return (string)sanitizedXml;
             }
             catch (Exception ex)
             {
@@ -296,9 +296,9 @@ namespace HWebAPIWCF
                 readerWriterLock = OpenLockByDataRequest(dataRequestXml);
 
                 string xml = (new hAPIReservation.CommonContract.GetPrice(database, logManager, commonFile, commonRegistry)).ComputePrice(dataRequestXml);
-                object crmObject = xml;
-                LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return (string)crmObject;
+                object sanitizedXml = xml;
+                LormeRa.XMLManager.SanitizeObject(ref sanitizedXml);
+                return (string)sanitizedXml;
             }
             catch (Exception ex)
             {
@@ -318,9 +318,9 @@ namespace HWebAPIWCF
             try
             {
                 string xml = (new hAPIReservation.CommonContract.SetupRequest(database, logManager, commonFile, commonRegistry, connectionString)).GetSetupResponse(setupRequestXml);
-                object crmObject = xml;
-                LormeRa.XMLManager.SanitizeObject(ref crmObject);
-                return (string)crmObject;
+                object sanitizedXml = xml;
+                LormeRa.XMLManager.SanitizeObject(ref sanitizedXml);
+                return (string)sanitizedXml;
             }
             catch (Exception ex)
             {
