@@ -204,26 +204,26 @@ namespace hAPICRM
                     string fieldName = fieldValue.Key;
                     // Values are un-escaped and trimmed before they are stored. An empty value
                     // clears the matching text field.
-                    string fieldValue2 = DecodeXml(fieldValue.Value).Trim();
+                    string value = DecodeXml(fieldValue.Value).Trim();
 
                     if (fieldName == "address")
                     {
-                        contact.ADDRESS_LINE_1 = fieldValue2;
+                        contact.ADDRESS_LINE_1 = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "address2")
                     {
-                        contact.ADDRESS_LINE_2 = fieldValue2;
+                        contact.ADDRESS_LINE_2 = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "birthDate")
                     {
-                        if (!string.IsNullOrWhiteSpace(fieldValue2))
-                            contact.BIRTH_DATE = DateTime.ParseExact(fieldValue2,
+                        if (!string.IsNullOrWhiteSpace(value))
+                            contact.BIRTH_DATE = DateTime.ParseExact(value,
                                 (languageCode == "fr") ? "dd/MM/yyyy" : "MM/dd/yyyy", CultureInfo.InvariantCulture);
                         else
                             contact.BIRTH_DATE = null;
@@ -234,12 +234,12 @@ namespace hAPICRM
 
                     if (fieldName == "checkInTime")
                     {
-                        if (!string.IsNullOrWhiteSpace(fieldValue2))
+                        if (!string.IsNullOrWhiteSpace(value))
                         {
                             // The arrival time must be "HH:mm", for example "14:30". The date part
                             // of the stored DateTime is today's date, as ParseExact supplies it.
                             // Both the actual and the expected check-in time get the same value.
-                            DateTime checkInTime = DateTime.ParseExact(fieldValue2, "HH:mm", CultureInfo.InvariantCulture);
+                            DateTime checkInTime = DateTime.ParseExact(value, "HH:mm", CultureInfo.InvariantCulture);
                             reservation.CHECK_IN_TIME = checkInTime;
                             reservation.CHECK_IN_TIME_EXPECTED = checkInTime;
                         }
@@ -259,7 +259,7 @@ namespace hAPICRM
                     if (fieldName == "city")
                     {
                         isAddressChanged = true;
-                        newCity = fieldValue2;
+                        newCity = value;
                         continue;
                     }
 
@@ -268,14 +268,14 @@ namespace hAPICRM
                         // A comment is appended only when it is non-blank and not already part of
                         // the notes. Resubmitting the same text therefore does not duplicate it.
                         // Only an appended comment reaches the confirmation, through newNote.
-                        if (!string.IsNullOrWhiteSpace(fieldValue2) && (string.IsNullOrWhiteSpace(reservation.NOTES) || !reservation.NOTES.Contains(fieldValue2)))
+                        if (!string.IsNullOrWhiteSpace(value) && (string.IsNullOrWhiteSpace(reservation.NOTES) || !reservation.NOTES.Contains(value)))
                         {
-                            newNote = fieldValue2;
+                            newNote = value;
 
                             // The note is tagged "[Fiche client]" or "[Guest profile]" after the
                             // request language. IS_NOTE_POPUP is set so the note comes up on the
                             // reservation.
-                            reservation.NOTES += Environment.NewLine + ((languageCode == "fr") ? "[Fiche client]" : "[Guest profile]") + Environment.NewLine + fieldValue2;
+                            reservation.NOTES += Environment.NewLine + ((languageCode == "fr") ? "[Fiche client]" : "[Guest profile]") + Environment.NewLine + value;
                             reservation.IS_NOTE_POPUP = 1;
                             reservation.IsModified = true;
                         }
@@ -285,20 +285,20 @@ namespace hAPICRM
                     if (fieldName == "country")
                     {
                         isAddressChanged = true;
-                        newCountry = fieldValue2;
+                        newCountry = value;
                         continue;
                     }
 
                     if (fieldName == "currency")
                     {
-                        contact.PREFERRED_CURRENCY = fieldValue2;
+                        contact.PREFERRED_CURRENCY = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "email")
                     {
-                        contact.EMAIL_ADDRESS = fieldValue2;
+                        contact.EMAIL_ADDRESS = value;
                         contact.IsModified = true;
                         continue;
                     }
@@ -307,42 +307,42 @@ namespace hAPICRM
                     {
                         // Only the exact string "True" opts in. "true", "1" and any other value
                         // store 0.
-                        contact.RECEIVE_MARKETING_EMAIL = (short)((fieldValue2 == "True") ? 1 : 0);
+                        contact.RECEIVE_MARKETING_EMAIL = (short)((value == "True") ? 1 : 0);
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "fax")
                     {
-                        contact.FAX = fieldValue2;
+                        contact.FAX = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "immatriculation")
                     {
-                        reservation.LICENSE_NUMBER_1 = fieldValue2;
+                        reservation.LICENSE_NUMBER_1 = value;
                         reservation.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "language")
                     {
-                        contact.PREFERRED_LANGUAGE = fieldValue2;
+                        contact.PREFERRED_LANGUAGE = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "firstName")
                     {
-                        contact.FIRST_NAME = fieldValue2;
+                        contact.FIRST_NAME = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "lastName")
                     {
-                        contact.LAST_NAME = fieldValue2;
+                        contact.LAST_NAME = value;
                         contact.IsModified = true;
                         continue;
                     }
@@ -350,20 +350,20 @@ namespace hAPICRM
                     if (fieldName == "postalCode")
                     {
                         isAddressChanged = true;
-                        newPostalCode = fieldValue2;
+                        newPostalCode = value;
                         continue;
                     }
 
                     if (fieldName == "province")
                     {
                         isAddressChanged = true;
-                        newProvince = fieldValue2;
+                        newProvince = value;
                         continue;
                     }
 
                     if (fieldName == "salutation")
                     {
-                        contact.SALUTATION = fieldValue2;
+                        contact.SALUTATION = value;
                         contact.IsModified = true;
                         continue;
                     }
@@ -371,14 +371,14 @@ namespace hAPICRM
                     // A false value for sexFemale or sexMale matches no later branch either, so it
                     // leaves GENDER unchanged. Convert.ToBoolean throws on text that is not a
                     // boolean, which aborts the whole save.
-                    if (fieldName == "sexFemale" && Convert.ToBoolean(fieldValue2, CultureInfo.InvariantCulture))
+                    if (fieldName == "sexFemale" && Convert.ToBoolean(value, CultureInfo.InvariantCulture))
                     {
                         contact.GENDER = 1;
                         contact.IsModified = true;
                         continue;
                     }
 
-                    if (fieldName == "sexMale" && Convert.ToBoolean(fieldValue2, CultureInfo.InvariantCulture))
+                    if (fieldName == "sexMale" && Convert.ToBoolean(value, CultureInfo.InvariantCulture))
                     {
                         contact.GENDER = 2;
                         contact.IsModified = true;
@@ -387,35 +387,35 @@ namespace hAPICRM
 
                     if (fieldName == "telephone")
                     {
-                        contact.TELEPHONE_1 = fieldValue2;
+                        contact.TELEPHONE_1 = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "telephone2")
                     {
-                        contact.TELEPHONE_2 = fieldValue2;
+                        contact.TELEPHONE_2 = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "telephoneExtension")
                     {
-                        contact.EXTENSION = fieldValue2;
+                        contact.EXTENSION = value;
                         contact.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "vehicleBrand")
                     {
-                        reservation.LICENSE_NUMBER_3 = fieldValue2;
+                        reservation.LICENSE_NUMBER_3 = value;
                         reservation.IsModified = true;
                         continue;
                     }
 
                     if (fieldName == "webSite")
                     {
-                        contact.WEB_SITE = fieldValue2;
+                        contact.WEB_SITE = value;
                         contact.IsModified = true;
                         continue;
                     }

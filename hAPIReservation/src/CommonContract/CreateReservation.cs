@@ -161,7 +161,7 @@ namespace hAPIReservation.CommonContract
         private void SetUpInterface(string xmlHotelString)
         {
 
-            DateTime inicioImpact = DateTime.Now;
+            DateTime startTime = DateTime.Now;
 
             //Convert request to xml structure 
             xmlHotelRequest = LormeRa.XMLManager.ReadXML<DataRequest>(xmlHotelString);
@@ -171,7 +171,7 @@ namespace hAPIReservation.CommonContract
                 CommonDatabase.CommonContract.SetDefaultSubHotelNo(xmlHotelRequest.Hotel.Interface);
 
             logManager.AddLogMessage("HotelNo:" + xmlHotelRequest.Hotel.HotelNo.ToString() 
-                + " Thread:" + Thread.CurrentThread.ManagedThreadId.ToString() + " Time:" + inicioImpact.ToString());
+                + " Thread:" + Thread.CurrentThread.ManagedThreadId.ToString() + " Time:" + startTime.ToString());
 
             // Authentication runs before any hotel data is loaded from the database, so a caller
             // with bad credentials never gets as far as LoadHotelInfo.
