@@ -66,7 +66,7 @@ namespace solraTix
             {
                 // All member classes start checked. The second column of each row is the text
                 // shown.
-                checkedComboBoxMembershipRulesCodes.Items.Add(dr[1], true);
+                checkedComboBoxMembershipRulesCodes.Items.Add(dr[RULE_MEMBERSHIP], true);
             }
             // With no member class row there is nothing to check.
             if (checkedComboBoxMembershipRulesCodes.Items.Count > 0)

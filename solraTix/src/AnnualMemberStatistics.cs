@@ -142,7 +142,7 @@ namespace solraTix
             DataTable membershipRulesCodes = Sql.FetchMemberClasses();
             // Each class is listed by its second field and starts checked, so by default every
             // class is queried.
-            foreach (DataRow codeRow in membershipRulesCodes.Rows) checkedComboBoxMembershipRulesCodes.Items.Add(codeRow[1], true);
+            foreach (DataRow codeRow in membershipRulesCodes.Rows) checkedComboBoxMembershipRulesCodes.Items.Add(codeRow[RULE_MEMBERSHIP], true);
             companysNoSelected = new Dictionary<string, string>();
             InitShowColumns();
             companysNoSelected = new Dictionary<string, string>();
@@ -496,12 +496,12 @@ namespace solraTix
                 {
                     // Field 2 of a query row is its Description, matching the results source
                     // order.
-                    if (aRow[2].ToString().Trim().Equals(Traduction.Get("# nights sold")))
+                    if (aRow[DESCRIPTION_POSITION].ToString().Trim().Equals(Traduction.Get("# nights sold")))
                     {
                         dataSourceChartNights.Rows.Add(GetDataTableRow(aRow, dateStart));
                         hasData = true;
                     }
-                    if (aRow[2].ToString().Trim().Equals(Traduction.Get("Average Rate / night")))
+                    if (aRow[DESCRIPTION_POSITION].ToString().Trim().Equals(Traduction.Get("Average Rate / night")))
                     {
                         dataSourceChartAverageRate.Rows.Add(GetDataTableRow(aRow, dateStart));
                         hasRate = true;

@@ -53,7 +53,7 @@ namespace solraTix
             // Recherche les classes de membres dans la base Firebird
             DataTable dt = Sql.FetchMemberClasses();
             foreach (DataRow dr in dt.Rows)
-                checkedComboBoxMembershipRulesCodes.Items.Add(dr[1], true);
+                checkedComboBoxMembershipRulesCodes.Items.Add(dr[RULE_MEMBERSHIP], true);
 
             // With no member class there is nothing to check. The combo is sorted, so index 0
             // is the first class alphabetically.
