@@ -114,10 +114,10 @@ namespace solraTix
 
                 for (int i = 0; i < checkedListBoxShowColumns.Items.Count; i++)
                 {
-                    string itemSc = checkedListBoxShowColumns.Items[i] as string;
+                    string columnName = checkedListBoxShowColumns.Items[i] as string;
                     foreach (UltraDataColumn sourceColumn in gridDataSource.Band.Columns)
                     {
-                        if (sourceColumn.Key == itemSc)
+                        if (sourceColumn.Key == columnName)
                         {
                             dataGridView.DisplayLayout.Bands[0].Columns[sourceColumn.Key].Hidden = !checkedListBoxShowColumns.GetItemChecked(i);
 
@@ -267,10 +267,10 @@ namespace solraTix
                 }
             }
 
-            string itemSc = checkedListBoxShowColumns.Items[e.Index] as string;
+            string columnName = checkedListBoxShowColumns.Items[e.Index] as string;
             foreach (UltraDataColumn sourceColumn in gridDataSource.Band.Columns)
             {
-                if (sourceColumn.Key == itemSc)
+                if (sourceColumn.Key == columnName)
                     dataGridView.DisplayLayout.Bands[0].Columns[sourceColumn.Key].Hidden = !(e.NewValue == CheckState.Checked);
             }
 

@@ -206,9 +206,9 @@ namespace solraTix
 
                 for (int i = 0; i < checkedListBoxShowColumns.Items.Count; i++)
                 {
-                    string itemItems = checkedListBoxShowColumns.Items[i] as string;
+                    string columnName = checkedListBoxShowColumns.Items[i] as string;
                     foreach (UltraDataColumn item in gridDataSource.Band.Columns)
-                        if (item.Key == itemItems)
+                        if (item.Key == columnName)
                         {
                             dataGridView.DisplayLayout.Bands[0].Columns[item.Key].Hidden = !checkedListBoxShowColumns.GetItemChecked(i);
                             // A hidden column is also dropped from both chart sources so the
@@ -341,11 +341,11 @@ namespace solraTix
                 }
             }
             #endregion VALIDATION
-            string itemItems = checkedListBoxShowColumns.Items[e.Index] as string;
+            string columnName = checkedListBoxShowColumns.Items[e.Index] as string;
             // ItemCheck fires before the list updates its state, so e.NewValue is used here rather
             // than GetItemChecked.
             foreach (UltraDataColumn item in gridDataSource.Band.Columns)
-                if (item.Key == itemItems) dataGridView.DisplayLayout.Bands[0].Columns[item.Key].Hidden = !(e.NewValue == CheckState.Checked);
+                if (item.Key == columnName) dataGridView.DisplayLayout.Bands[0].Columns[item.Key].Hidden = !(e.NewValue == CheckState.Checked);
 
             CommonFunctionsGroup.PopulateTotalDataGridViewForAnnualStatistics(dataGridView, dataGridViewTotal, dateTimeStart.Value.Year);
         }
