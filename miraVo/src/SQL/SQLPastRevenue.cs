@@ -21,7 +21,7 @@ namespace miraVo.SQL
 
             try
             {
-                string query1 = "SELECT " +
+                string query = "SELECT " +
                     "MASTER_LINES.RECORD_NO, " +                 // 0
                     "MASTER_LINES.ROOM_NUMBER, " +               // 1
                     "MASTER_LINES.AMOUNT, " +                  // 2
@@ -36,7 +36,7 @@ namespace miraVo.SQL
                     "left join GENERAL_LEDGER on MASTER_LINES.GL_ACCOUNT_CODE = GENERAL_LEDGER.GL_ACCOUNT ";
 
                 // Seulement les crédits
-                query1 += "where MASTER_LINES.GL_ACCOUNT_CODE <> " + 1 + " and GENERAL_LEDGER.ACCOUNT_TYPE = " + 10 + " and ";
+                query += "where MASTER_LINES.GL_ACCOUNT_CODE <> " + 1 + " and GENERAL_LEDGER.ACCOUNT_TYPE = " + 10 + " and ";
 
                 // Liste des chambres
                 if (rooms.Count > 0)
@@ -44,70 +44,70 @@ namespace miraVo.SQL
                     // Each room number is trimmed and has its single quotes doubled before being
                     // quoted, so a number like O'1 becomes 'O''1'. The trailing comma is removed
                     // once after the loop.
-                    query1 += "MASTER_LINES.ROOM_NUMBER in(";
+                    query += "MASTER_LINES.ROOM_NUMBER in(";
                     foreach (RoomData room in rooms)
-                        query1 += "'" + room.roomNumber.Replace("'", "''").Trim() + "',";
-                    query1 = query1.Remove(query1.Length - 1);
-                    query1 += ") and ";
+                        query += "'" + room.roomNumber.Replace("'", "''").Trim() + "',";
+                    query = query.Remove(query.Length - 1);
+                    query += ") and ";
                 }
 
                 // Le type de date
-                query1 += " MASTER_LINES";
+                query += " MASTER_LINES";
                 // If reportDate is neither accounting nor statistic, no column name is appended
                 // and the query becomes malformed, so it fails and ends in the message box.
                 if (reportDate == Constant.ReportDate.accounting)
-                    query1 += ".CHARGED_DATE=";
+                    query += ".CHARGED_DATE=";
                 else if (reportDate == Constant.ReportDate.statistic)
-                    query1 += ".POSTED_DATE=";
+                    query += ".POSTED_DATE=";
 
                 // Only rows dated exactly on this day match, compared as a yyyy-MM-dd string, for
                 // example '2024-03-05'.
-                query1 += "'" + date.ToString("yyyy-MM-dd") + "'";
+                query += "'" + date.ToString("yyyy-MM-dd") + "'";
 
-                System.Data.Odbc.OdbcConnection odbcConnection1 = SQLConnection.GetODBCConnection();
-                using (System.Data.Odbc.OdbcCommand odbcCommand1 = SQLUtils.CreateCommand(odbcConnection1, query1))
-                using (System.Data.Odbc.OdbcDataReader odbcDataReader1 = odbcCommand1.ExecuteReader())
-                while (odbcDataReader1.Read())
+                System.Data.Odbc.OdbcConnection odbcConnection = SQLConnection.GetODBCConnection();
+                using (System.Data.Odbc.OdbcCommand odbcCommand = SQLUtils.CreateCommand(odbcConnection, query))
+                using (System.Data.Odbc.OdbcDataReader odbcDataReader = odbcCommand.ExecuteReader())
+                while (odbcDataReader.Read())
                 {
                     PastRevenueData data = new PastRevenueData();
                     // Columns are matched by name rather than by position, so the order of the
                     // select list can change without affecting this mapping.
-                    for (i = 0; i < odbcDataReader1.FieldCount; i++)
+                    for (i = 0; i < odbcDataReader.FieldCount; i++)
                     {
-                        switch (odbcDataReader1.GetName(i))
+                        switch (odbcDataReader.GetName(i))
                         {
                             case "RECORD_NO":
-                                data.recordNo = Convert.ToInt32(odbcDataReader1.GetValue(i));
+                                data.recordNo = Convert.ToInt32(odbcDataReader.GetValue(i));
                                 break;
                             case "ROOM_NUMBER":
-                                data.roomNumber = Convert.ToString(odbcDataReader1.GetValue(i), CultureInfo.InvariantCulture).Trim();
+                                data.roomNumber = Convert.ToString(odbcDataReader.GetValue(i), CultureInfo.InvariantCulture).Trim();
                                 break;
                             case "AMOUNT":
                                 // A NULL amount arrives as DBNull, and Convert.ToSingle throws on
                                 // it, which aborts the whole read and leaves the rows read so far
                                 // in the result.
-                                data.amount = Convert.ToSingle(odbcDataReader1.GetValue(i));
+                                data.amount = Convert.ToSingle(odbcDataReader.GetValue(i));
                                 break;
                             case "TAX_AMOUNT_1":
-                                data.tax1 = Convert.ToSingle(odbcDataReader1.GetValue(i));
+                                data.tax1 = Convert.ToSingle(odbcDataReader.GetValue(i));
                                 break;
                             case "TAX_AMOUNT_2":
-                                data.tax2 = Convert.ToSingle(odbcDataReader1.GetValue(i));
+                                data.tax2 = Convert.ToSingle(odbcDataReader.GetValue(i));
                                 break;
                             case "TAX_AMOUNT_3":
-                                data.tax3 = Convert.ToSingle(odbcDataReader1.GetValue(i));
+                                data.tax3 = Convert.ToSingle(odbcDataReader.GetValue(i));
                                 break;
                             case "TAX_AMOUNT_4":
-                                data.tax4 = Convert.ToSingle(odbcDataReader1.GetValue(i));
+                                data.tax4 = Convert.ToSingle(odbcDataReader.GetValue(i));
                                 break;
                             case "TAX_AMOUNT_5":
-                                data.tax5 = Convert.ToSingle(odbcDataReader1.GetValue(i));
+                                data.tax5 = Convert.ToSingle(odbcDataReader.GetValue(i));
                                 break;
                             case "PARENT_TYPE":
-                                data.chargeType = Convert.ToInt32(odbcDataReader1.GetValue(i));
+                                data.chargeType = Convert.ToInt32(odbcDataReader.GetValue(i));
                                 break;
                             case "ACCOUNT_TYPE":
-                                data.accountType = Convert.ToInt32(odbcDataReader1.GetValue(i));
+                                data.accountType = Convert.ToInt32(odbcDataReader.GetValue(i));
                                 break;
                         }
                     }
@@ -115,9 +115,9 @@ namespace miraVo.SQL
                     result.Add(data);
                 }
             }
-            catch (Exception e3)
+            catch (Exception e)
             {
-                MessageBox.Show(Traduction.get("Erreur de base de données 32") + " " + e3.Message, Traduction.get("Erreur calcul des revenues"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Traduction.get("Erreur de base de données 32") + " " + e.Message, Traduction.get("Erreur calcul des revenues"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             return result;
         }
