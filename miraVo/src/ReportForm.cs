@@ -28,7 +28,7 @@ namespace miraVo
             if (Debugger.IsAttached) return;
             // Closes this form when the process with the given id exits. This is skipped while
             // debugging so a stopped parent does not close the window.
-            foreach (Process s in Process.GetProcesses()) if (s.Id == pId) { s.EnableRaisingEvents = true; s.Exited += CloseProcess; }
+            foreach (Process process in Process.GetProcesses()) if (process.Id == pId) { process.EnableRaisingEvents = true; process.Exited += CloseProcess; }
         }
         private void CloseProcess(object sender, EventArgs e)
         {
