@@ -75,8 +75,7 @@ namespace priroRel
             {
                 foreach (var element in f)
                 {
-                    string transaction = element.TrimEnd('\u0003');
-                    Receipts.Add(transaction);
+                    Receipts.Add(element.TrimEnd('\u0003'));
                 }
 
                 formattedReceiptStringIsOK = true;

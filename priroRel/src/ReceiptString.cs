@@ -1640,17 +1640,13 @@ namespace priroRel
             // builds together with their arguments.
             string allValue = string.Empty;
 
-            object x = this;
-
-            Type xType = x.GetType();
-
             try
             {
                 // This lists every public string property except AttributeNoneAssigned, including
                 // the empty ones.
-                foreach (var field in xType.GetProperties())
+                foreach (var field in GetType().GetProperties())
                     if (field.PropertyType.IsPublic && field.PropertyType.IsVisible && !field.Name.Equals("AttributeNoneAssigned"))
-                        allValue += field.Name + ":" + field.GetValue(x, null) + Environment.NewLine;
+                        allValue += field.Name + ":" + field.GetValue(this, null) + Environment.NewLine;
             }
             catch (Exception e)
             {
@@ -1666,18 +1662,14 @@ namespace priroRel
         {
             string assignedAttributeAndValue = string.Empty;
 
-            object x = this;
-
-            Type xType = x.GetType();
-
             try
             {
-                foreach (var field in xType.GetProperties())
+                foreach (var field in GetType().GetProperties())
                 {
                     // The cast assumes every public property of this class is a string; adding a
                     // property of another type would throw here and the catch would end the loop
                     // early.
-                    string val = (string)field.GetValue(x, null);
+                    string val = (string)field.GetValue(this, null);
                     // Empty and whitespace-only fields are skipped, TR2 is never written out, and
                     // AttributeNoneAssigned is added separately by ToString.
                     if (field.PropertyType.IsPublic && field.PropertyType.IsVisible &&
@@ -1698,17 +1690,13 @@ namespace priroRel
         /// </summary>
         private void SetAllEmpty()
         {
-            object x = this;
-
-            Type xType = x.GetType();
-
             try
             {
                 // This also empties AttributeNoneAssigned, which the unmatched-key branch in
                 // SetValue then appends to.
-                foreach (var field in xType.GetProperties())
+                foreach (var field in GetType().GetProperties())
                     if (field.PropertyType.IsPublic && field.PropertyType.IsVisible)
-                        field.SetValue(x, string.Empty, null);
+                        field.SetValue(this, string.Empty, null);
             }
             catch (Exception e)
             {
@@ -1725,19 +1713,15 @@ namespace priroRel
         {
             bool attributeFound = false;
 
-            object x = this;
-
-            Type xType = x.GetType();
-
             try
             {
                 // The match is exact and case-sensitive, so "res" does not fill RES and is
                 // recorded as unknown.
-                foreach (var field in xType.GetProperties())
+                foreach (var field in GetType().GetProperties())
                     if (field.PropertyType.IsPublic && field.PropertyType.IsVisible)
                         if (field.Name.Equals(attribute))
                         {
-                            field.SetValue(x, value, null);
+                            field.SetValue(this, value, null);
                             attributeFound = true;
                             // Property names are unique, so stopping at the first match loses
                             // nothing.
