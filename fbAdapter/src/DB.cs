@@ -156,17 +156,14 @@ namespace fbAdapter
         {
             try
             {
-                var result = GetAvailableConnection(transac).ExecuteScalar(requete);
-
-                return result;
+                return GetAvailableConnection(transac).ExecuteScalar(requete);
             }
             catch (Exception ex)
             {
                 // One retry on a fresh lookup. A second failure goes to the caller.
                 if (ex.Message.Contains("AlreadyInUse"))
                 {
-                    var result = GetAvailableConnection(transac).ExecuteScalar(requete);
-                    return result;
+                    return GetAvailableConnection(transac).ExecuteScalar(requete);
                 }
 
                 throw;
@@ -178,17 +175,13 @@ namespace fbAdapter
         {
             try
             {
-                var result = GetAvailableConnection(transac).GetDataset(requete);
-
-                return result;
+                return GetAvailableConnection(transac).GetDataset(requete);
             }
             catch (Exception ex)
             {
                 if (ex.Message.Contains("AlreadyInUse"))
                 {
-                    var result = GetAvailableConnection(transac).GetDataset(requete);
-
-                    return result;
+                    return GetAvailableConnection(transac).GetDataset(requete);
                 }
 
                 throw;
@@ -329,15 +322,13 @@ namespace fbAdapter
             {
                 // Fetches every row and counts them on the client. "DsRecords" is the table name
                 // that DBAdapter.GetDataset fills.
-                var result = GetAvailableConnection(transac).GetDataset(requete).Tables["DsRecords"].Rows.Count;
-                return result;
+                return GetAvailableConnection(transac).GetDataset(requete).Tables["DsRecords"].Rows.Count;
             }
             catch (Exception ex)
             {
                 if (ex.Message.Contains("AlreadyInUse"))
                 {
-                    var result = GetAvailableConnection(transac).GetDataset(requete).Tables["DsRecords"].Rows.Count;
-                    return result;
+                    return GetAvailableConnection(transac).GetDataset(requete).Tables["DsRecords"].Rows.Count;
                 }
 
                 throw;
