@@ -31,9 +31,7 @@ namespace ComputeTax
 
         public ComputeTaxResponse ComputeTax(ComputeTaxRequest taxRequest)
         {
-            ComputeTaxResponse response =
-                new InternalTax(taxRequest, GetTaxList(taxRequest)).ComputeTax(taxRequest.loadTaxConfig);
-            return response;
+            return new InternalTax(taxRequest, GetTaxList(taxRequest)).ComputeTax(taxRequest.loadTaxConfig);
         }
 
         /// <summary>

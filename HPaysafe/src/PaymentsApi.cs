@@ -191,8 +191,7 @@ namespace HPaysafe {
 		/// here, not per request.
 		/// </summary>
 		private PaysafeApiClient PaysafeApiClient(ApiClient apiClient) {
-			var client = new PaysafeApiClient(apiClient.ApiKey, apiClient.ApiSecret, apiClient.IsDemo ? Paysafe.Environment.TEST : Paysafe.Environment.LIVE, apiClient.AccountNumber);
-			return client;
+			return new PaysafeApiClient(apiClient.ApiKey, apiClient.ApiSecret, apiClient.IsDemo ? Paysafe.Environment.TEST : Paysafe.Environment.LIVE, apiClient.AccountNumber);
 		}
 
 		/// <summary>
