@@ -611,7 +611,7 @@ namespace dorraTec
             DateTime auditDate = Traitement.Configuration.obj().auditDate.Value;
             DateTime ETAETD_startDate = filterParam.date.start;
             DateTime ETAETD_endDate = filterParam.date.end;
-            DateTime soldCounter = ETAETD_startDate;
+            DateTime day = ETAETD_startDate;
             int period = filterParam.Period;
             string RRRecordNo = Convert.ToString(l3HeaderCell.GetRRRecordNo(), System.Globalization.CultureInfo.InvariantCulture);
             int RGRecordNo = l3HeaderCell.GetRGRecordNo();
@@ -622,34 +622,34 @@ namespace dorraTec
 
             // One query per day for each series. A 14-day period therefore makes up to 42 detail
             // queries per L3.
-            for (; soldCounter <= ETAETD_endDate; soldCounter = soldCounter.AddDays(1))
+            for (; day <= ETAETD_endDate; day = day.AddDays(1))
             {
                 // For days already past the audit date the range is the single day; for future
                 // days it runs from the audit date to the stay day, giving the on-the-books
                 // figure.
-                statisticsForResa.Add(soldCounter, Traitement.YieldStatistics.ComputeYieldStatisticsDetail(
-                    false, true, soldCounter < auditDate ? soldCounter : auditDate, soldCounter, 1, RRRecordNo, string.Empty, RGRecordNo, OptionsWindow.includeOutOfService, OptionsWindow.includeGroupTentative, OptionsWindow.includeAllotment, false));
+                statisticsForResa.Add(day, Traitement.YieldStatistics.ComputeYieldStatisticsDetail(
+                    false, true, day < auditDate ? day : auditDate, day, 1, RRRecordNo, string.Empty, RGRecordNo, OptionsWindow.includeOutOfService, OptionsWindow.includeGroupTentative, OptionsWindow.includeAllotment, false));
 
                 // For past days the pace and final series are the same day last year, so one
                 // result is stored under both keys.
-                if (soldCounter < auditDate)
+                if (day < auditDate)
                 {
                     List<List<object>> resaList = Traitement.YieldStatistics.ComputeYieldStatisticsDetail(
                          false, true, 
-                         soldCounter.AddDays(-364), soldCounter.AddDays(-364), 
+                         day.AddDays(-364), day.AddDays(-364), 
                          1, RRRecordNo, string.Empty, RGRecordNo, OptionsWindow.includeOutOfService, OptionsWindow.includeGroupTentative, OptionsWindow.includeAllotment, false);
-                    statisticsForResaOneYearAgo.Add(soldCounter, resaList);
-                    statisticsForResaOneYearAgoFinal.Add(soldCounter, resaList);
+                    statisticsForResaOneYearAgo.Add(day, resaList);
+                    statisticsForResaOneYearAgoFinal.Add(day, resaList);
                 }
                 else
                 {
                     // Future day: last year's figures as they stood at the same distance before
                     // the stay, from audit date - 364 to stay day - 364.
-                    statisticsForResaOneYearAgo.Add(soldCounter, Traitement.YieldStatistics.ComputeYieldStatisticsDetail(
-                        false, true, auditDate.AddDays(-364), soldCounter.AddDays(-364), 1, RRRecordNo, string.Empty, RGRecordNo, OptionsWindow.includeOutOfService, OptionsWindow.includeGroupTentative, OptionsWindow.includeAllotment, false));
+                    statisticsForResaOneYearAgo.Add(day, Traitement.YieldStatistics.ComputeYieldStatisticsDetail(
+                        false, true, auditDate.AddDays(-364), day.AddDays(-364), 1, RRRecordNo, string.Empty, RGRecordNo, OptionsWindow.includeOutOfService, OptionsWindow.includeGroupTentative, OptionsWindow.includeAllotment, false));
 
-                    statisticsForResaOneYearAgoFinal.Add(soldCounter, Traitement.YieldStatistics.ComputeYieldStatisticsDetail(
-                        false, true, soldCounter.AddDays(-364), soldCounter.AddDays(-364), 1, RRRecordNo, string.Empty, RGRecordNo, OptionsWindow.includeOutOfService, OptionsWindow.includeGroupTentative, OptionsWindow.includeAllotment, false));
+                    statisticsForResaOneYearAgoFinal.Add(day, Traitement.YieldStatistics.ComputeYieldStatisticsDetail(
+                        false, true, day.AddDays(-364), day.AddDays(-364), 1, RRRecordNo, string.Empty, RGRecordNo, OptionsWindow.includeOutOfService, OptionsWindow.includeGroupTentative, OptionsWindow.includeAllotment, false));
                 }
             }
 
