@@ -14,11 +14,11 @@ namespace Traitement
         {
             List<RoomRatesDetailLogStructure> listRoomRateDetailLog = new List<RoomRatesDetailLogStructure>();
             List<Database.RoomRatesDetailLog> roomRateDetailLog = Database.Database.obj().LoadRoomRatesDetailLog(startDate, endDate);
-            foreach (Database.RoomRatesDetailLog detailStatus in roomRateDetailLog)
+            foreach (Database.RoomRatesDetailLog detailLog in roomRateDetailLog)
             {
                 // Thirty positional arguments, many likely of the same type; keep this order in
                 // step with the structure's constructor.
-                listRoomRateDetailLog.Add(new RoomRatesDetailLogStructure(detailStatus.LogRecordNo, detailStatus.LogDate, detailStatus.LogTime, detailStatus.LogType, detailStatus.RecordNo, detailStatus.RRRecordNo, detailStatus.RgRecordNo, detailStatus.GhRecordNo, detailStatus.CnrRecordNo, detailStatus.MrdRecordNo, detailStatus.ThisDate, detailStatus.Adult1Base, detailStatus.Adult2Base, detailStatus.Adult3Base, detailStatus.Adult4Base, detailStatus.Adult1Extra, detailStatus.Adult2Extra, detailStatus.Adult3Extra, detailStatus.Adult4Extra, detailStatus.ExtraAdultBase, detailStatus.ExtraAdultExtra, detailStatus.ExtraTeenBase, detailStatus.ExtraTeenExtra, detailStatus.ExtraChildBase, detailStatus.ExtraChildExtra, detailStatus.UpdateDate, detailStatus.UpdateTime, detailStatus.UpdateBy, detailStatus.IsMaxRecordNo, detailStatus.NewLog));
+                listRoomRateDetailLog.Add(new RoomRatesDetailLogStructure(detailLog.LogRecordNo, detailLog.LogDate, detailLog.LogTime, detailLog.LogType, detailLog.RecordNo, detailLog.RRRecordNo, detailLog.RgRecordNo, detailLog.GhRecordNo, detailLog.CnrRecordNo, detailLog.MrdRecordNo, detailLog.ThisDate, detailLog.Adult1Base, detailLog.Adult2Base, detailLog.Adult3Base, detailLog.Adult4Base, detailLog.Adult1Extra, detailLog.Adult2Extra, detailLog.Adult3Extra, detailLog.Adult4Extra, detailLog.ExtraAdultBase, detailLog.ExtraAdultExtra, detailLog.ExtraTeenBase, detailLog.ExtraTeenExtra, detailLog.ExtraChildBase, detailLog.ExtraChildExtra, detailLog.UpdateDate, detailLog.UpdateTime, detailLog.UpdateBy, detailLog.IsMaxRecordNo, detailLog.NewLog));
             }
             return listRoomRateDetailLog;
         }

@@ -13,10 +13,10 @@ namespace Traitement
         {
             List<RoomRateLogStructure> listRoomRateLog = new List<RoomRateLogStructure>();
             List<RoomRatesBrLog> roomRateLog = Database.Database.obj().LoadRoomRatesBrLogs(startDate, endDate);
-            foreach (RoomRatesBrLog priceOption in roomRateLog)
+            foreach (RoomRatesBrLog rateLog in roomRateLog)
             {
                 // IsActive is converted to a short, so a true value becomes 1 and false becomes 0.
-                listRoomRateLog.Add(new RoomRateLogStructure(priceOption.LogRecordNo, priceOption.LogDate, priceOption.LogTime, priceOption.LogType, priceOption.RecordNo, priceOption.DaysOfWeekArrival, priceOption.DaysOfWeekRequire, priceOption.NumberNightsRequired, Convert.ToInt16(priceOption.IsActive), priceOption.UpdateBy, priceOption.NewLog));
+                listRoomRateLog.Add(new RoomRateLogStructure(rateLog.LogRecordNo, rateLog.LogDate, rateLog.LogTime, rateLog.LogType, rateLog.RecordNo, rateLog.DaysOfWeekArrival, rateLog.DaysOfWeekRequire, rateLog.NumberNightsRequired, Convert.ToInt16(rateLog.IsActive), rateLog.UpdateBy, rateLog.NewLog));
             }
             return listRoomRateLog;
         }
