@@ -68,11 +68,11 @@ namespace vallaRa
                     // in the same format.
                     lastFormat = !string.IsNullOrWhiteSpace(value.Format) ? value.Format : "yyyy-MM-dd HH.mm.ss";
 
-                    var value2 =
+                    var variableValue =
                         CRM.ExecuteSQLQuery(connectionString,
                             ConstantCRM.FilenameVariableSubstitution[operand.ToUpperInvariant()]);
-                    lastOperand = value2.ToString("yyyy-MM-ddTHH:mm:ss");
-                    operands.Add(value2.ToString(lastFormat));
+                    lastOperand = variableValue.ToString("yyyy-MM-ddTHH:mm:ss");
+                    operands.Add(variableValue.ToString(lastFormat));
                 }
                 else
                 {
