@@ -1054,12 +1054,12 @@ INSERT INTO configuration_email
             {
                 bool boolres = false;
                 OpenFirebirdConnection();
-                string queryForUser = @"SELECT * FROM INTERFACES WHERE protocol = 46";
-                DataTable dataTableConnected = FetchData(queryForUser);
+                string queryForInterface = @"SELECT * FROM INTERFACES WHERE protocol = 46";
+                DataTable dataTableInterfaces = FetchData(queryForInterface);
                 // This reads the first column of the first matching INTERFACES row, not a count,
                 // so the interface counts as enabled only when that column is a positive number; a
                 // failure or null table returns false.
-                boolres = dataTableConnected.Rows.Count > 0 && Convert.ToInt32(dataTableConnected.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0;
+                boolres = dataTableInterfaces.Rows.Count > 0 && Convert.ToInt32(dataTableInterfaces.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0;
                 return boolres;
             }
             catch
