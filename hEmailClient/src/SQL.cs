@@ -841,21 +841,21 @@ INSERT INTO configuration_email
         /// </summary>
         private static DataTable FetchData(string inQuery, params FbParameter[] inParameters)
         {
-            DataTable dataTableLoginWorkstation = null;
+            DataTable dataTable = null;
             try
             {
-                using (FbDataAdapter fbDataAdapterLoginWorkstation = new FbDataAdapter(inQuery, connection))
+                using (FbDataAdapter dataAdapter = new FbDataAdapter(inQuery, connection))
                 {
-                    fbDataAdapterLoginWorkstation.SelectCommand.Parameters.AddRange(inParameters);
-                    dataTableLoginWorkstation = new DataTable();
-                    dataTableLoginWorkstation.Locale = CultureInfo.InvariantCulture;
-                    fbDataAdapterLoginWorkstation.Fill(dataTableLoginWorkstation);
+                    dataAdapter.SelectCommand.Parameters.AddRange(inParameters);
+                    dataTable = new DataTable();
+                    dataTable.Locale = CultureInfo.InvariantCulture;
+                    dataAdapter.Fill(dataTable);
                 }
             }
             catch (Exception)
             {
             }
-            return dataTableLoginWorkstation;
+            return dataTable;
         }
 	    #endregion // connection table tracking
     }
