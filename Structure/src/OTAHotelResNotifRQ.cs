@@ -141,7 +141,6 @@ namespace Structure
             List<HotelReservation> hotelReservations = new List<HotelReservation>();
 
             // 3rd level
-            List<HotelReservation> hotelReservationsList = hotelReservations;
             // These two values are passed to the HotelReservation constructor in this order, so
             // the order must stay matched to its parameters.
             string roomStayReservation = "true";
@@ -192,7 +191,7 @@ namespace Structure
 
             // One reservation holds both room stays. Guest reference "1" in the first stay points
             // to the ResGuest with the same reference here.
-            hotelReservationsList.Add(new HotelReservation(roomStayReservation,
+            hotelReservations.Add(new HotelReservation(roomStayReservation,
                                                            createDateTime,
                                                            creatorId,
                                                            uniqueId,
@@ -251,7 +250,6 @@ namespace Structure
             List<HotelReservation> hotelReservations = new List<HotelReservation>();
 
             // 3rd level
-            List<HotelReservation> hotelReservationsList = hotelReservations;
             // The same creation time as the top-level timestamp, without a zone offset, like the
             // rest of this sample.
             string createDateTime = "2013-06-17T12:27:15";
@@ -433,7 +431,7 @@ namespace Structure
 
             // RoomStayReservation is null here, so that attribute is left out, while the first
             // sample sets it.
-            hotelReservationsList.Add(new HotelReservation(null,
+            hotelReservations.Add(new HotelReservation(null,
                                                            createDateTime,
                                                            creatorId,
                                                            uniqueId,
