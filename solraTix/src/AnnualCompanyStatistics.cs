@@ -446,8 +446,8 @@ namespace solraTix
             
             chartDataSource.Rows.Clear();
 
-            UltraGridRow tmpRow = dataGridView.ActiveRow != null ? dataGridView.ActiveRow : dataGridView.Rows.GetAllNonGroupByRows()[0];
-            UltraGridRow parentRow = tmpRow.HasParent() ? tmpRow.ParentRow : tmpRow;
+            UltraGridRow activeRow = dataGridView.ActiveRow != null ? dataGridView.ActiveRow : dataGridView.Rows.GetAllNonGroupByRows()[0];
+            UltraGridRow parentRow = activeRow.HasParent() ? activeRow.ParentRow : activeRow;
                             
             var ultraGridChildBand = parentRow.HasParent() ? parentRow.ParentRow.ChildBands[0] : parentRow.ChildBands[0];
             
