@@ -1277,7 +1277,7 @@ namespace solraTix
 			tableLayoutPanels[u, ndx].RowStyles.Add(new RowStyle(SizeType.Percent, 100));
 			tableLayoutPanels[u, ndx].Size = new Size(345, 36);
 			tableLayoutPanels[u, ndx].TabIndex = nextTabIndex++;
-		    var buttonCount = Math.Min(valueCount, 4);
+		    var buttonCount = Math.Min(valueCount, UserFields.MAXIMUM_RADIO_BUTTONS);
 			// The third dimension of radioButtons follows the buttonCount of the latest call, so it is
 			// resized on each later call.
 			if (radioButtons == null) radioButtons = new RadioButton[2, 4, buttonCount];

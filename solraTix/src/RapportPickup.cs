@@ -1532,7 +1532,7 @@ namespace solraTix
             // No more than four radio buttons are made per field, because radioButtonX has four
             // positions and each column takes 25%. ColumnCount is still set to the full item
             // count.
-            int maxItems = Math.Min(itemsCount, 4);
+            int maxItems = Math.Min(itemsCount, UserFields.MAXIMUM_RADIO_BUTTONS);
             // The third dimension is the item count of whichever radio field was built last.
             // ResizeArray reshapes the shared array to that count each time.
             if (radioButtons == null) radioButtons = new RadioButton[2, 4, maxItems];

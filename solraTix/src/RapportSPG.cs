@@ -1447,7 +1447,7 @@ namespace solraTix
 			tableLayoutPanels[cS, ndx].TabIndex = nextTabIndex++;
 			// At most four radio buttons are made, one per 25 % column; a list with more values
 			// shows only its first four, and an empty list gets none.
-			int buttonCount = Math.Min(valueCount, 4);
+			int buttonCount = Math.Min(valueCount, UserFields.MAXIMUM_RADIO_BUTTONS);
 			// The three-dimensional array is sized by the latest field's button count, so it is
 			// resized on each call to keep room for the widest group seen so far.
 			if (radioButtons == null)
