@@ -758,9 +758,9 @@ namespace WebGroupConfig.UI
         {
             try
             {
-                var tabPage = (((this.Parent as TabPage).Parent) as TabControl);
-                if (tabPage != null)
-                    tabPage.SelectedIndexChanged += this.ErrorMessagesTab_SelectedIndexChanged;
+                var tabControl = (((this.Parent as TabPage).Parent) as TabControl);
+                if (tabControl != null)
+                    tabControl.SelectedIndexChanged += this.ErrorMessagesTab_SelectedIndexChanged;
             }
             catch (Exception)
             {
