@@ -186,7 +186,7 @@ namespace InterfaceConfiguration
                         Dictionary<int, int> logPortList = GetLogPortList(config);
                         // Non-numeric text throws FormatException, which the catch below reports,
                         // so no port is saved.
-                        logPortList[subHotelNumber] = Convert.ToInt32(((TextBox)textEditor.TextBox).Text, CultureInfo.InvariantCulture);
+                        logPortList[subHotelNumber] = Convert.ToInt32(textEditor.TextBox.Text, CultureInfo.InvariantCulture);
                         List<int> iList = new List<int>();
                         foreach(KeyValuePair<int, int> data in logPortList)
                             iList.Add(data.Value);
@@ -198,12 +198,12 @@ namespace InterfaceConfiguration
                     {
                         Dictionary<int, string> webserviceUrlList = GetWebServiceUrlList(config);
 
-                        string param = ((TextBox)textEditor.TextBox).Text.Replace(",", "");
+                        string param = textEditor.TextBox.Text.Replace(",", "");
 
                         if(String.IsNullOrWhiteSpace(param))
-                            ((TextBox)textEditor.TextBox).Text = "http://";
+                            textEditor.TextBox.Text = "http://";
 
-                        webserviceUrlList[subHotelNumber] = ((TextBox)textEditor.TextBox).Text;
+                        webserviceUrlList[subHotelNumber] = textEditor.TextBox.Text;
                         List<string> sList = new List<string>();
                         foreach(KeyValuePair<int, string> data in webserviceUrlList)
                             sList.Add(data.Value);
@@ -215,12 +215,12 @@ namespace InterfaceConfiguration
                     {
                         Dictionary<int, string> webserviceUsernameList = GetWebServiceUsernameList(config);
 
-                        string param = ((TextBox)textEditor.TextBox).Text.Replace(",", "");
+                        string param = textEditor.TextBox.Text.Replace(",", "");
 
                         if(String.IsNullOrWhiteSpace(param))
-                            ((TextBox)textEditor.TextBox).Text = "username";
+                            textEditor.TextBox.Text = "username";
 
-                        webserviceUsernameList[subHotelNumber] = ((TextBox)textEditor.TextBox).Text;
+                        webserviceUsernameList[subHotelNumber] = textEditor.TextBox.Text;
                         List<string> sList = new List<string>();
                         foreach(KeyValuePair<int, string> data in webserviceUsernameList)
                             sList.Add(data.Value);
@@ -232,12 +232,12 @@ namespace InterfaceConfiguration
                     {
                         Dictionary<int, string> webservicePasswordList = GetWebServicePasswordList(config);
 
-                        string param = ((TextBox)textEditor.TextBox).Text.Replace(",", "");
+                        string param = textEditor.TextBox.Text.Replace(",", "");
 
                         if(String.IsNullOrWhiteSpace(param))
-                            ((TextBox)textEditor.TextBox).Text = "password";
+                            textEditor.TextBox.Text = "password";
 
-                        webservicePasswordList[subHotelNumber] = ((TextBox)textEditor.TextBox).Text;
+                        webservicePasswordList[subHotelNumber] = textEditor.TextBox.Text;
                         List<string> sList = new List<string>();
                         foreach(KeyValuePair<int, string> data in webservicePasswordList)
                             sList.Add(data.Value);
