@@ -244,8 +244,8 @@ namespace CommonInterface
                     {
                         // Advances the generator by 1 and stores the new value as
                         // registered_sequence. The workstation is recorded as "MACHINE:number".
-                        string selectGenerator = Convert.ToString(dataTable.Rows[0]["gen_id"]);
-                        selectQuery = "update interfaces set registered_sequence=" + selectGenerator + ", registered_date=current_date, registered_time=current_time, registered_workstation='" + Environment.MachineName + ":" + interfaceNumber.ToString() + "' where interface_number=" + interfaceNumber.ToString() + " and protocol=" + ((int)protocol).ToString();
+                        string generatorValue = Convert.ToString(dataTable.Rows[0]["gen_id"]);
+                        selectQuery = "update interfaces set registered_sequence=" + generatorValue + ", registered_date=current_date, registered_time=current_time, registered_workstation='" + Environment.MachineName + ":" + interfaceNumber.ToString() + "' where interface_number=" + interfaceNumber.ToString() + " and protocol=" + ((int)protocol).ToString();
 
                         using (FbConnection fbConnection = new FbConnection(connectString))
                         {
@@ -310,18 +310,18 @@ namespace CommonInterface
 
         private bool IsUserConnected(string workstation, int loginCode)
         {
-            bool flag = false;
+            bool isConnected = false;
             OpenFirebirdConnection();
             // Counts connections with no logout date or time for this computer name and login
             // user.
-            string builder = "select count(*) from CONNECTION c, WORKSTATIONS w where c.LOGOUT_DATE is null and c.LOGOUT_TIME is null and w.RECORD_NO=c.W_RECORD_NO and w.COMPUTER_NAME='" + (workstation ?? string.Empty).Replace("'", "''") + "' and c.LOGIN_USER=" + loginCode.ToString();
+            string selectQuery = "select count(*) from CONNECTION c, WORKSTATIONS w where c.LOGOUT_DATE is null and c.LOGOUT_TIME is null and w.RECORD_NO=c.W_RECORD_NO and w.COMPUTER_NAME='" + (workstation ?? string.Empty).Replace("'", "''") + "' and c.LOGIN_USER=" + loginCode.ToString();
             // FetchData returns null if the query fails; the user is then treated as still connected.
-            DataTable dataTable = FetchData(builder);
+            DataTable dataTable = FetchData(selectQuery);
             if (dataTable == null)
                 return true;
 
-            flag = dataTable.Rows.Count > 0 && Convert.ToInt32(dataTable.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0; ;
-            return flag;
+            isConnected = dataTable.Rows.Count > 0 && Convert.ToInt32(dataTable.Rows[0].ItemArray[0], CultureInfo.InvariantCulture) > 0; ;
+            return isConnected;
         }
 
         public string GetLastInterfaceStatus(ConfigurationInterface item)
@@ -340,9 +340,9 @@ namespace CommonInterface
 
                     if (dataTable != null && dataTable.Rows != null && dataTable.Rows.Count > 0)
                     {
-                        InterfaceStatus.Status readyStatus = (InterfaceStatus.Status)Convert.ToInt32(dataTable.Rows[0].ItemArray[0], CultureInfo.InvariantCulture);
+                        InterfaceStatus.Status lastStatus = (InterfaceStatus.Status)Convert.ToInt32(dataTable.Rows[0].ItemArray[0], CultureInfo.InvariantCulture);
                         // The time column must come back as a TimeSpan or the cast throws.
-                        lastInterfaceStatus = readyStatus.ToString() + " on " + Convert.ToDateTime(dataTable.Rows[0].ItemArray[1], CultureInfo.InvariantCulture).ToShortDateString() + " " + ((TimeSpan)dataTable.Rows[0].ItemArray[2]).ToString(@"hh\:mm\:ss");
+                        lastInterfaceStatus = lastStatus.ToString() + " on " + Convert.ToDateTime(dataTable.Rows[0].ItemArray[1], CultureInfo.InvariantCulture).ToShortDateString() + " " + ((TimeSpan)dataTable.Rows[0].ItemArray[2]).ToString(@"hh\:mm\:ss");
                     }
                 }
             }
