@@ -97,8 +97,8 @@ namespace CommonInterface
 
         private void GetMaintenance()
         {
-            var lastTimeStamp = 0;
-            var request = 0;
+            var recordNo = 0;
+            var interfaceNumber = 0;
             // The status from before polling is kept so that a change can be detected after the
             // writes below update LastStatus.
             Status lastStatus = LastStatus;
@@ -107,12 +107,11 @@ namespace CommonInterface
             {
                 int statusValue = (int) status;
                 (databaseInterfaceStatus as DatabaseInterfaceStatus).GetMaintenance(config.InterfaceConfig,
-                    ref lastTimeStamp, ref request, ref statusValue);
+                    ref recordNo, ref interfaceNumber, ref statusValue);
                 status = (Status) statusValue;
-                Status requestTypes = status;
                 // A value outside Run to Terminate, including AreYouThere, means there is no
                 // request, and the current run or suspend state is written instead.
-                if (requestTypes < Status.Run || requestTypes > Status.Terminate)
+                if (status < Status.Run || status > Status.Terminate)
                 {
                     if (LastStatus.Equals(Status.Run))
                         WriteInterfaceStatus(Status.Run);
@@ -122,7 +121,7 @@ namespace CommonInterface
                 }
                 WriteInterfaceStatus(status);
                 (databaseInterfaceStatus as DatabaseInterfaceStatus).UpdateMaintenance(config.InterfaceConfig,
-                    lastTimeStamp, request);
+                    recordNo, interfaceNumber);
                 // A change event is raised only after a status write has changed LastStatus during
                 // this poll.
                 if (!lastStatus.Equals(LastStatus))
