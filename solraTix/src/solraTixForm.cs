@@ -670,7 +670,7 @@ namespace solraTix
 					for (int cLoop = 0; cLoop < row.Cells.Count; cLoop++)
 					{
 						DataGridViewCell cell = row.Cells[cLoop];
-						dynamic d = null;
+						dynamic cellValue = null;
 
 						if (cell != null && dataGridView.Columns[cell.OwningColumn.Name].Visible)
 						{
@@ -692,7 +692,7 @@ namespace solraTix
 									// before parsing, so "1,250" becomes 1250. Text that is still
 									// not an integer throws and ends the export through the outer
 									// catch.
-									d = Convert.ToInt32(cell.FormattedValue.ToString().Replace(",", ""));
+									cellValue = Convert.ToInt32(cell.FormattedValue.ToString().Replace(",", ""));
 									break;
 								case ROOM_REVENUE:
 								case PERIODIC_REVENUE:
@@ -712,7 +712,7 @@ namespace solraTix
 									// A ratio that could not be computed holds the translated N/D
 									// text and is kept as text instead of being parsed.
 									if (Convert.ToString(cell.FormattedValue) == dNotDefined)
-										d = dNotDefined;
+										cellValue = dNotDefined;
 									else
 									{
 										// Worked example: "($1,234.50)" loses "$" to become
@@ -725,28 +725,28 @@ namespace solraTix
 											val = val.Replace(")", "");
 											val = "-" + val;
 										}
-										d = Convert.ToDecimal(val);
+										cellValue = Convert.ToDecimal(val);
 									}
 									break;
 								case RECEIVE_MARKETING_EMAIL:
 									// The marketing e-mail flag is written as a short.
-									d = Convert.ToInt16(cell.FormattedValue);
+									cellValue = Convert.ToInt16(cell.FormattedValue);
 									break;
 								default:
-									d = Convert.ToString(cell.FormattedValue);
+									cellValue = Convert.ToString(cell.FormattedValue);
 									break;
 							}
 						}
 						else
 						{
-							d = string.Empty;
+							cellValue = string.Empty;
 						}
 
 						// The data rows start at sheet row 2, just under the headers. Each value
 						// is shifted left by the hidden columns already passed. The write happens
 						// before the counter below is raised, so a hidden cell's empty value sits
 						// where the next visible cell will overwrite it.
-						worksheet.Cells[rLoop + 2, cLoop - not_visible + 1] = new ExcelLibrary.SpreadSheet.Cell(d);
+						worksheet.Cells[rLoop + 2, cLoop - not_visible + 1] = new ExcelLibrary.SpreadSheet.Cell(cellValue);
 
 						if (!dataGridView.Columns[cell.OwningColumn.Name].Visible)
 							not_visible++;
@@ -1057,7 +1057,7 @@ namespace solraTix
 					for (int cLoop = 0; cLoop < row.Cells.Count; cLoop++)
 					{
 						UltraGridCell cell = row.Cells[cLoop];
-						dynamic d = null;
+						dynamic cellValue = null;
 
 						// The switch below compares the caption, so a translated caption does not
 						// reach the numeric cases.
@@ -1076,7 +1076,7 @@ namespace solraTix
 								case PERSON_COUNT + "Province":
 								case GUEST_NIGHTS:
 								case NUMBER_ADULTS:
-									d = Convert.ToInt32(cell.Value.ToString().Replace(",", ""));
+									cellValue = Convert.ToInt32(cell.Value.ToString().Replace(",", ""));
 									break;
 								case ROOM_REVENUE:
 								case PERIODIC_REVENUE:
@@ -1094,7 +1094,7 @@ namespace solraTix
 								case REVPAR + "Country":
 								case REVPAR + "Province":
 									if (Convert.ToString(cell.Value) == dNotDefined)
-										d = dNotDefined;
+										cellValue = dNotDefined;
 									else
 									{
 										string val = Convert.ToString(cell.Value).Replace("$", "");
@@ -1104,24 +1104,24 @@ namespace solraTix
 											val = val.Replace(")", "");
 											val = "-" + val;
 										}
-										d = Convert.ToDecimal(val);
+										cellValue = Convert.ToDecimal(val);
 									}
 									break;
 								case RECEIVE_MARKETING_EMAIL:
-									d = Convert.ToInt16(cell.Value);
+									cellValue = Convert.ToInt16(cell.Value);
 									break;
 								default:
-									d = Convert.ToString(cell.Value);
+									cellValue = Convert.ToString(cell.Value);
 									break;
 							}
 
 						}
 						else
 						{
-							d = string.Empty;
+							cellValue = string.Empty;
 						}
 
-						worksheet.Cells[rLoop + 2, cLoop - not_visible + 1] = new ExcelLibrary.SpreadSheet.Cell(d);
+						worksheet.Cells[rLoop + 2, cLoop - not_visible + 1] = new ExcelLibrary.SpreadSheet.Cell(cellValue);
 
 						// The cell is written before the hidden counter is raised. A hidden cell's
 						// empty value therefore lands on the slot that the next visible column
