@@ -31,14 +31,14 @@ namespace calvoLio.Updater.StepLogic
       var firebird = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\ODBC\ODBCINST.INI\Firebird/InterBase(r) driver", "Driver", "") as String;
       // A DSN counts as a match only if its Driver value equals the driver path of one of the
       // three known drivers. Otherwise the result is an empty string.
-      var dsn = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\ODBC\ODBC.INI\" + myDSN, "Driver", "") as String;
+      var dsnDriver = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\ODBC\ODBC.INI\" + myDSN, "Driver", "") as String;
       string database = string.Empty;
-      if (dsn != null && dsn.Equals(easysoftIB6))
+      if (dsnDriver != null && dsnDriver.Equals(easysoftIB6))
         database = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\ODBC\ODBC.INI\" + myDSN, "Database", "") as String;
-      if (dsn != null && dsn.Equals(easysoftIB7))
+      if (dsnDriver != null && dsnDriver.Equals(easysoftIB7))
         database = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\ODBC\ODBC.INI\" + myDSN, "Database", "") as String;
       // The Firebird driver keeps the file in "Dbname", while the Easysoft drivers use "Database".
-      if (dsn != null && dsn.Equals(firebird))
+      if (dsnDriver != null && dsnDriver.Equals(firebird))
         database = Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\ODBC\ODBC.INI\" + myDSN, "Dbname", "") as String;
 
       return database;
