@@ -127,12 +127,12 @@ namespace hAPIReservation.Reservation
                         // comments instead of sharing the previous stay's list.
                         crsReservationComments = new List<string>();
                         // Default DateTime values are passed as the item's first two arguments.
-                        DateTime dummy = new DateTime();
-                        DateTime dummy2 = new DateTime();
+                        DateTime startDate = new DateTime();
+                        DateTime endDate = new DateTime();
                         commonReservationValidations.GetRoomStayComments(roomStay, crsGlobalCommentList, crsReservationComments);
                         // Adds to the group created above, which is always the last entry in
                         // OTAReservationGroupList.
-                        resaManagement.OTAReservationGroupList[resaManagement.OTAReservationGroupList.Count - 1].OTAReservationItemList.Add(new OTAReservation.OTAReservationItem(dummy, dummy2, getIndexNumber(roomStay.IndexNumber), adult, child, baby, newRoomTypeItem, newRateItem, newHoldType, crsReservationComments, roomStay, GetSource(hotelReservation)));
+                        resaManagement.OTAReservationGroupList[resaManagement.OTAReservationGroupList.Count - 1].OTAReservationItemList.Add(new OTAReservation.OTAReservationItem(startDate, endDate, getIndexNumber(roomStay.IndexNumber), adult, child, baby, newRoomTypeItem, newRateItem, newHoldType, crsReservationComments, roomStay, GetSource(hotelReservation)));
                     }
                 }
                 return true;

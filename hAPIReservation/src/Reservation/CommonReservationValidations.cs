@@ -424,20 +424,20 @@ namespace hAPIReservation.Reservation
         /// </summary>
         private LookupItem ValidateLookup(string crsLookup)
         {
-            LookupItem bRet = null;
+            LookupItem lookupItem = null;
 
             try
             {
-                bRet = new LookupItem(database, contractLogManager, informationContractLog);
+                lookupItem = new LookupItem(database, contractLogManager, informationContractLog);
 
-                bRet.Get(crsLookup);
+                lookupItem.Get(crsLookup);
             }
             catch (Exception ex)
             {
                 contractLogManager.LogProblem(informationContractLog, new Warning(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.WarningMessageId.IncorrectGuestPrefix, new object[] { ex.Message })), true);
             }
 
-            return bRet;
+            return lookupItem;
         }
 
         /// <summary>
