@@ -53,8 +53,8 @@ namespace hDatabaseErrorCheck
         /// </summary>
         protected override void OnStart(string[] args)
         {
-            Thread CEF = new Thread(CheckErrorThread);
-            CEF.Start();
+            Thread checkErrorThread = new Thread(CheckErrorThread);
+            checkErrorThread.Start();
         }
 
         /// <summary>
@@ -127,12 +127,12 @@ namespace hDatabaseErrorCheck
         private void GetLastErrorInDatFile(string error)
         {
             string methodName = className + "GetLastErrorInDatFile";
-            string lastErrorLogged = Path.Combine(CRegistry.GetProgramPath(), "last_error.dat");
+            string lastErrorFilename = Path.Combine(CRegistry.GetProgramPath(), "last_error.dat");
             bool sendEmail = false;
 
-            if (File.Exists(lastErrorLogged))
+            if (File.Exists(lastErrorFilename))
             {
-                using (StreamReader sr = new StreamReader(new FileStream(lastErrorLogged, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (StreamReader sr = new StreamReader(new FileStream(lastErrorFilename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     string lastError = sr.ReadToEnd();
 
@@ -151,7 +151,7 @@ namespace hDatabaseErrorCheck
             {
                 commonLog.LogEvent(EventLogEntryType.Information, methodName, "Internal GDS error found and it's a NEW error.");
 
-                LogNewError(lastErrorLogged, error);
+                LogNewError(lastErrorFilename, error);
             }
             else
                 commonLog.LogEvent(EventLogEntryType.Information, methodName, "Internal GDS error found and it's NOT a new error.");
@@ -193,11 +193,11 @@ namespace hDatabaseErrorCheck
         /// The file is overwritten before mailing, so if the mail fails the same error is not sent
         /// again on later log changes. Nothing is mailed when the configuration cannot be read.
         /// </summary>
-        private void LogNewError(string lastErrorLogged, string error)
+        private void LogNewError(string lastErrorFilename, string error)
         {
             string methodName = className + "LogNewError";
             // new error found 
-            using (StreamWriter sw = new StreamWriter(new FileStream(lastErrorLogged, FileMode.Create, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter sw = new StreamWriter(new FileStream(lastErrorFilename, FileMode.Create, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.Write(error);
             }
