@@ -94,8 +94,8 @@ namespace ComputeTax
             {
                 // The record number is an int, so joining it into the query text only ever adds
                 // digits. This runs one query per tax and one per rule.
-                DataSet GetTaxRulesSet = _db.GetDataset(innerRules + config.RecordNo, "");
-                foreach (DataRow dr in GetTaxRulesSet.Tables[0].Rows)
+                DataSet taxRulesDataSet = _db.GetDataset(innerRules + config.RecordNo, "");
+                foreach (DataRow dr in taxRulesDataSet.Tables[0].Rows)
                 {
                     TaxRule tr = new TaxRule
                     {
@@ -113,8 +113,8 @@ namespace ComputeTax
 
                 foreach (TaxRule rule in config.Rules)
                 {
-                    DataSet GetTxRulesCumSet = _db.GetDataset(innerTxRlCum + rule.RecordNo, "");
-                    foreach (DataRow dr in GetTxRulesCumSet.Tables[0].Rows)
+                    DataSet cumulativesDataSet = _db.GetDataset(innerTxRlCum + rule.RecordNo, "");
+                    foreach (DataRow dr in cumulativesDataSet.Tables[0].Rows)
                     {
                         rule.TaxRulesCumulatives.Add(
                             new TaxRulesCumulative
