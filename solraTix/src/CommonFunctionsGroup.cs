@@ -154,20 +154,20 @@ namespace solraTix
             {
                 PrepareTotalDataGridView(dgvSource, dgvTotal);
 
-                int documentCount = 0;
-                int clientCount = 0;
+                int blockedRoomCount = 0;
+                int reservedRoomCount = 0;
                 foreach (UltraGridRow oRow in dgvSource.Rows.GetAllNonGroupByRows())
                 {
                     // Only the two count columns, 11 and 12, are totalled. The other cells of the
                     // total row stay empty.
-                    documentCount += Convert.ToInt32(oRow.Cells[11].Value);
-                    clientCount += Convert.ToInt32(oRow.Cells[12].Value);
+                    blockedRoomCount += Convert.ToInt32(oRow.Cells[11].Value);
+                    reservedRoomCount += Convert.ToInt32(oRow.Cells[12].Value);
                 }
 
                 dgvTotal.Rows.Add();
                 dgvTotal.Rows[0].Cells[0].Value = "Ʃ";
-                dgvTotal.Rows[0].Cells[11].Value = documentCount;
-                dgvTotal.Rows[0].Cells[12].Value = clientCount;
+                dgvTotal.Rows[0].Cells[11].Value = blockedRoomCount;
+                dgvTotal.Rows[0].Cells[12].Value = reservedRoomCount;
             }
             catch (Exception ex)
             {
@@ -187,63 +187,63 @@ namespace solraTix
             {
                 PrepareTotalDataGridView(dgvSource, dgvTotal);
 
-                int customerCount = 0;
-                int productCount = 0;
-                int frequency = 0;
-                decimal totalRevenue = 0.00m;
-                decimal totalAvgCustomerRevenue = 0.00m;
-                decimal totalAvgUnitRevenue = 0.00m;
-                decimal totalAvgUnitFrequency = 0.00m;
-                decimal totalAvgCustomerFrequency = 0.00m;
-                decimal totalAvgDailyRevenue = 0.00m;
-                decimal totalAvgDailyTurnover = 0.00m;
-                decimal totalAvgDailyFrequency = 0.00m;
+                int reservationCount = 0;
+                int nightCount = 0;
+                int clientCount = 0;
+                decimal totalRoomFees = 0.00m;
+                decimal totalPackageFees = 0.00m;
+                decimal totalALaCarteFees = 0.00m;
+                decimal totalOtherFees = 0.00m;
+                decimal totalRevenuePercentage = 0.00m;
+                decimal averagePerReservation = 0.00m;
+                decimal averagePerNight = 0.00m;
+                decimal averagePerClient = 0.00m;
                 foreach (UltraGridRow oRow in dgvSource.Rows.GetAllNonGroupByRows())
                 {
                     // The caller's incrIndexColumn moves the whole block of 11 figure columns. The
                     // source and the total grid use the same offset.
-                    customerCount += Convert.ToInt32(oRow.Cells[1 + incrIndexColumn].Value);
-                    productCount += Convert.ToInt32(oRow.Cells[2 + incrIndexColumn].Value);
-                    frequency += Convert.ToInt32(oRow.Cells[3 + incrIndexColumn].Value);
-                    totalRevenue += Convert.ToDecimal(oRow.Cells[4 + incrIndexColumn].Value);
-                    // The average columns are summed as they are, row by row, with nothing
-                    // weighted or divided.
-                    totalAvgCustomerRevenue += Convert.ToDecimal(oRow.Cells[5 + incrIndexColumn].Value);
-                    totalAvgUnitRevenue += Convert.ToDecimal(oRow.Cells[6 + incrIndexColumn].Value);
-                    totalAvgUnitFrequency += Convert.ToDecimal(oRow.Cells[7 + incrIndexColumn].Value);
-                    totalAvgCustomerFrequency += Convert.ToDecimal(oRow.Cells[8 + incrIndexColumn].Value);
+                    reservationCount += Convert.ToInt32(oRow.Cells[1 + incrIndexColumn].Value);
+                    nightCount += Convert.ToInt32(oRow.Cells[2 + incrIndexColumn].Value);
+                    clientCount += Convert.ToInt32(oRow.Cells[3 + incrIndexColumn].Value);
+                    totalRoomFees += Convert.ToDecimal(oRow.Cells[4 + incrIndexColumn].Value);
+                    // The fee and % Revenu columns are summed as they are, row by row, with
+                    // nothing weighted or divided.
+                    totalPackageFees += Convert.ToDecimal(oRow.Cells[5 + incrIndexColumn].Value);
+                    totalALaCarteFees += Convert.ToDecimal(oRow.Cells[6 + incrIndexColumn].Value);
+                    totalOtherFees += Convert.ToDecimal(oRow.Cells[7 + incrIndexColumn].Value);
+                    totalRevenuePercentage += Convert.ToDecimal(oRow.Cells[8 + incrIndexColumn].Value);
                 }
 
-                if (customerCount > 0)
+                if (reservationCount > 0)
                 {
-                    // These three are total revenue divided by the summed counts, not sums of the
+                    // These three are the room fees divided by the summed counts, not sums of the
                     // rows. A zero count leaves the value at 0.
-                    totalAvgDailyRevenue = totalRevenue / customerCount;
+                    averagePerReservation = totalRoomFees / reservationCount;
                 }
 
-                if (productCount > 0)
+                if (nightCount > 0)
                 {
-                    totalAvgDailyTurnover = totalRevenue / productCount;
+                    averagePerNight = totalRoomFees / nightCount;
                 }
 
-                if (frequency > 0)
+                if (clientCount > 0)
                 {
-                    totalAvgDailyFrequency = totalRevenue / frequency;
+                    averagePerClient = totalRoomFees / clientCount;
                 }
 
                 dgvTotal.Rows.Add();
                 dgvTotal.Rows[0].Cells[0].Value = "Ʃ";
-                dgvTotal.Rows[0].Cells[1 + incrIndexColumn].Value = customerCount;
-                dgvTotal.Rows[0].Cells[2 + incrIndexColumn].Value = productCount;
-                dgvTotal.Rows[0].Cells[3 + incrIndexColumn].Value = frequency;
-                dgvTotal.Rows[0].Cells[4 + incrIndexColumn].Value = totalRevenue;
-                dgvTotal.Rows[0].Cells[5 + incrIndexColumn].Value = totalAvgCustomerRevenue;
-                dgvTotal.Rows[0].Cells[6 + incrIndexColumn].Value = totalAvgUnitRevenue;
-                dgvTotal.Rows[0].Cells[7 + incrIndexColumn].Value = totalAvgUnitFrequency;
-                dgvTotal.Rows[0].Cells[8 + incrIndexColumn].Value = totalAvgCustomerFrequency;
-                dgvTotal.Rows[0].Cells[9 + incrIndexColumn].Value = totalAvgDailyRevenue;
-                dgvTotal.Rows[0].Cells[10 + incrIndexColumn].Value = totalAvgDailyTurnover;
-                dgvTotal.Rows[0].Cells[11 + incrIndexColumn].Value = totalAvgDailyFrequency;
+                dgvTotal.Rows[0].Cells[1 + incrIndexColumn].Value = reservationCount;
+                dgvTotal.Rows[0].Cells[2 + incrIndexColumn].Value = nightCount;
+                dgvTotal.Rows[0].Cells[3 + incrIndexColumn].Value = clientCount;
+                dgvTotal.Rows[0].Cells[4 + incrIndexColumn].Value = totalRoomFees;
+                dgvTotal.Rows[0].Cells[5 + incrIndexColumn].Value = totalPackageFees;
+                dgvTotal.Rows[0].Cells[6 + incrIndexColumn].Value = totalALaCarteFees;
+                dgvTotal.Rows[0].Cells[7 + incrIndexColumn].Value = totalOtherFees;
+                dgvTotal.Rows[0].Cells[8 + incrIndexColumn].Value = totalRevenuePercentage;
+                dgvTotal.Rows[0].Cells[9 + incrIndexColumn].Value = averagePerReservation;
+                dgvTotal.Rows[0].Cells[10 + incrIndexColumn].Value = averagePerNight;
+                dgvTotal.Rows[0].Cells[11 + incrIndexColumn].Value = averagePerClient;
             }
             catch (Exception ex)
             {
