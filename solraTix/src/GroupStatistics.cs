@@ -290,12 +290,12 @@ namespace solraTix
             // Averages are derived from the filtered totals, not summed per row. For example,
             // 1,500.00 in room fees over 10 bookings gives 150.00. A zero count skips the
             // division.
-            decimal total4 = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[4].Value, System.Globalization.CultureInfo.InvariantCulture);
-            dataGridViewTotal.Rows[0].Cells[12].Value = total4 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total4 : 0M;
-            decimal total5 = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[5].Value, System.Globalization.CultureInfo.InvariantCulture);
-            dataGridViewTotal.Rows[0].Cells[13].Value = total5 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total5 : 0M;
-            decimal total6 = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[6].Value, System.Globalization.CultureInfo.InvariantCulture);
-            dataGridViewTotal.Rows[0].Cells[14].Value = total6 != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / total6 : 0M;
+            decimal reservationTotal = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[4].Value, System.Globalization.CultureInfo.InvariantCulture);
+            dataGridViewTotal.Rows[0].Cells[12].Value = reservationTotal != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / reservationTotal : 0M;
+            decimal nightTotal = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[5].Value, System.Globalization.CultureInfo.InvariantCulture);
+            dataGridViewTotal.Rows[0].Cells[13].Value = nightTotal != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / nightTotal : 0M;
+            decimal clientTotal = Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[6].Value, System.Globalization.CultureInfo.InvariantCulture);
+            dataGridViewTotal.Rows[0].Cells[14].Value = clientTotal != 0 ? Convert.ToDecimal(dataGridViewTotal.Rows[0].Cells[7].Value, System.Globalization.CultureInfo.InvariantCulture) / clientTotal : 0M;
         }
 
         private void dateTimeEnd_ValueChanged(object sender, EventArgs e)
