@@ -446,29 +446,29 @@ namespace hAPIReservation.Reservation
         /// </summary>
         private CompanyItem ValidateCompany(string crsCompanyName, IInterfaceItem iinterfaceItem)
         {
-            CompanyItem bRet = new CompanyItem(database, contractLogManager, informationContractLog);
+            CompanyItem companyItem = new CompanyItem(database, contractLogManager, informationContractLog);
 
             try
             {
-                bRet.Get(crsCompanyName);
+                companyItem.Get(crsCompanyName);
             }
             catch (Exception ex)
             {
                 contractLogManager.LogProblem(informationContractLog, new Warning(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.WarningMessageId.IncorrectGuestCompanyName, new object[] { ex.Message })), true);
             }
 
-            return bRet;
+            return companyItem;
         }
 
         private PostalCodeItem ValidatePostalCode(string crsCity, string crsCountry, string crsPostalCode)
         {
-            PostalCodeItem bRet = null;
+            PostalCodeItem postalCodeItem = null;
 
             try
             {
-                bRet = new PostalCodeItem(database, contractLogManager, informationContractLog);
+                postalCodeItem = new PostalCodeItem(database, contractLogManager, informationContractLog);
 
-                bRet.Get(crsCity, crsCountry, crsPostalCode);
+                postalCodeItem.Get(crsCity, crsCountry, crsPostalCode);
             }
             catch (Exception ex)
             {
@@ -478,7 +478,7 @@ namespace hAPIReservation.Reservation
                 contractLogManager.LogProblem(informationContractLog, new Warning(string.Empty, ex.ToString()), false);
             }
 
-            return bRet;
+            return postalCodeItem;
         }
     }
 }
