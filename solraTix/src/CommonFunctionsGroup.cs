@@ -29,7 +29,7 @@ namespace solraTix
 
                 // One total row for each row number the source can carry in column 1.
                 int rows = 8;
-                const int incrColumn = 1;
+                const int lineNoColumn = 1;
                 var nameList = new string[rows];
                 // Columns are sized to the source band, so column indexes match one to one between
                 // the two arrays and the total grid.
@@ -51,7 +51,7 @@ namespace solraTix
                 {
                     // Column 1 must hold a 1-based row number from 1 to 8. Any other value indexes
                     // outside the arrays and throws, which ends in the error box below.
-                    int lineIndex = Convert.ToInt16(oRow.Cells[incrColumn].Value) - 1;
+                    int lineIndex = Convert.ToInt16(oRow.Cells[lineNoColumn].Value) - 1;
                     // The first source row seen for each row number gives that row its label.
                     if (String.IsNullOrEmpty(nameList[lineIndex]))
                     {
