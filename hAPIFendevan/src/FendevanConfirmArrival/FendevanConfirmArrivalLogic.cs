@@ -165,6 +165,21 @@ namespace hAPIFendevan.FendevanConfirmArrival
                 }
 
 
+            var room = _database.LoadAllObjects<Belsatra.ROOM>(a=>a.ROOM_NUMBER == reservation.DBMasterDetailRecord.ROOM_NUMBER).FirstOrDefault();
+
+            // Without web check-in, a reservation with no room reaches this point: it is refused
+            // before it is saved as in progress.
+            if (room == null)
+            {
+                confirmArrivalResponse.ErrorId =
+                    (int) ConfirmArrivalResponseErrors.RoomNumberInvalid;
+                confirmArrivalResponse.Message =
+                    "The reservation has no room. We cannot complete the checkin. Please assign a room before the checkin.";
+
+                // End
+                return confirmArrivalResponse;
+            }
+
             // Update reservation with Fendevan infos
             reservation.DBMasterDetailRecord.CHECK_IN_TIME = DateTime.Now;
             reservation.DBMasterDetailRecord.CHECK_IN_BY = interfaceFendevanConfig.DESK_FOLIO_CODE;
@@ -189,21 +204,6 @@ namespace hAPIFendevan.FendevanConfirmArrival
             }
 
             // Send command to BridgePMS->Belsatra to enable the TV and telephone rights
-            var room = _database.LoadAllObjects<Belsatra.ROOM>(a=>a.ROOM_NUMBER == reservation.DBMasterDetailRecord.ROOM_NUMBER).FirstOrDefault();
-
-            // Without web check-in, a reservation with no room reaches this point already saved as
-            // in progress.
-            if (room == null)
-            {
-                confirmArrivalResponse.ErrorId =
-                    (int) ConfirmArrivalResponseErrors.RoomNumberInvalid;
-                confirmArrivalResponse.Message =
-                    "The reservation has no room. We cannot complete the checkin. Please assign a room before the checkin.";
-
-                // End
-                return confirmArrivalResponse;
-            }
-
             var guest = _database.LoadAllObjects<Belsatra.CONTACTS_GUEST>(a => a.CONTACT_CODE == reservation.DBMasterDetailRecord.CONTACT_CODE).FirstOrDefault();
 
             // The connect string carries the database password in plain text for the bridge call.

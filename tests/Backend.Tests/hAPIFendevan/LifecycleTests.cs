@@ -108,6 +108,17 @@ namespace Backend.Tests.Fendevan
         }
 
         [Fact]
+        public void ArrivalWithoutARoomLeavesTheReservationBooked()
+        {
+            using (var hotel = new KioskHotel())
+            {
+                var arrival = JsonConvert.DeserializeObject<ConfirmArrivalResponse>(hotel.Facade<FendevanConfirmArrival>().ConfirmArrival(KioskHotel.DataRequest, Json(new ConfirmArrivalRequest { ReservationNumber = "100-1" })));
+                Assert.Equal((int)FendevanErrors.CheckinNotAllowed, arrival.ErrorId);
+                Assert.Equal(6, Type(hotel, "100-1"));
+            }
+        }
+
+        [Fact]
         public void ArrivalRefusedByHBridgeIsReported()
         {
             using (var hBridge = new HBridge(0, 1) { Fail = true })
