@@ -107,8 +107,8 @@ namespace hAPIFendevan.FendevanPostPayment
                 _translateText.SetTerm(_paymentTrxInfo.Lang);
                 _configurationItem = new ConfigurationItem(_database);
 
-                LoadPrinter();
                 LoadCfgCreditCard();
+                LoadPrinter();
                 GetLanguageIndex();
                 PreFormatReceipt();
 
@@ -146,8 +146,8 @@ namespace hAPIFendevan.FendevanPostPayment
 
                 _configurationItem = new ConfigurationItem(_database);
 
-                LoadPrinter();
                 LoadCfgCreditCard();
+                LoadPrinter();
                 GetLanguageIndex();
                 PreFormatReceipt();
 

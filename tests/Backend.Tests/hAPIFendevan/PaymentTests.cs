@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using priviLia;
 using Xunit;
 using Terminal = CardTerminalPeer.Peer;
+using Receipt = hAPIFendevan.FendevanPostPayment.Receipt;
 
 namespace Backend.Tests.Fendevan
 {
@@ -76,6 +77,18 @@ namespace Backend.Tests.Fendevan
                 Assert.Equal("*** CUSTOMER COPY ***", response.TransactionResult.Receipt[0]);
                 Assert.Equal(0, Count(hotel, "M_CARD_TRX"));
                 Assert.Equal(1, Count(hotel, "MASTER_LINES"));
+            }
+        }
+
+        [Fact]
+        public void ReceiptIsLaidOutForTheWorkstationsPrinter()
+        {
+            using (var hotel = new KioskHotel("INSERT INTO PRINTERS (RECORD_NO, NUMBER_COLUMNS, SET_LEFT_JUSTIFICATION, ANSI_TO_ASCII) VALUES (1, 32, '<L>', 0);" +
+                "UPDATE WORKSTATIONS SET RECEIPT_PRINTER_RECORD_NO = 1;"))
+            {
+                var receipt = new Receipt(hotel.Hotel.Database, new Receipt.PaymentTrxInfo { CfgCCId = 2, Lang = "fr", Status = "COMPLETED", Payment = { AuthCode = "A1" } }, hotel.Hotel.Log, hotel.LogManager, string.Empty);
+                Assert.True(receipt.GenerateReceipt("KIOSK1"));
+                Assert.Contains("<L>X" + new string('_', 31), receipt.Lines);
             }
         }
 
