@@ -73,6 +73,7 @@ namespace priroRel
 			{
 				Console.WriteLine(ex.ToString());
 				_simpleLog.WriteLine(miriVioSimpleLog.ErrorType.Error, ex.ToString());
+				throw;
 			}
 		}
 

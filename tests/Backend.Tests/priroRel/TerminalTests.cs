@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using priroRel;
 using Xunit;
@@ -62,6 +64,19 @@ namespace Backend.Tests.priroRel
                 + GS + "ReceiptString" + FS + "AMT:1.00" + GS + "Receipt" + FS + copy);
             Assert.Equal(copy, format.CustomerReceiptCopy);
             Assert.EndsWith(FS + "RCT" + FS + copy, formatted);
+        }
+
+        [Fact]
+        public void RefusedTerminalCertificateSendsNothing()
+        {
+            // The terminal's certificate names 127.0.0.1, not localhost: the handshake fails.
+            string folder = Path.Combine(Path.GetTempPath(), "priroRel-" + Guid.NewGuid());
+            using (var peer = new Peer(0, 1))
+                Assert.Equal(string.Empty, new TlsTcpAsyncClient(new miriVioSimpleLog(folder, "tls"), "localhost", peer.Port).SendRequest("\u0002AlleRel\u0003"));
+            string log = File.ReadAllText(Directory.GetFiles(folder).Single());
+            Directory.Delete(folder, true);
+            Assert.Contains("AuthenticationException", log);
+            Assert.DoesNotContain("(SendDataToServer)", log);
         }
 
         [Fact]
