@@ -29,6 +29,7 @@ namespace Backend.Tests.Structure
             Xml("OTA rate", OTAHotelRateAmountNotifRQ.GetSuccessTestObjectV2(), OTAHotelRateAmountNotifRQ.GetErrorTestObject()),
             Xml("OTA cancel", OTACancelRQ.GetTalmevanTestObject(), OTACancelRQ.GetTransformedTestObject()),
             Xml("OTA cancel response", OTACancelRS.GetWarningTestObject(), OTACancelRS.GetSuccessTestObject()),
+            Xml("OTA cancel response with echo token", new OTACancelRS("CRS-1-cancel", "2024-05-01 10:00:00", "Production", "1.000", new Pos(new Source(new RequestorId("Talmevan")))), OTACancelRS.GetSuccessTestObject()),
             Xml("setup", Interface.GetTalmevan2WayTestObject(), Interface.GetBrisavelTestObject()),
             Xml("setup request", SetupRequest.GetTestObject(), null),
             Xml("config", HWebApiConfig.GetTestObject(), null),
