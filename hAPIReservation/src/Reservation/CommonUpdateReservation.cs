@@ -413,8 +413,8 @@ namespace hAPIReservation.Reservation
                     foreach (var dailyChargesExtra in database.LoadAllObjects<DAILY_CHARGES_EXTRA>(item => item.DC_RECORD_NO == dailyCharge.RECORD_NO))
                     {
                         database.DeleteObject(dailyChargesExtra);
-                        database.DeleteObject(dailyCharge);
                     }
+                    database.DeleteObject(dailyCharge);
                 }
             }
             // This runs after the prices are written, so the daily charges are built from the

@@ -76,6 +76,20 @@ namespace Backend.Tests.Reservation
             }
         }
 
+        /// <summary>A modification rebuilds the stay's daily charges once, also one that has no extra record.</summary>
+        [Fact]
+        public void AModificationReplacesADailyChargeThatHasNoExtraRecord()
+        {
+            using (var tokens = new TokenPeer(10))
+            using (var hotel = WithTokens(tokens))
+            {
+                Book(hotel, Protocol.TalmeVan, Messages.ResNotif("CRS-1", "Book", "Tentative"));
+                hotel.Hotel.Db.Execute("DELETE FROM DAILY_CHARGES_EXTRA;");
+                Book(hotel, Protocol.TalmeVan, Messages.ResNotif("CRS-1", "Modify", "Tentative"));
+                Assert.Single(hotel.Hotel.Database.LoadAllObjects<DAILY_CHARGE>());
+            }
+        }
+
         /// <summary>Brisavel's answer gives each booking of a notification its own CRS number (type 8).</summary>
         [Fact]
         public void EachBrisavelBookingIsAnsweredWithItsOwnCrsNumber()
