@@ -332,14 +332,12 @@ namespace hAPIReservation.Reservation
             }
             else
             {
-                // A new rate item is added to the reservation's list here, and from this point it
-                // stands in for the passed-in old item. The extra record's link and original
-                // charge are read from this new item.
-                dbReservationItem.DBMasterDetailRateItemList.Add(new MasterDetailRateItem(database, contractLogManager, informationContractLog));
-                oldDBMasterDetailRateItem = dbReservationItem.DBMasterDetailRateItemList[dbReservationItem.DBMasterDetailRateItemList.Count - 1];
+                // The old row has no extra record yet: one is written for it here, linked to the
+                // row and keeping its charge before that charge is replaced.
                 oldDBMasterDetailRateItem.DBMasterDetailRateExtraItem.DBMasterDetailRateExtraRecord.MDR_RECORD_NO = oldDBMasterDetailRateItem.DBMasterDetailRateRecord.RECORD_NO;
                 oldDBMasterDetailRateItem.DBMasterDetailRateExtraItem.DBMasterDetailRateExtraRecord.CHARGE_ORIGINAL = oldDBMasterDetailRateItem.DBMasterDetailRateRecord.CHARGE;
                 oldDBMasterDetailRateItem.DBMasterDetailRateExtraItem.DBMasterDetailRateExtraRecord.SOURCE = (short)5;
+                oldDBMasterDetailRateItem.DBMasterDetailRateExtraItem.Save();
             }
             // The charge is replaced in place, so the row keeps its own record number and date.
             oldDBMasterDetailRateItem.DBMasterDetailRateRecord.CHARGE = newDBMasterDetailRateItem.DBMasterDetailRateRecord.CHARGE;

@@ -76,6 +76,22 @@ namespace Backend.Tests.Reservation
             }
         }
 
+        /// <summary>A new price for nights whose rates have no extra record yet rewrites those rates and keeps their old charge in a new extra.</summary>
+        [Fact]
+        public void ANewPriceRewritesRatesThatHaveNoExtraRecord()
+        {
+            using (var tokens = new TokenPeer(10))
+            using (var hotel = WithTokens(tokens))
+            {
+                var db = hotel.Hotel.Database;
+                Book(hotel, Protocol.TalmeVan, Messages.ResNotif("CRS-1", "Book", "Reserved"));
+                hotel.Hotel.Db.Execute("DELETE FROM MASTER_DETAIL_RATES_EXTRA;");
+                Book(hotel, Protocol.TalmeVan, Messages.ResNotif("CRS-1", "Modify", "Reserved", amount: "130.00"));
+                Assert.Equal(new[] { 130m, 130m, 130m }, db.LoadAllObjects<MASTER_DETAIL_RATE>(null, r => r.THIS_DATE).Select(r => r.CHARGE));
+                Assert.Equal(new[] { 110m, 110m, 110m }, db.LoadAllObjects<MASTER_DETAIL_RATES_EXTRA>().Select(e => e.CHARGE_ORIGINAL));
+            }
+        }
+
         /// <summary>A modification rebuilds the stay's daily charges once, also one that has no extra record.</summary>
         [Fact]
         public void AModificationReplacesADailyChargeThatHasNoExtraRecord()
