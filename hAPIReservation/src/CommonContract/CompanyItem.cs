@@ -102,7 +102,7 @@ namespace hAPIReservation.CommonContract
 
         /// <summary>
         /// isCommit false lets ContactItem save the company inside its own pending work. Failures
-        /// are only logged as warnings and never rethrown.
+        /// are reported as a warning of the request and never rethrown.
         /// </summary>
         public void Save(Boolean isCommit=true)
         {
@@ -119,6 +119,7 @@ namespace hAPIReservation.CommonContract
             }
             catch (Exception ex)
             {
+                contractLogManager.LogProblem(informationContractLog, new Structure.Warning(string.Empty, DictionaryMessages.GetMessage(DictionaryMessages.WarningMessageId.ProblemDuringSaving, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.Company))), true);
                 contractLogManager.LogProblem(informationContractLog, new Structure.Warning(string.Empty, ex.ToString()), false);
             }
         }        

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using global::Belsatra;
 using global::LormeRa;
@@ -8,6 +9,7 @@ using Xunit;
 using static global::CommonDatabase.DictionaryMessages;
 using static global::LormeRa.Constant;
 using CancelReservation = global::hAPIReservation.CommonContract.CancelReservation;
+using CompanyItem = global::hAPIReservation.CommonContract.CompanyItem;
 using CreateReservation = global::hAPIReservation.CommonContract.CreateReservation;
 
 namespace Backend.Tests.Reservation
@@ -103,6 +105,26 @@ namespace Backend.Tests.Reservation
                 hotel.Hotel.Db.Execute("DELETE FROM DAILY_CHARGES_EXTRA;");
                 Book(hotel, Protocol.TalmeVan, Messages.ResNotif("CRS-1", "Modify", "Tentative"));
                 Assert.Single(hotel.Hotel.Database.LoadAllObjects<DAILY_CHARGE>());
+            }
+        }
+
+        /// <summary>The hotel's database, whose saves fail as when the connection is lost.</summary>
+        sealed class SavesFail : global::CommonDatabase.Database, global::CommonDatabase.ICommonDatabase
+        {
+            public SavesFail(ReservationHotel hotel) : base(hotel.CommonFile, hotel.CommonRegistry, hotel.ConnectionString) { }
+            public new void SaveObject<T>(T obj, bool isCommit = true) => throw new System.IO.IOException("Connection lost");
+        }
+
+        /// <summary>A guest's company that cannot be saved is a warning of the booking.</summary>
+        [Fact]
+        public void ACompanyThatCannotBeSavedIsAWarning()
+        {
+            using (var hotel = new ReservationHotel())
+            {
+                var company = new CompanyItem(new SavesFail(hotel), hotel.LogManager, hotel.Hotel.Log);
+                company.ValidateInformationUnitTest("Acme", new List<COMPANY>());
+                company.Save(false);
+                Assert.NotEmpty(hotel.Hotel.Log.WarningList);
             }
         }
 
