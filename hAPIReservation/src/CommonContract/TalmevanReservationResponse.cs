@@ -70,10 +70,11 @@ namespace hAPIReservation.CommonContract
             // Use OTA version 1
             myVersion = "1.000";
 
-            // Create eventual error object for XML Response                        
+            // Create eventual error object for XML Response; a request that could not be read
+            // has no status and is answered as a booking.
             if ((informationContractLog.ErrorList.Count > 0) || (oTAHotelResNotifRQ == null))
             {
-                if (reqResStatus.Equals("Book"))
+                if (reqResStatus.Equals("Book") || (oTAHotelResNotifRQ == null))
                     myXMLResponse = XMLManager.WriteXML(new OTAHotelResNotifRS(echoToken, myTimeStamp, myTransactionIdentifier, myVersion,
                                               new Pos(new Source(new RequestorId("Talmevan"))), informationContractLog.ErrorList));
                 else if (reqResStatus.Equals("Modify"))

@@ -108,6 +108,18 @@ namespace Backend.Tests.Reservation
             }
         }
 
+        /// <summary>A message that cannot be read is answered with an error.</summary>
+        [Theory]
+        [MemberData(nameof(Channels))]
+        public void AMessageThatCannotBeReadIsAnsweredWithAnError(Protocol protocol)
+        {
+            using (var hotel = new ReservationHotel())
+            {
+                string rs = Book(hotel, protocol, "<OTA_HotelResNotifRQ");
+                Assert.False(XMLManager.ReadXML<OTAHotelResNotifRS>(rs).IsSuccess(), rs);
+            }
+        }
+
         /// <summary>The hotel's database, whose saves fail as when the connection is lost.</summary>
         sealed class SavesFail : global::CommonDatabase.Database, global::CommonDatabase.ICommonDatabase
         {
