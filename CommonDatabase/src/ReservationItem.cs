@@ -286,8 +286,8 @@ namespace CommonDatabase
             var list = database.LoadAllObjects<Belsatra.MASTER_DETAIL>(item => item.WORKSTATION == "HWEBAPI" && 
             item.RESERVATION_DATE != (DateTime?)null && item.RESERVATION_TIME != (DateTime?)null &&
             (int?)item.RESERVATION_TYPE == (Int16)ReservationType.AllotmentHold &&
-            new DateTime(item.RESERVATION_DATE.Value.Year, item.RESERVATION_DATE.Value.Month, item.RESERVATION_DATE.Value.Day, item.RESERVATION_TIME.Value.Hour, item.RESERVATION_TIME.Value.Minute + 5,
-                0) < myServerDateTime);
+            new DateTime(item.RESERVATION_DATE.Value.Year, item.RESERVATION_DATE.Value.Month, item.RESERVATION_DATE.Value.Day, item.RESERVATION_TIME.Value.Hour, item.RESERVATION_TIME.Value.Minute,
+                0).AddMinutes(5) < myServerDateTime);
 
             // Runs nothing when no hold matched; all matches go to one DeleteObject call, with the
             // count logged before it and a confirmation after.

@@ -91,6 +91,11 @@ namespace Backend.Tests.CommonDatabase
                 reservation.DeleteTemporaryReservationsExpired();
                 Assert.Empty(h.Database.LoadAllObjects<MASTER_DETAIL>());
             }),
+            ["reservations held at minute 55"] = Family("INSERT INTO MASTER_DETAIL (RECORD_NO, MASTER_CODE, ITEM_NUMBER, WORKSTATION, RESERVATION_TYPE, RESERVATION_DATE, RESERVATION_TIME) VALUES (1, 10, 1, 'HWEBAPI', " + (int)ReservationType.AllotmentHold + ", CURRENT_DATE - 1, '10:55:00');", h =>
+            {
+                new ReservationItem(h.Database, h.LogManager, h.Log).DeleteTemporaryReservationsExpired();
+                Assert.Empty(h.Database.LoadAllObjects<MASTER_DETAIL>());
+            }),
             ["interfaces"] = Family("INSERT INTO INTERFACES (INTERFACE_NUMBER, PROTOCOL, DESCRIPTION) VALUES (3, 41, 'Kiosk');", h =>
             {
                 var item = new InterfaceItem(h.LogManager, h.Database);
