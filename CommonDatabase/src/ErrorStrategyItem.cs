@@ -439,8 +439,8 @@ namespace CommonDatabase
 
       GetAll();
 
-      // When nothing matches, FirstOrDefault yields null and reading .strategy throws. The catch
-      // absorbs that, so foundStrategy stays null and the default strategy below is used. Only the
+      // When nothing matches, foundStrategy stays null and the default strategy below is used; a
+      // failure while matching (reading a strategy's interfaces) goes to the caller. Only the
       // first match in CODE order wins.
       try
       {
@@ -457,7 +457,7 @@ namespace CommonDatabase
                 || ( ( strategyQuery.strategyItem.APPLY_ALL_INTERFACES == (Int16)TriState.False )
                 && ( strategyQuery.strategyItem.ERROR_STRATEGY_INTERFACEs.Count( interfaceItem => interfaceItem.PROTOCOL == (int)protocol ) > 0 ) ) ) )
                 || ( ( !strategyQuery.canApplyCodeByRange )
-                   && ( ( !string.IsNullOrWhiteSpace( code ) && strategyQuery.strategyItem.START_CODE.Equals( code ) && strategyQuery.strategyItem.END_CODE.Equals( code ) )
+                   && ( ( !string.IsNullOrWhiteSpace( code ) && code.Equals( strategyQuery.strategyItem.START_CODE ) && code.Equals( strategyQuery.strategyItem.END_CODE ) )
                      || ( ( !string.IsNullOrWhiteSpace( description ) )
                          && ( !string.IsNullOrWhiteSpace( strategyQuery.strategyItem.IDENTIFICATION_DESCRIPTION ) )
                          && ( ( strategyQuery.strategyItem.IDENTIFICATION_DESCRIPTION == description ) || ( description.Contains( strategyQuery.strategyItem.IDENTIFICATION_DESCRIPTION ) ) ) ) )
@@ -466,11 +466,11 @@ namespace CommonDatabase
                            && ( strategyQuery.strategyItem.ERROR_STRATEGY_INTERFACEs.Count( interfaceItem => interfaceItem.PROTOCOL == (int)protocol ) > 0 ) ) ) ) ).
                         Select( strategyQuery => new { WasStrategyFound = true, strategy = strategyQuery.strategyItem } ).
                         ToList().
-                        FirstOrDefault().strategy;
+                        FirstOrDefault()?.strategy;
       }
       catch ( Exception ex )
       {
-        // do nothing on error...
+        throw;
       }
 
       // This falls back to the strategy flagged IS_DEFAULT. If none exists, null is returned and

@@ -173,6 +173,12 @@ namespace Backend.Tests.CommonDatabase
                 Assert.True(strategy.Exist("S1"));
                 strategy.Delete(strategy.DBErrorStrategyList.Single().RECORD_NO);
                 Assert.False(strategy.Exist("S1"));
+
+                // A strategy without codes, sorted first, does not hide the one whose range holds the code.
+                h.Db.Execute("INSERT INTO ERROR_STRATEGIES (RECORD_NO, CODE, IS_DEFAULT, APPLY_ALL_INTERFACES, LOG_ERROR, SEND_EMAIL_SUPPORT) VALUES (10, 'A', 0, 1, 1, 0);" +
+                             "INSERT INTO ERROR_STRATEGIES (RECORD_NO, CODE, IS_DEFAULT, APPLY_ALL_INTERFACES, START_CODE, END_CODE, LOG_ERROR, SEND_EMAIL_SUPPORT) VALUES (11, 'B', 0, 1, '100', '199', 1, 1);" +
+                             "INSERT INTO ERROR_STRATEGIES (RECORD_NO, CODE, IS_DEFAULT, APPLY_ALL_INTERFACES, LOG_ERROR, SEND_EMAIL_SUPPORT) VALUES (12, 'DEFAULT', 1, 1, 1, 0);");
+                Assert.True(strategy.Get(Protocol.Fendevan, ErrorType.Error, ErrorOrigin.Interface, "150", "Card refused", null).SendEmailSupport);
             }),
             ["web config"] = Family(null, h =>
             {
