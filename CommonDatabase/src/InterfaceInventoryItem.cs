@@ -96,10 +96,10 @@ namespace CommonDatabase
         {
             try
             {
-                // Reads the linked INVENTORY description, so a record whose INVENTORY link is null
-                // fails here and lands in the catch.
+                // Reads the linked INVENTORY description; a record whose INVENTORY link is null
+                // (a new one) has none in the message.
                 string strAlerte = CommonContract.ComposeUpdatingMessage
-                    (DBInterfaceInventoryRecord.RECORD_NO, DBInterfaceInventoryRecord.INVENTORY.HOTEL_DESCRIPTION_1, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InterfaceInventory));
+                    (DBInterfaceInventoryRecord.RECORD_NO, DBInterfaceInventoryRecord.INVENTORY?.HOTEL_DESCRIPTION_1, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InterfaceInventory));
 
                 //Validate request against database
                 if (CommonContract.ValidateRequestDatabase(DBInterfaceInventoryRecord.IsModified, request, strAlerte, contractLogManager, informationContractLog) == false)

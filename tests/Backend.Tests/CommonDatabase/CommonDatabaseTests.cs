@@ -180,6 +180,14 @@ namespace Backend.Tests.CommonDatabase
                              "INSERT INTO ERROR_STRATEGIES (RECORD_NO, CODE, IS_DEFAULT, APPLY_ALL_INTERFACES, LOG_ERROR, SEND_EMAIL_SUPPORT) VALUES (12, 'DEFAULT', 1, 1, 1, 0);");
                 Assert.True(strategy.Get(Protocol.Fendevan, ErrorType.Error, ErrorOrigin.Interface, "150", "Card refused", null).SendEmailSupport);
             }),
+            ["interface inventory"] = Family(null, h =>
+            {
+                // A new record has no INVENTORY link loaded; it is saved all the same.
+                var item = new InterfaceInventoryItem(h.Database, h.LogManager, h.Log);
+                item.Insert(1, "ROOM", 1, 1);
+                item.Save();
+                Assert.Equal("ROOM", h.Database.LoadAllObjects<INTERFACES_INVENTORY>().Single().INVENTORY_CODE);
+            }),
             ["web config"] = Family(null, h =>
             {
                 var webConfig = new WebConfigItem(h.Database);
