@@ -42,12 +42,11 @@ namespace CommonDatabase
         #region Access to the Database
 
         /// <summary>
-        /// Despite the parameter name, rows are filtered by HOTEL_NO; the first match is taken, or
-        /// an empty record when none.
+        /// The row with this record number, or an empty record when none.
         /// </summary>
         private WEB_CONFIG LoadRecord(int record_noWEB_SETUP)
         {
-            var allRecord = database.LoadAllObjects<WEB_CONFIG>(item => item.HOTEL_NO == record_noWEB_SETUP);
+            var allRecord = database.LoadAllObjects<WEB_CONFIG>(item => item.RECORD_NO == record_noWEB_SETUP);
             if(allRecord.Count > 0)
                 return allRecord[0];
             return new WEB_CONFIG();

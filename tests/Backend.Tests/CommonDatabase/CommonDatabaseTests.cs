@@ -196,7 +196,7 @@ namespace Backend.Tests.CommonDatabase
                 webConfig.getField("Banner", 2);
                 webConfig.Change("top.jpg");
                 webConfig.Save();
-                webConfig.Get(2);
+                webConfig.Get(webConfig.DBWebConfigItemRecord.RECORD_NO);
                 Assert.Equal("top.jpg", webConfig.DBWebConfigItemRecord.FIELD_VALUE);
             }),
             ["gift certificates"] = Family(null, h =>
