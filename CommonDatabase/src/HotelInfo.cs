@@ -41,6 +41,7 @@ namespace CommonDatabase
         /// </summary>
         public void Get(Hotel hotelAsked, Hotel hotelFound, ICommonLogManager logManager, ICommonDatabase database)
         {
+            if(database == null) database = new Database(new CommonFile(), new CommonRegistry(), new LormeRa.ConnectionString(new LormeRa.RegistryManagement()));
             try
             {
                 this.DSN = hotelFound.Dsn;

@@ -382,6 +382,21 @@ namespace Backend.Tests.CommonDatabase
             }
         }
 
+        /// <summary>Without a database, HotelInfo.Get opens the hotel on one of its own, as IHotelInfo allows.</summary>
+        [Fact]
+        public void HotelInfoOpensTheHotelOnItsOwnDatabaseWhenNoneIsGiven()
+        {
+            string dsn = "HOTEL001" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var hotel = new HotelDatabase("UPDATE CONFIGURATION SET HOTEL_NAME = 'Hotel Own';"))
+            using (new RegistryValue(@"ODBC\ODBC.INI\" + dsn, "Dbname", hotel.Db.File))
+            {
+                IHotelInfo hotelInfo = new HotelInfo();
+                hotelInfo.Get(new Hotel(1, (Interface)null), new Hotel(1, true, dsn, new List<Interface>()));
+                Assert.Equal("Hotel Own", hotelInfo.DBConfigurationRecord.HOTEL_NAME);
+                Assert.NotNull(hotelInfo.Database);
+            }
+        }
+
         /// <summary>Each night of the stay is taxed on its date by the tax class of the stay's rate (GST 5%, QST 10% on top of it).</summary>
         [Fact]
         public void TheRatesOfAStayCarryTheTaxesOfTheirNights()
