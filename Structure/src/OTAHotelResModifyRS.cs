@@ -247,16 +247,16 @@ namespace Structure
 		[XmlIgnore()]
 		public string schemaLocation { get; set; }
 
-		[XmlIgnore()]
+		[XmlAttribute("EchoToken")]
 		public string EchoToken { get; set; }
 
-		[XmlIgnore()]
+		[XmlAttribute("TimeStamp")]
 		public string TimeStamp { get; set; }
 
-		[XmlIgnore()]
+		[XmlAttribute("Target")]
 		public string Target { get; set; }
 
-		[XmlIgnore()]
+		[XmlAttribute("Version")]
 		public string Version { get; set; }
 
 		[XmlElement("POS")]

@@ -229,16 +229,16 @@ namespace Structure
         /// <summary>
         /// As received; returned to requester in response
         /// </summary>
-        [XmlIgnore]
+        [XmlAttribute("EchoToken")]
         public string EchoToken { get; set; }
 
-        [XmlIgnore]
+        [XmlAttribute("TimeStamp")]
         public string TimeStamp { get; set; }
 
-        [XmlIgnore]
+        [XmlAttribute("Target")]
         public string Target { get; set; }
 
-        [XmlIgnore]
+        [XmlAttribute("Version")]
         public string Version { get; set; }
         
         /// <summary>

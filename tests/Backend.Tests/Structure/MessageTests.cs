@@ -30,6 +30,8 @@ namespace Backend.Tests.Structure
             Xml("OTA cancel", OTACancelRQ.GetTalmevanTestObject(), OTACancelRQ.GetTransformedTestObject()),
             Xml("OTA cancel response", OTACancelRS.GetWarningTestObject(), OTACancelRS.GetSuccessTestObject()),
             Xml("OTA cancel response with echo token", new OTACancelRS("CRS-1-cancel", "2024-05-01 10:00:00", "Production", "1.000", new Pos(new Source(new RequestorId("Talmevan")))), OTACancelRS.GetSuccessTestObject()),
+            Xml("OTA reservation response with echo token", new OTAHotelResNotifRS("CRS-1", "2024-05-01 10:00:00", "Production", "1.000", new Pos(new Source(new RequestorId("Talmevan")))), OTAHotelResNotifRS.GetSuccessTestObject()),
+            Xml("OTA modify response with echo token", new OTAHotelResModifyRS("CRS-1", "2024-05-01 10:00:00", "Production", "1.000", new Pos(new Source(new RequestorId("Talmevan")))), OTAHotelResModifyRS.GetSuccessTestObject()),
             Xml("setup", Interface.GetTalmevan2WayTestObject(), Interface.GetBrisavelTestObject()),
             Xml("setup request", SetupRequest.GetTestObject(), null),
             Xml("config", HWebApiConfig.GetTestObject(), null),
