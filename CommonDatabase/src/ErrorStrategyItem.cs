@@ -439,9 +439,8 @@ namespace CommonDatabase
 
       GetAll();
 
-      // When nothing matches, foundStrategy stays null and the default strategy below is used; a
-      // failure while matching (reading a strategy's interfaces) goes to the caller. Only the
-      // first match in CODE order wins.
+      // When nothing matches, or reading a strategy's interfaces fails, foundStrategy stays null
+      // and the default strategy below is used. Only the first match in CODE order wins.
       try
       {
         // Each strategy is first checked for a usable numeric range: START_CODE, END_CODE and the
@@ -470,7 +469,7 @@ namespace CommonDatabase
       }
       catch ( Exception ex )
       {
-        throw;
+        // do nothing on error...
       }
 
       // This falls back to the strategy flagged IS_DEFAULT. If none exists, null is returned and
