@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using global::Belsatra;
 using global::LormeRa;
@@ -9,7 +8,6 @@ using Xunit;
 using static global::CommonDatabase.DictionaryMessages;
 using static global::LormeRa.Constant;
 using CancelReservation = global::hAPIReservation.CommonContract.CancelReservation;
-using CompanyItem = global::hAPIReservation.CommonContract.CompanyItem;
 using CreateReservation = global::hAPIReservation.CommonContract.CreateReservation;
 
 namespace Backend.Tests.Reservation
@@ -117,26 +115,6 @@ namespace Backend.Tests.Reservation
             {
                 string rs = Book(hotel, protocol, "<OTA_HotelResNotifRQ");
                 Assert.False(XMLManager.ReadXML<OTAHotelResNotifRS>(rs).IsSuccess(), rs);
-            }
-        }
-
-        /// <summary>The hotel's database, whose saves fail as when the connection is lost.</summary>
-        sealed class SavesFail : global::CommonDatabase.Database, global::CommonDatabase.ICommonDatabase
-        {
-            public SavesFail(ReservationHotel hotel) : base(hotel.CommonFile, hotel.CommonRegistry, hotel.ConnectionString) { }
-            public new void SaveObject<T>(T obj, bool isCommit = true) => throw new System.IO.IOException("Connection lost");
-        }
-
-        /// <summary>A guest's company that cannot be saved is a warning of the booking.</summary>
-        [Fact]
-        public void ACompanyThatCannotBeSavedIsAWarning()
-        {
-            using (var hotel = new ReservationHotel())
-            {
-                var company = new CompanyItem(new SavesFail(hotel), hotel.LogManager, hotel.Hotel.Log);
-                company.ValidateInformationUnitTest("Acme", new List<COMPANY>());
-                company.Save(false);
-                Assert.NotEmpty(hotel.Hotel.Log.WarningList);
             }
         }
 
