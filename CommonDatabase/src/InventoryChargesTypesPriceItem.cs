@@ -103,7 +103,6 @@ namespace CommonDatabase
                 if (CommonContract.ValidateRequestDatabase(DBInventoryCTPRecord.IsModified, request, strAlerte, contractLogManager, informationContractLog) == false)
                     return;
 
-                // Passes INVENTORY as the type argument, not the price record's own type.
                 database.SaveObject<INVENTORY_CHARGE_TYPES_PRICE>(DBInventoryCTPRecord, isCommit);
                 contractLogManager.LogProblem(informationContractLog, String.Empty, DictionaryMessages.GetMessage(DictionaryMessages.ProcessMessageId.InTheDatabase, strAlerte));
             }
