@@ -222,11 +222,12 @@ namespace dorraTec
         //      Affiche en couleur les valeurs modifiées des cellules visibles.
         private void RateDataGrid_CellsInViewChanged(object sender, Infragistics.Windows.DataPresenter.Events.CellsInViewChangedEventArgs e)
         {
-            // Cells are recycled while scrolling, so the highlight styles are reapplied to the
-            // cells that are in view each time. An index or a cell that is not available ends the
-            // pass silently.
+            // Cells are recycled while scrolling, so the cells that are in view get their column's
+            // style back and the highlight styles are reapplied to them each time. An index or a
+            // cell that is not available ends the pass silently.
             try
             {
+                ResetRecords(RateDataGrid.Records);
                 foreach (HighlightRecordStruct highlight in highlightRateLogs)
                 {
                     HighlightRecord(GetLoadedRecord(RateDataGrid.Records, highlight.record), highlight);
@@ -243,6 +244,7 @@ namespace dorraTec
         {
             try
             {
+                ResetRecords(StatusDataGrid.Records);
                 foreach (HighlightRecordStruct highlight in highlightStatusLogs)
                 {
                     HighlightRecord(GetLoadedRecord(StatusDataGrid.Records, highlight.record), highlight);
@@ -259,6 +261,7 @@ namespace dorraTec
         {
             try
             {
+                ResetRecords(RateStatusDataGrid.Records);
                 foreach (HighlightRecordStruct highlight in highlightRateStatusLogs)
                     HighlightRecord(GetLoadedRecord(RateStatusDataGrid.Records, highlight.record), highlight);
             }
@@ -273,6 +276,7 @@ namespace dorraTec
         {
             try
             {
+                ResetRecords(HotelDataGrid.Records);
                 foreach (HighlightRecordStruct highlight in highlightBelsaTrags)
                     HighlightRecord(GetLoadedRecord(HotelDataGrid.Records, highlight.record), highlight);
             }
@@ -295,6 +299,26 @@ namespace dorraTec
                     return found;
             }
             return null;
+        }
+
+        // Remet le style de sa colonne sur chaque cellule visible : une cellule recyclée garde sinon la couleur
+        //      de l'enregistrement qu'elle affichait avant.
+        private static void ResetRecords(IEnumerable<Record> records)
+        {
+            foreach (Record record in records)
+            {
+                DataRecord dataRecord = record as DataRecord;
+                if (dataRecord != null)
+                    foreach (Cell cell in dataRecord.Cells)
+                    {
+                        CellValuePresenter cv = CellValuePresenter.FromCell(cell);
+                        if (cv != null)
+                            cv.Style = cell.Field.Settings.CellValuePresenterStyle;
+                    }
+                GroupByRecord groupByRecord = record as GroupByRecord;
+                if (groupByRecord != null)
+                    ResetRecords(groupByRecord.ChildRecords);
+            }
         }
 
         // Cette fonction affiche les valeurs qui ont changé en couleur rouge.
