@@ -14,8 +14,8 @@ namespace hGuestProfile
         private const int oneSecond = 1000;
 
         /// <summary>
-        /// With custom buttons the default OK button is taken out, yet DisplayTimer still writes
-        /// its countdown into that detached button, so nothing visible counts down.
+        /// With custom buttons the default OK button, which shows the countdown, is taken out, so
+        /// there is no countdown and the window waits for one of those buttons.
         /// </summary>
         private MessageBoxWindow(String message, Button[] buttons, int timerCount)
         {
@@ -43,6 +43,9 @@ namespace hGuestProfile
 
                 // The last button drops its right margin so the row stays centred.
                 buttons[buttons.Length - 1].Margin = new Thickness(0, 20, 0, 0);
+
+                // No OK button left to show the countdown: the window does not close by itself.
+                timerCount = 0;
             }
 
             // Timer
