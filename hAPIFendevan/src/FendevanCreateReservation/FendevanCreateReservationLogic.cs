@@ -185,6 +185,13 @@ namespace hAPIFendevan.FendevanCreateReservation
                 var updateCreditCardInformationRequestString = JsonConvert.SerializeObject(updateCreditCardInformationRequest);
                 var updateCreditCardInformation = new FendevanUpdateCreditCardInformation.FendevanUpdateCreditCardInformation(_database, _logManager, _commonFile, _commonRegistry, null, null);
                 var updateCreditCardInformationResponse = updateCreditCardInformation.UpdateCreditCardInformation(dataRequestXml, updateCreditCardInformationRequestString);
+                // The card update answers the reservation's JSON, or its error as plain text.
+                if (!updateCreditCardInformationResponse.StartsWith("{"))
+                {
+                    createReservationResponse.ErrorId = (int)Error.MdHdfrMissing;
+                    createReservationResponse.Message = "Create reservation failed. Couldn't update credit card information. " + updateCreditCardInformationResponse;
+                    return createReservationResponse;
+                }
             }
             // A failed other-name insert sets only WarningId. The reservation is still confirmed.
             errorMessage = string.Empty;

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Backend.Tests.CommonDatabase;
+using Backend.Tests.LormeRa;
 using hAPIFendevan.FendevanAllocateRoom;
 using hAPIFendevan.FendevanCancelCheckin;
 using hAPIFendevan.FendevanCancelReservation;
@@ -56,6 +57,30 @@ namespace Backend.Tests.Fendevan
                     Json(new CreateReservationRequest { LastName = "Roy", StartDate = DateTime.Today, NumberOfNights = 1, NumberOfAdults = 1, RoomType = "DBL", CreditCard = null })));
                 Assert.True(noCard.ErrorId == 0, noCard.Message);
                 Assert.Equal(6, Type(hotel, noCard.ReservationNumber));
+            }
+        }
+
+        [Fact]
+        public void BookingWithACardIsConfirmedOnlyWithTheCardStored()
+        {
+            using (var tokens = new TokenPeer(10))
+            using (var hotel = new KioskHotel("INSERT INTO INTERFACES (INTERFACE_NUMBER, PROTOCOL, DESCRIPTION, READ_FILENAME) VALUES (39, 39, 'hToken', '" + tokens.Url + "');" +
+                                              "INSERT INTO INTERFACES (INTERFACE_NUMBER, PROTOCOL, DESCRIPTION, DESK_FOLIO_CODE) VALUES (126, 126, 'Giata', 5);" +
+                                              "INSERT INTO INTERFACES (INTERFACE_NUMBER, PROTOCOL, DESCRIPTION, DESK_FOLIO_CODE) VALUES (127, 127, 'Admin', 5);"))
+            {
+                Func<string, CreateReservationResponse> create = expiry => JsonConvert.DeserializeObject<CreateReservationResponse>(hotel.Facade<FendevanCreateReservation>().CreateReservation(KioskHotel.DataRequest,
+                    Json(new CreateReservationRequest { LastName = "Roy", StartDate = DateTime.Today, NumberOfNights = 1, NumberOfAdults = 1, RoomType = "DBL",
+                        CreditCard = new CreditCardInfo { CardNumber = "4111111111111111", ExpireDate = expiry, HolderName = "PAUL ROY" } })));
+                var booked = create("12/30");
+                Assert.True(booked.ErrorId == 0, booked.Message);
+                Assert.Equal(6, Type(hotel, booked.ReservationNumber));
+                Assert.Equal("T1", hotel.Scalar("SELECT c.TOKEN_ID FROM M_CARD c JOIN MASTER_DETAIL md ON md.MC_RECORD_NO = c.MC_RECORD_NO WHERE md.MASTER_CODE || '-' || md.ITEM_NUMBER = '" + booked.ReservationNumber + "'"));
+
+                // A card the stay could not take (month 13) is not dropped in silence.
+                var refused = create("13/30");
+                Assert.NotEqual(0, refused.ErrorId);
+                Assert.Contains("Invalid Credit card Expiry date", refused.Message);
+                Assert.NotEqual(6, Type(hotel, refused.ReservationNumber));
             }
         }
 
