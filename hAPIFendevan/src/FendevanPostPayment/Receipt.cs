@@ -790,12 +790,12 @@ namespace hAPIFendevan.FendevanPostPayment
             var transResult = GetTrxTypeDescription();
 
             // The date is padded on the right to fill the left half, and the time is padded on the
-            // left so that it sits at the right edge. The single space joining them makes the row
-            // one character wider than NumberColumn.
+            // left so that it sits at the right edge. As in the status row, the two halves are
+            // joined directly, so the row fills NumberColumn exactly.
             var firstPart = (_translateText.Get(TranslateText.Receipt.Date) + ": " + _paymentTrxInfo.Payment.TranDateTime.ToString("yyyy-MM-dd")).PadRight(length1);
             var secondPart = (_translateText.Get(TranslateText.Receipt.Time) + ": " + _paymentTrxInfo.Payment.TranDateTime.ToString("HH:mm:ss")).PadLeft(length2);
 
-            var transDateTime = _printerItem.SetLeftJustification + firstPart + " " + secondPart;
+            var transDateTime = _printerItem.SetLeftJustification + firstPart + secondPart;
 
             _lines.Add(transDateTime);
 
@@ -860,10 +860,11 @@ namespace hAPIFendevan.FendevanPostPayment
                 string.Empty : (_translateText.Get(TranslateText.Receipt.Invoice) + ": " + _paymentTrxInfo.Folio.FolioCode + _paymentTrxInfo.Folio.SubFolio).PadRight(length1);
 
             // Because the space is always concatenated, the text is never empty at this point, so
-            // the row is added even when both the folio and the reference are missing.
+            // the row is added even when both the folio and the reference are missing. The space
+            // takes one column of the right half, so the reference is padded one shorter.
             transDateTime = transDateTime + " " + (
                 string.IsNullOrEmpty(_paymentTrxInfo.Payment.RefNo) ? 
-                string.Empty : (_translateText.Get(TranslateText.Receipt.Ref) + ": " + _paymentTrxInfo.Payment.RefNo).PadRight(length2));
+                string.Empty : (_translateText.Get(TranslateText.Receipt.Ref) + ": " + _paymentTrxInfo.Payment.RefNo).PadRight(length2 - 1));
             if (!string.IsNullOrEmpty(transDateTime)) _lines.Add(_printerItem.SetLeftJustification + transDateTime);
         }
     }

@@ -92,6 +92,19 @@ namespace Backend.Tests.Fendevan
             }
         }
 
+        [Fact]
+        public void ReceiptRowsFitThePrintersColumns()
+        {
+            using (var hotel = new KioskHotel("INSERT INTO PRINTERS (RECORD_NO, NUMBER_COLUMNS, SET_LEFT_JUSTIFICATION, ANSI_TO_ASCII) VALUES (1, 32, '<L>', 0);" +
+                "UPDATE WORKSTATIONS SET RECEIPT_PRINTER_RECORD_NO = 1;"))
+            {
+                var receipt = new Receipt(hotel.Hotel.Database, new Receipt.PaymentTrxInfo { CfgCCId = 2, Lang = "fr", Status = "COMPLETED", Folio = { FolioCode = "500", SubFolio = 'A' },
+                    Payment = { AuthCode = "A1", RefNo = "R1", TranDateTime = DateTime.Today } }, hotel.Hotel.Log, hotel.LogManager, string.Empty);
+                Assert.True(receipt.GenerateReceipt("KIOSK1"));
+                Assert.All(receipt.Lines.Where(l => l.StartsWith("<L>")), l => Assert.True(l.Length <= "<L>".Length + 32, "[" + l + "]"));
+            }
+        }
+
         /// <summary>Visa card 1 on file, pre-authorized by Paysafe for 200.00 (authorization AUTH-1).</summary>
         const string PaysafePreAuthorization =
             "INSERT INTO M_CARD (MC_RECORD_NO, COMPANY_NO, NUMBER, EXPIRY, HOLDER, TOKEN_ID) VALUES (1, 8, '4111 **** **** 1111', '2030-12-31', 'MARIE TREMBLAY', 'T9');" +
