@@ -625,7 +625,7 @@ namespace solraTix
 				int curData;//utilisé pour la permutation de ligne et de colonne lors du csv
 				//Effacer les anciennes données
 				for (int i = 0; i <= 100; i++)
-					worksheet.Cells[i, 0] = new ExcelLibrary.SpreadSheet.Cell("");
+					worksheet.Cells[0, i] = new ExcelLibrary.SpreadSheet.Cell("");
 
 				//Titre du rapport
 				cur_row = 1;

@@ -40,6 +40,47 @@ namespace Backend.Tests.SolraTix
         }
 
         [Fact]
+        public void TheCsvExportOfAGridHoldsItsHeaderAndItsRowsOnly()
+        {
+            DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add("code", "Code");
+            grid.Columns.Add("name", "Name");
+            grid.Rows.Add("STD", "Standard");
+            grid.Rows.Add("SUI", "Suite");
+            string file = Path.Combine(Path.GetTempPath(), "solratix-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                // The save dialog is answered with the file, then the dialog offering to send or open it is closed.
+                using (solraTixForm form = new solraTixForm())
+                using (Timer answer = new Timer { Interval = 200 })
+                {
+                    answer.Tick += (sender, e) =>
+                    {
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                            if (dialog is Report)
+                                dialog.Close();
+                            else if (dialog.AcceptButton != null && dialog.GetType().Name == "DialogForm")
+                            {
+                                Control name = All(dialog).OfType<ComboBox>().First(box => box.Text.EndsWith(".xls"));
+                                name.Text = file;
+                                dialog.AcceptButton.PerformClick();
+                            }
+                    };
+                    answer.Start();
+                    form.ExportToExcel("Rooms", grid, null);
+                }
+
+                Assert.Equal(new[] { "Code;Name", "STD;Standard", "SUI;Suite" }, File.ReadAllLines(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
+
+        [Fact]
         public void MemberClassTotalsAddTheChargesOfTheirTransactionsAndTheirRatios()
         {
             DataTable table = Sql.MembershipClassStatisticsData(Start, End, solraTixForm.DateType.ArrivalDate, RentalType.Room, new[] { "Gold", "Silver" }, 0);
