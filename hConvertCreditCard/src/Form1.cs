@@ -302,8 +302,8 @@ namespace hConvertCreditCard {
 
                                         PANItems[PANIndex].TokenId = response.TextList[tokenIndex];
 
-                                        // Answering No keeps the empty token, which is later
-                                        // written to token_id as an empty string.
+                                        // Answering No keeps the empty token, so
+                                        // SavePANTokenInDatabase leaves this card's row as it is.
                                         if (String.IsNullOrEmpty(PANItems[PANIndex].TokenId)) {
                                             if (MessageBox.Show("Unable to get a valid token (mc_record_no = " + PANItems[PANIndex].MCRecordNo + ").  Do you want to stop the conversion process?",
                                                                 "Token problem",
@@ -386,6 +386,10 @@ namespace hConvertCreditCard {
                 for (Int32 myPANCount = 0; myPANCount < PANItems.Count; myPANCount++) {
 
                     currentPAN               = PANItems[myPANCount];
+
+                    // A card without a token (No at the token prompt) keeps its enciphered row:
+                    // masking its number would lose the card.
+                    if (String.IsNullOrEmpty(currentPAN.TokenId)) { continue; }
 
                     // The statement holds four ? markers. ODBC binds them by position, so the
                     // AddWithValue calls below must stay in the same order as the markers; the

@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using LormeRa;
 using TokenServer;
 using Xunit;
@@ -29,8 +32,9 @@ namespace Backend.Tests.CardTools
             "INSERT INTO SECWIN_OPERATORS VALUES (6, 'Mingus', 'Software inc.');\n" +
             "INSERT INTO INTERFACES (INTERFACE_NUMBER, DESCRIPTION, PROTOCOL, READ_FILENAME, ROOM_NUMBER_POSITION_START) VALUES (39, 'hToken', 39, '" + tokenUrl + "', 0);";
 
-        /// <summary>Runs the conversion (authorisations only when asked) and closes the program.</summary>
-        static void Convert(CardHotel hotel, bool authorizationOnly)
+        /// <summary>Runs the conversion (authorisations only when asked, the button of a question clicked when given) and
+        /// closes the program.</summary>
+        static void Convert(CardHotel hotel, bool authorizationOnly, string answer = null)
         {
             using (var tool = hotel.Start(Exe, hotel.Dsn))
                 try
@@ -39,6 +43,8 @@ namespace Backend.Tests.CardTools
                     if (authorizationOnly)
                         Gui.Click(window, 20, 20);
                     Gui.Click(window, 62, 99);                             // Convert
+                    if (answer != null)
+                        Gui.Click(Gui.Window("^" + answer + "$"), 10, 10);
                     Assert.True(hotel.WaitFor("select 1 from PADSS_LOG"), "no audit entry");
                     Gui.Click(window, 242, 99);                            // Close
                     Assert.True(tool.WaitForExit(30000), "hConvertCreditCard did not close");
@@ -82,6 +88,36 @@ namespace Backend.Tests.CardTools
                 Assert.Equal(before, hotel.Rows("select NUMBER, TOKEN_ID from M_CARD order by MC_RECORD_NO"));
                 Assert.StartsWith("TYP:PRE" + FS + "CRN:5454********5454" + FS + "AMT:100.00",
                     (string)hotel.Rows("select DESJARDINS_RESPONSE from M_CARD_PRE_AUTO").Single()[0]);
+            }
+        }
+
+        /// <summary>A card that the token server gives an empty token keeps its enciphered row when the user goes on without it.</summary>
+        [Fact]
+        public void A_card_left_without_a_token_keeps_its_number()
+        {
+            int port = CardHotel.FreePort();
+            using (var server = new HttpListener())
+            using (var hotel = new CardHotel(Hotel("http://127.0.0.1:" + port)))
+            {
+                server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                server.Start();
+                Task.Run(() =>
+                {
+                    foreach (string reply in new[] { "{\"result\":\"success\"}", "{\"tokens\":[\"\",\"token-2\"]}" })
+                    {
+                        var response = server.GetContext().Response;
+                        byte[] bytes = Encoding.UTF8.GetBytes(reply);
+                        response.ContentType = "application/json";
+                        response.KeepAlive = false;
+                        response.OutputStream.Write(bytes, 0, bytes.Length);
+                        response.Close();
+                    }
+                });
+                var before = hotel.Rows("select NUMBER, TOKEN_ID, EXPIRY from M_CARD where MC_RECORD_NO = 1");
+                Convert(hotel, false, "No");                               // "Unable to get a valid token (mc_record_no = 1). Do you want to stop ...?"
+
+                Assert.Equal(before, hotel.Rows("select NUMBER, TOKEN_ID, EXPIRY from M_CARD where MC_RECORD_NO = 1"));
+                Assert.Equal(new object[] { "token-2", "5454 **** **** 5454" }, hotel.Rows("select TOKEN_ID, NUMBER from M_CARD where MC_RECORD_NO = 2").Single());
             }
         }
 
