@@ -1275,7 +1275,8 @@ namespace solraTix
 				{
 					// The workbook is always written to the local temp copy first and then copied
 					// over the chosen path, replacing any existing file. If the copy fails, the
-					// IOException is only written to the console and the dialog below still runs.
+					// IOException is only written to the console, the dialog below still runs and
+					// the file opened afterwards is the temp copy, not the missing or held one.
 					// The dialog's ExportPath points at the temp copy, so an e-mail attachment
 					// does not depend on the copy having worked.
 					File.Copy(filePathOpen, filePath, true);
@@ -1283,6 +1284,7 @@ namespace solraTix
 				catch (IOException iox)
 				{
 					Console.WriteLine(iox.Message);
+					filePath = filePathOpen;
 				}
 
 				#region sending & open report box

@@ -5,6 +5,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinDataSource;
+using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
 using solraTix;
 using Xunit;
@@ -75,6 +77,55 @@ namespace Backend.Tests.SolraTix
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void AnExportThatCannotReplaceTheChosenFileOpensItsOwnCopyWithoutWaiting()
+        {
+            UltraDataSource data = new UltraDataSource();
+            data.Band.Columns.Add("Code");
+            data.Rows.Add(new object[] { "STD" });
+            string file = Path.Combine(Path.GetTempPath(), "solratix-" + Guid.NewGuid().ToString("N") + ".xls");
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Temp"));
+            FileStream held = null;
+            try
+            {
+                // Another program takes the chosen file once it is chosen and lets it go after 10 seconds; the user
+                // asks for the export to be opened.
+                using (solraTixForm form = new solraTixForm())
+                using (UltraGrid grid = new UltraGrid { DataSource = data })
+                using (Timer answer = new Timer { Interval = 200 })
+                {
+                    answer.Tick += (sender, e) =>
+                    {
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                            if (dialog is Report)
+                            {
+                                ((CheckBox)typeof(Report).GetField("checkBoxOpen", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Checked = true;
+                                dialog.AcceptButton.PerformClick();
+                            }
+                            else if (dialog.GetType().DeclaringType == typeof(MessageBox))
+                                dialog.Close();
+                            else if (dialog.AcceptButton != null && dialog.GetType().Name == "DialogForm")
+                            {
+                                All(dialog).OfType<ComboBox>().First(box => box.Text.EndsWith(".xls")).Text = file;
+                                dialog.AcceptButton.PerformClick();
+                                held = File.Open(file, FileMode.CreateNew, FileAccess.ReadWrite, FileShare.None);
+                                new System.Threading.Timer(state => held.Dispose(), null, 10000, System.Threading.Timeout.Infinite);
+                            }
+                    };
+                    answer.Start();
+                    form.ExportToExcel("Rooms", grid, null);
+                }
+
+                Assert.True(held.CanRead, "the export waited for the other program to let the chosen file go");
+            }
+            finally
+            {
+                held?.Dispose();
+                File.Delete(file);
+                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Temp", Path.GetFileName(file)));
             }
         }
 
