@@ -172,6 +172,7 @@ namespace hWatchdog
                     tcpSocket = null;
                 }
 
+                if (tcpThreadActive) Thread.Sleep(1000);
                 if (tcpThreadActive) StartTCPListenerThread();
             }
         }
@@ -220,6 +221,7 @@ namespace hWatchdog
             {
                 BelsatraWatchdogService.WriteLog("   Closing UDP socket");
                 if (udpSocket != null) udpSocket.Close();
+                if (udpThreadActive) Thread.Sleep(1000);
                 if (udpThreadActive) StartUDPListenerThread();
             }
         }

@@ -153,6 +153,37 @@ namespace Backend.Tests.hWatchdog
             });
         }
 
+        [SkippableFact]
+        public void AHeldPortIsTriedAgainAfterAPause()
+        {
+            Skip.IfNot(PortsFree(), "ports 5364/5365 are held by another program (a running hWatchdog?)");
+            string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Allerel Software\\hWatchdog", "hWatchdog.log");
+            long before = File.Exists(log) ? new FileInfo(log).Length : 0;
+            var holder = new TcpListener(IPAddress.Any, WatchdogConstant.tcpListenPort);
+            holder.Start();
+            service.StartService();
+            try
+            {
+                Thread.Sleep(2500);
+                holder.Stop();
+                string written;
+                using (var stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    stream.Seek(before, SeekOrigin.Begin);
+                    written = new StreamReader(stream).ReadToEnd();
+                }
+                // One try a second while the port is held, then the listener comes up once it is free.
+                Assert.InRange(written.Split(new[] { "TCP server thread started" }, StringSplitOptions.None).Length - 1, 2, 5);
+                WaitFor(() => Bound("tcpSocket"));
+                Assert.Equal(new List<string> { StopReplyHere }, Tcp("STOP;Ask"));
+            }
+            finally
+            {
+                holder.Stop();
+                service.Halt();
+            }
+        }
+
         [Fact]
         public void StopRequestReadsTheServiceLists()
         {
