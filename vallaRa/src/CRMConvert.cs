@@ -141,17 +141,24 @@ namespace vallaRa
         public static string ConvertDatasetToCacheMaxime(CRMFileType fileType, DataSet dataSet)
         {
             // Rows carry no header. The separator goes between columns and a newline between rows,
-            // with nothing after the last row. An empty result gives an empty string.
+            // with nothing after the last row. An empty result gives an empty string. Line breaks and
+            // the separator are removed from values, so every record stays on one line and keeps
+            // its columns.
             if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0 && dataSet.Tables[0].Columns.Count > 0)
             {
                 var file = string.Empty;
                 for (var i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                 {
                     for (var j = 0; j < dataSet.Tables[0].Columns.Count; j++)
+                    {
+                        var data = FormatData(dataSet.Tables[0].Rows[i][j], dataSet.Tables[0].Columns[j].DataType)
+                            .Replace("\n", "")
+                            .Replace("\r", "");
                         file = file +
-                               FormatData(dataSet.Tables[0].Rows[i][j], dataSet.Tables[0].Columns[j].DataType) +
+                               (string.IsNullOrEmpty(fileType.Separator) ? data : data.Replace(fileType.Separator, "")) +
                                (j != dataSet.Tables[0].Columns.Count - 1 ? fileType.Separator :
                                 i != dataSet.Tables[0].Rows.Count - 1 ? Environment.NewLine : string.Empty);
+                    }
                 }
 
                 return file;

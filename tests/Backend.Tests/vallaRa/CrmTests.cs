@@ -118,5 +118,18 @@ namespace Backend.Tests.VallaRa
             Assert.Equal("", CRMConvert.ConvertDatasetToCacheMaxime(XMLManager.ReadXML<CRMFileType>("<FileType Separator=';'>txt</FileType>"), results));
             Assert.Equal("\"Name\"", CRMConvert.ConvertDatasetToCsv(results));
         }
+
+        [Fact]
+        public void TextValuesLoseTheSeparatorAndLineBreaksSoEachRecordKeepsItsColumns()
+        {
+            var results = new DataSet();
+            var table = results.Tables.Add("Results");
+            table.Columns.Add("Name");
+            table.Columns.Add("Address");
+            table.Rows.Add("Ann Roy", "12 Main St|Apt 4\r\nMontreal");
+            table.Rows.Add("Cy Lee", "Quebec");
+            Assert.Equal("Ann Roy|12 Main StApt 4Montreal" + Environment.NewLine + "Cy Lee|Quebec",
+                CRMConvert.ConvertDatasetToCacheMaxime(XMLManager.ReadXML<CRMFileType>("<FileType Separator='|'>txt</FileType>"), results));
+        }
     }
 }
