@@ -487,8 +487,8 @@ namespace hEmailDesigner
 		}
 
 		/// <summary>
-		/// each image sent now links to the image server: download URL, hotel serial number, CRC32 of the file name
-		/// and extension, the name ImageUpload gave it there; an image not sent keeps its local link
+		/// each image sent now links to the image server: download URL, hotel serial number, CRC32 of the file's full
+		/// name and extension, the name ImageUpload gave it there; an image not sent keeps its local link
 		/// </summary>
 		private static string ReplaceImagesLink (ImageLinkConfig inImageLinkConfig, List<FileInfo> files, List<string> imagesLink, string inBody)
 		{
@@ -499,7 +499,7 @@ namespace hEmailDesigner
 					return match.Value;
 
 				return "src=\"" + inImageLinkConfig.downloadUrl + Convert.ToString (inImageLinkConfig.serialNumber, CultureInfo.InvariantCulture) + "/" +
-				       Convert.ToString (CRC32.GetStreamCRC32 (new MemoryStream (Encoding.ASCII.GetBytes (file.Name))), CultureInfo.InvariantCulture) + file.Extension + "\"";
+				       Convert.ToString (CRC32.GetStreamCRC32 (new MemoryStream (Encoding.ASCII.GetBytes (file.FullName))), CultureInfo.InvariantCulture) + file.Extension + "\"";
 			});
 		}
 

@@ -100,8 +100,8 @@ namespace hEmailDesigner
 					break;
 				}
 
-				/// convert the name to a unique file name
-				string uniqueName = Convert.ToString(CRC32.GetStreamCRC32(new MemoryStream(Encoding.ASCII.GetBytes(file.Name))), CultureInfo.InvariantCulture);
+				/// convert the full name to a unique file name, so same-named images of different folders stay apart
+				string uniqueName = Convert.ToString(CRC32.GetStreamCRC32(new MemoryStream(Encoding.ASCII.GetBytes(file.FullName))), CultureInfo.InvariantCulture);
 				string path = Path.Combine (Application.StartupPath, uniqueName + file.Extension);
 
 				//

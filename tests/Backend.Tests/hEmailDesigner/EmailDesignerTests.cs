@@ -176,23 +176,30 @@ INSERT INTO CONNECTION (RECORD_NO, W_RECORD_NO, LOGIN_USER) VALUES (1, 1, 7);
         [Fact]
         public void Local_images_are_resized_named_by_crc32_uploaded_and_relinked()
         {
-            string root = Path.Combine(designer.Hotel.Db.Folder, "ftp"), image = Path.Combine(designer.Hotel.Db.Folder, "my pic.png");
+            // Two images named alike in two folders: each keeps its own name on the server (CRC-32 of its full name).
+            string root = Path.Combine(designer.Hotel.Db.Folder, "ftp"), image = Path.Combine(designer.Hotel.Db.Folder, "my pic.png"),
+                other = Path.Combine(designer.Hotel.Db.Folder, "other", "my pic.png");
             Directory.CreateDirectory(root);
+            Directory.CreateDirectory(Path.GetDirectoryName(other));
             using (var bitmap = new Bitmap(2400, 1200))
                 bitmap.Save(image, ImageFormat.Png);
+            using (var bitmap = new Bitmap(300, 200))
+                bitmap.Save(other, ImageFormat.Png);
             using (new PythonPeer("../../../stubs/FtpPeer/ftp_peer.py", root, "img", "pw", "21"))
             using (var form = Open(2))
             {
                 Select(Find<TreeView>(form, "ReportTree"), "Recu de depot");
-                Find<WinFormHtmlEditor>(form, "htmlEditor1").DocumentHtml = "<p>Bienvenue</p><img src=\"" + new Uri(image).AbsoluteUri + "\" />";
+                Find<WinFormHtmlEditor>(form, "htmlEditor1").DocumentHtml = "<p>Bienvenue</p><img src=\"" + new Uri(image).AbsoluteUri + "\" /><img src=\"" + new Uri(other).AbsoluteUri + "\" />";
                 Find<Button>(form, "SaveBtn").PerformClick();
             }
 
-            const string name = "1129345477";   // CRC-32 of "my pic.png"
-            using (var uploaded = Image.FromFile(Path.Combine(root, "images", "4321", name + ".png")))
+            Func<string, string> name = file => global::LormeRa.CRC32.GetStreamCRC32(new MemoryStream(Encoding.ASCII.GetBytes(new FileInfo(file).FullName))).ToString();
+            using (var uploaded = Image.FromFile(Path.Combine(root, "images", "4321", name(image) + ".png")))
                 Assert.Equal(new Size(1920, 960), uploaded.Size);
-            Assert.StartsWith("Denise Commis", File.ReadAllText(Path.Combine(root, "images", "4321", name + ".txt")));
-            Assert.Contains("<img src=\"http://127.0.0.1/img/4321/" + name + ".png\" />", (string)Email(20)[8]);
+            using (var uploaded = Image.FromFile(Path.Combine(root, "images", "4321", name(other) + ".png")))
+                Assert.Equal(new Size(300, 200), uploaded.Size);
+            Assert.StartsWith("Denise Commis", File.ReadAllText(Path.Combine(root, "images", "4321", name(image) + ".txt")));
+            Assert.Contains("<img src=\"http://127.0.0.1/img/4321/" + name(image) + ".png\" /><img src=\"http://127.0.0.1/img/4321/" + name(other) + ".png\" />", (string)Email(20)[8]);
         }
 
         [Fact]
