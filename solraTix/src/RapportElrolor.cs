@@ -1119,9 +1119,11 @@ namespace solraTix
 
 				for (var ndx = 0; ndx < 4; ndx++)
 				{
-					// A field with no title is cleared and its "use" and "all" checkboxes, in
-					// columns 0 and 1 of row ndx+1, are hidden; row 0 holds the header labels.
-					if (string.IsNullOrEmpty(userFields.Titles[(int) currentSection, ndx]))
+					// A field with no title, or of a type the reports do not handle, is cleared
+					// and its "use" and "all" checkboxes, in columns 0 and 1 of row ndx+1, are
+					// hidden; row 0 holds the header labels.
+					if (string.IsNullOrEmpty(userFields.Titles[(int) currentSection, ndx]) ||
+					    userFields.Types[(int) currentSection, ndx] < 1 || userFields.Types[(int) currentSection, ndx] > 4)
 					{
 						labels[(int) currentSection, ndx].Text = string.Empty;
 						var panel = (currentSection == UserFields.UserFieldSection.Reservation)

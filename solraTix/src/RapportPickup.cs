@@ -1322,8 +1322,7 @@ namespace solraTix
         private void CheckBoxUseFieldR1_CheckedChanged(object sender, EventArgs e)
         {
             // displayedControls[0,0] is null when the field has no title or an unknown type.
-            // Ticking the box would then throw, and the designer never hides the labelR1 check
-            // box.
+            // Ticking the box would then throw, so InitializeUserFields hides it in both cases.
             checkBoxAllValuesR1.Enabled = labelR1.Enabled = displayedControls[0, 0].Enabled = checkBoxUseFieldR1.Checked;
 
             SetUpUserFieldColumn(USER_FIELD_1_POSITION, labelR1.Text, !checkBoxUseFieldR1.Checked);
@@ -1373,10 +1372,12 @@ namespace solraTix
 
                 for (int j = 0; j < 4; j++)
                 {
-                    // An empty title means the field is unused. Its "use" and "all values" check
-                    // boxes in columns 0 and 1 of row j+1 are hidden and no input control is
-                    // built. displayedControls[section, j] then stays null.
-                    if (String.IsNullOrEmpty(userFields.Titles[(int)currentSection, j]))
+                    // An empty title, or a type the reports do not handle, means the field is
+                    // unused. Its "use" and "all values" check boxes in columns 0 and 1 of row j+1
+                    // are hidden and no input control is built. displayedControls[section, j]
+                    // then stays null.
+                    if (String.IsNullOrEmpty(userFields.Titles[(int)currentSection, j]) ||
+                        userFields.Types[(int)currentSection, j] < 1 || userFields.Types[(int)currentSection, j] > 4)
                     {
                         labels[(int)currentSection, j].Text = String.Empty;
 
@@ -1400,9 +1401,7 @@ namespace solraTix
                         case 4:
                             displayedControls[(int)currentSection, j] = CreateRadioButtons(currentSection, currentTablePanel, j);
                             break;
-                        // An unknown type leaves no control and keeps the label text from the
-                        // designer. That text is non-empty, so SetUpUserFieldColumn still acts on
-                        // that column.
+                        // An unknown type was cleared above like an untitled field.
                         default:
                             continue;
                     }

@@ -1134,7 +1134,7 @@ namespace solraTix
 		private void CheckBoxUseFieldR1_CheckedChanged_1(object sender, System.EventArgs e)
 		{
 			// The displayedControls slot is null when the field has no title or an unknown type,
-			// so toggling this checkbox then throws; it stays hidden in the first case.
+			// so toggling this checkbox then throws; it stays hidden in both cases.
 			checkBoxAllValuesR1.Enabled = labelR1.Enabled = displayedControls[0, 0].Enabled = checkBoxUseFieldR1.Checked;
 			// Showing the grid column follows the "use" checkbox, so a filtered field also appears
 			// in the results.
@@ -1206,20 +1206,20 @@ namespace solraTix
 				int s = (int)section;
 				for (int ndx = 0; ndx < 4; ndx++)
 				{
-					if (string.IsNullOrEmpty(userFields.Titles[s, ndx]))
+					if (string.IsNullOrEmpty(userFields.Titles[s, ndx]) || userFields.Types[s, ndx] < 1 || userFields.Types[s, ndx] > 4)
 					{
 						labels[s, ndx].Text = string.Empty;
 						TableLayoutPanel sectionPanel = section == UserFields.UserFieldSection.Reservation ? tableLayoutPanelReservationUserFields : tableLayoutPanelContactUserFields;
 						// Row 0 of the panel holds the column headers, so field ndx sits on row
-						// ndx + 1; hiding the "use" and "all" checkboxes keeps an untitled field
-						// from being turned on.
+						// ndx + 1; hiding the "use" and "all" checkboxes keeps an untitled field,
+						// or one of a type the reports do not handle, from being turned on.
 						sectionPanel.GetControlFromPosition(0, ndx + 1).Visible = false;
 						sectionPanel.GetControlFromPosition(1, ndx + 1).Visible = false;
 					}
 					else
 					{
 						// Type 1 is a checkbox, 2 free text, 3 a list, 4 radio buttons; any other
-						// type gets no input control and keeps its default label text.
+						// type is cleared above like an untitled field.
 						switch (userFields.Types[s, ndx])
 						{
 							case 1:

@@ -15,6 +15,9 @@ namespace Backend.Tests.SolraTix
     public class DailyReportTests
     {
         static readonly DateTime March3 = new DateTime(2026, 3, 3), March4 = new DateTime(2026, 3, 4), February1 = new DateTime(2026, 2, 1);
+        readonly SeasonDatabase season;
+
+        public DailyReportTests(SeasonDatabase season) => this.season = season;
 
         /// <summary>The user-field filter boxes of the screens, the reservation's VIP box used with the value given.</summary>
         static (Control[,], CheckBox[,], CheckBox[,]) VipFilter(bool vip)
@@ -58,6 +61,26 @@ namespace Backend.Tests.SolraTix
             // The "all values" box lifts the filter.
             all[0, 0].Checked = true;
             Assert.Equal(1, Sql.Elrolor(March3, " 'MAIN' , 'SUITES' ", displayed, use, all, null, null).Rows.Count);
+        }
+
+        [Fact]
+        public void AUserFieldOfATypeTheScreensDoNotHandleCannotBeTurnedOn()
+        {
+            season.Db.Execute("UPDATE CONFIGURATION SET USER_FIELD_TITLE_3 = 'Floor', USER_FIELD_TYPE_3 = 0;");
+            try
+            {
+                using (solraTixForm parent = new solraTixForm())
+                    foreach (Form screen in new Form[] { new RapportSPG(parent), new RapportElrolor(parent), new RapportPickup(parent) })
+                        using (screen)
+                        {
+                            screen.Show();
+                            Assert.False(screen.Controls.Find("checkBoxUseFieldR3", true).Single().Visible, screen.Name);
+                        }
+            }
+            finally
+            {
+                season.Db.Execute("UPDATE CONFIGURATION SET USER_FIELD_TITLE_3 = NULL, USER_FIELD_TYPE_3 = NULL;");
+            }
         }
 
         [Fact]
