@@ -112,40 +112,50 @@ namespace hWatchdog
                 while (tcpThreadActive)
                 {
                     tcpClient = tcpSocket.Accept();
-                    // The timeouts go on the client socket: Linux applies a listening socket's receive timeout to Accept.
-                    tcpClient.ReceiveTimeout = Constant.tcpClientTimeout; // millisecondi
-                    tcpClient.SendTimeout = Constant.tcpClientTimeout;   // millisecondi
-
-                    int bytes = tcpClient.Receive(receiveBuffer);
-                    BelsatraWatchdogService.WriteLog("------------------------------");
-                    string receivedMessage = System.Text.Encoding.ASCII.GetString(receiveBuffer, 0, bytes);
-                    BelsatraWatchdogService.WriteLog(string.Format("TCP received message: {0}", receivedMessage));
-
-                    string replyToClient = string.Empty;
-                    bool closeBelsatraWatchdogClient = false;
-
-                    ProcessCommands.ProcessCommand(receivedMessage, string.Empty, ref replyToClient, ref closeBelsatraWatchdogClient);
-
-                    if (replyToClient.Equals(Constant.ACK))
+                    try
                     {
-                        byte[] response = System.Text.Encoding.ASCII.GetBytes(Constant.ACK);
-                        tcpClient.Send(response, SocketFlags.None);
+                        // The timeouts go on the client socket: Linux applies a listening socket's receive timeout to Accept.
+                        tcpClient.ReceiveTimeout = Constant.tcpClientTimeout; // millisecondi
+                        tcpClient.SendTimeout = Constant.tcpClientTimeout;   // millisecondi
 
-                        WaitBelsatraWatchdogResponses();
-                        while (tcpThreadActive && tcpClient != null) Thread.Sleep(5);
-                    }
-                    else
-                    {
-                        BelsatraWatchdogService.WriteLog(string.Format("Response message: {0}", replyToClient));
-                        byte[] response = System.Text.Encoding.ASCII.GetBytes(replyToClient);
-                        tcpClient.Send(response, SocketFlags.None);
+                        int bytes = tcpClient.Receive(receiveBuffer);
+                        BelsatraWatchdogService.WriteLog("------------------------------");
+                        string receivedMessage = System.Text.Encoding.ASCII.GetString(receiveBuffer, 0, bytes);
+                        BelsatraWatchdogService.WriteLog(string.Format("TCP received message: {0}", receivedMessage));
 
-                        if (closeBelsatraWatchdogClient)
+                        string replyToClient = string.Empty;
+                        bool closeBelsatraWatchdogClient = false;
+
+                        ProcessCommands.ProcessCommand(receivedMessage, string.Empty, ref replyToClient, ref closeBelsatraWatchdogClient);
+
+                        if (replyToClient.Equals(Constant.ACK))
                         {
-                            tcpClient.Close();
-                            tcpClient = null;
-                            BelsatraWatchdogService.WriteLog("   tcpClient.Close()");
+                            byte[] response = System.Text.Encoding.ASCII.GetBytes(Constant.ACK);
+                            tcpClient.Send(response, SocketFlags.None);
+
+                            WaitBelsatraWatchdogResponses();
+                            while (tcpThreadActive && tcpClient != null) Thread.Sleep(5);
                         }
+                        else
+                        {
+                            BelsatraWatchdogService.WriteLog(string.Format("Response message: {0}", replyToClient));
+                            byte[] response = System.Text.Encoding.ASCII.GetBytes(replyToClient);
+                            tcpClient.Send(response, SocketFlags.None);
+
+                            if (closeBelsatraWatchdogClient)
+                            {
+                                tcpClient.Close();
+                                tcpClient = null;
+                                BelsatraWatchdogService.WriteLog("   tcpClient.Close()");
+                            }
+                        }
+                    }
+                    catch (SocketException ex)
+                    {
+                        // A client's error ends that client only; the listener keeps the ones waiting.
+                        BelsatraWatchdogService.WriteLog(string.Format("ListenForTcpClients exception: {0}", ex.Message));
+                        tcpClient.Close();
+                        tcpClient = null;
                     }
 
                     Thread.Sleep(5);

@@ -154,6 +154,19 @@ namespace Backend.Tests.hWatchdog
         }
 
         [SkippableFact]
+        public void AClientThatSendsNothingLeavesTheNextOneWaiting()
+        {
+            Running(() =>
+            {
+                using (var silent = new TcpClient("127.0.0.1", WatchdogConstant.tcpListenPort))
+                {
+                    Thread.Sleep(500); // taken first; its read times out after tcpClientTimeout
+                    Assert.Equal(new List<string> { StopReplyHere }, Tcp("STOP;Ask"));
+                }
+            });
+        }
+
+        [SkippableFact]
         public void AHeldPortIsTriedAgainAfterAPause()
         {
             Skip.IfNot(PortsFree(), "ports 5364/5365 are held by another program (a running hWatchdog?)");
